@@ -395,7 +395,7 @@ namespace Enemies
                         {
                             // Light/visibility sensing applies only inside the target's own
                             // detection-mod radius. The 1.2 factor boosts that input.
-                            if (s_tempTarget.m_agent.HasDetectionMod(out var detectionDistance2) && s_tempTarget.m_distance < detectionDistance2)
+                            if (s_tempTarget.m_agent.HasDetectionMod(out var modDistance) && s_tempTarget.m_distance < modDistance)
                             {
                                 s_targetVisMod = s_tempTarget.m_agent.GetDetectionMod(s_tempTarget.m_dir, s_tempTarget.m_distance) * 1.2f;
                                 UpdateLineOfSightAndOcclusion_NoFOV(s_tempTarget);

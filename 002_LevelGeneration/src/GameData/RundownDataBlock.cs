@@ -414,7 +414,7 @@ namespace GameData
                     for (int j = 0; j < block.Zones.Count; j++)
                     {
                         ExpeditionZoneData expeditionZoneData = block.Zones[j];
-                        string message2 = string.Concat(new object[]
+                        string zoneMessage = string.Concat(new object[]
                         {
                             message,
                             " Zone: ",
@@ -425,12 +425,12 @@ namespace GameData
                         });
                         if (expeditionZoneData.Alias == 0)
                         {
-                            msg = message2 + " has no Alias!";
+                            msg = zoneMessage + " has no Alias!";
                             return false;
                         }
                         if (list.Contains(expeditionZoneData.Alias))
                         {
-                            msg = message2 + " has a duplicate Alias within the expedition!";
+                            msg = zoneMessage + " has a duplicate Alias within the expedition!";
                             return false;
                         }
                         // A BuildFromZoneAlias of 0 or less means the zone has no parent and skips
@@ -439,7 +439,7 @@ namespace GameData
                         {
                             msg = string.Concat(new object[]
                             {
-                                message2,
+                                zoneMessage,
                                 " has a BuildFromZoneAlias (",
                                 expeditionZoneData.BuildFromZoneAlias,
                                 ") that is NOT an earlier zone!"

@@ -216,9 +216,9 @@ namespace LevelGeneration
 				m_inputBuffer.RemoveAt(0);
 			}
 			TERM_Command command = TERM_Command.None;
-			string param = "";
+			string param1 = "";
 			string param2 = "";
-			if (!TryGetCommand(inputString, out command, out param, out param2))
+			if (!TryGetCommand(inputString, out command, out param1, out param2))
 			{
 				if (inputString != "")
 				{
@@ -239,7 +239,7 @@ namespace LevelGeneration
 				// Commands are not executed here; they go through the terminal manager by SyncID
 				// and come back through SyncIncomdingTerminalCommand, so every client runs
 				// ReceiveCommand.
-				LG_ComputerTerminalManager.WantToSendTerminalCommand(m_terminal.SyncID, command, inputString, param, param2);
+				LG_ComputerTerminalManager.WantToSendTerminalCommand(m_terminal.SyncID, command, inputString, param1, param2);
 			}
 		}
 
@@ -909,7 +909,7 @@ namespace LevelGeneration
 					// of zero would divide by zero here.
 					float progress = 1f - Mathf.Min(timeLeft / m_currentWaitingData.Time, 1f);
 					string waitLine = "";
-					int num3 = 0;
+					int step = 0;
 					TerminalLineType type = m_currentWaitingData.Type;
 					if (type == TerminalLineType.CleanWait)
 					{
@@ -919,9 +919,9 @@ namespace LevelGeneration
 					}
 					else if (type == TerminalLineType.ProgressWait)
 					{
-						num3 = Mathf.RoundToInt(progress * 10f);
+						step = Mathf.RoundToInt(progress * 10f);
 						waitLine = m_currentWaitingData.Text + ": " + (progress * 100f).ToString("N0") + "%";
-						for (int i = 0; i < num3; i++)
+						for (int i = 0; i < step; i++)
 						{
 							waitLine += ".";
 						}
@@ -932,8 +932,8 @@ namespace LevelGeneration
 					{
 						// Cycles through the four spinner characters twice per second; at
 						// Clock.Time 3.7 the index is floor(7.4 mod 4) = 3.
-						num3 = Mathf.FloorToInt(Clock.Time * 2f % 4f);
-						waitLine = m_currentWaitingData.Text + ": " + m_waithLoopChars[num3];
+						step = Mathf.FloorToInt(Clock.Time * 2f % 4f);
+						waitLine = m_currentWaitingData.Text + ": " + m_waithLoopChars[step];
 						screenText += waitLine;
 						finishedLine = m_currentWaitingData.Text + "：完成！   ";
 					}

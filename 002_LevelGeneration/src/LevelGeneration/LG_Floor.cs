@@ -440,13 +440,13 @@ namespace LevelGeneration
                                 // elevation rotation; the other side keeps its current rotation.
                                 if (expander.m_linksFrom.m_zone.ID < expander.m_linksTo.m_zone.ID)
                                 {
-                                    float offset = expander.m_linksFrom.m_geomorph.m_tile.GetAltitudeOffset();
-                                    float altitudeOffset = expander.m_linksTo.m_geomorph.m_tile.GetAltitudeOffset();
-                                    if (offset != altitudeOffset)
+                                    float fromOffset = expander.m_linksFrom.m_geomorph.m_tile.GetAltitudeOffset();
+                                    float toOffset = expander.m_linksTo.m_geomorph.m_tile.GetAltitudeOffset();
+                                    if (fromOffset != toOffset)
                                     {
                                         // Flipped when the source tile sits higher than the target
                                         // tile. Equal altitudes leave the rotation as it is.
-                                        if (offset > altitudeOffset)
+                                        if (fromOffset > toOffset)
                                         {
                                             expander.ExpanderRotation = LG_ZoneExpanderRotation.Plug_Elevation_Flipped;
                                         }
@@ -533,11 +533,11 @@ namespace LevelGeneration
                                     {
                                         // Same rule as for zone sources: the higher tile gives the
                                         // flipped elevation rotation.
-                                        float offset2 = expander.m_linksFrom.m_geomorph.m_tile.GetAltitudeOffset();
-                                        float altitudeOffset2 = expander.m_linksTo.m_geomorph.m_tile.GetAltitudeOffset();
-                                        if (offset2 != altitudeOffset2)
+                                        float fromOffset = expander.m_linksFrom.m_geomorph.m_tile.GetAltitudeOffset();
+                                        float toOffset = expander.m_linksTo.m_geomorph.m_tile.GetAltitudeOffset();
+                                        if (fromOffset != toOffset)
                                         {
-                                            if (offset2 > altitudeOffset2)
+                                            if (fromOffset > toOffset)
                                             {
                                                 expander.ExpanderRotation = LG_ZoneExpanderRotation.Plug_Elevation_Flipped;
                                             }
@@ -656,11 +656,11 @@ namespace LevelGeneration
                 zone.m_sourceExpander.m_isZoneSource = false;
                 zone.m_sourceExpander.m_isPartOfBacktracking = false;
                 zone.m_sourceExpander.m_searchID = this.m_searchID;
-                string text = "_sourceGate";
+                string suffix = "_sourceGate";
                 // Strips the "_sourceGate" suffix added in SetupZoneForExpansion. This assumes the
                 // name still ends with that suffix; a name shorter than the suffix makes Remove
                 // throw.
-                zone.m_sourceExpander.name = zone.m_sourceExpander.name.Remove(zone.m_sourceExpander.name.Length - text.Length, text.Length);
+                zone.m_sourceExpander.name = zone.m_sourceExpander.name.Remove(zone.m_sourceExpander.name.Length - suffix.Length, suffix.Length);
                 zone.m_sourceExpander = null;
             }
         }

@@ -80,9 +80,9 @@ namespace LevelGeneration
             // Moves the node position down by up to 3 units onto the ground, so the fallback sits
             // on the floor.
             PhysicsUtil.SlamPos(ref position, Vector3.down, 3f, false, 0f, 1f);
-            LG_MarkerSpawner markerSpawner2 = new LG_MarkerSpawner(producerType, blockType, this.m_node.m_area.gameObject, position);
+            LG_MarkerSpawner fallbackSpawner = new LG_MarkerSpawner(producerType, blockType, this.m_node.m_area.gameObject, position);
             LG_MarkerSpawner lg_MarkerSpawner;
-            this.BuildMarkerSpawnerRec(markerSpawner2, this.m_function, out lg_MarkerSpawner, true, false);
+            this.BuildMarkerSpawnerRec(fallbackSpawner, this.m_function, out lg_MarkerSpawner, true, false);
         }
 
         private bool BuildMarkerSpawnerRec(LG_MarkerSpawner markerSpawner, ExpeditionFunction function, out LG_MarkerSpawner deepestSpawner, bool floorFallback = false, bool debug = false)
@@ -237,26 +237,26 @@ namespace LevelGeneration
         /// </summary>
         protected virtual void SetupFunctionGO(GameObject GO)
         {
-            LG_ComputerTerminal componentInChildren = GO.GetComponentInChildren<LG_ComputerTerminal>();
-            if (componentInChildren != null)
+            LG_ComputerTerminal terminal = GO.GetComponentInChildren<LG_ComputerTerminal>();
+            if (terminal != null)
             {
-                componentInChildren.Setup();
+                terminal.Setup();
             }
-            LG_HSU componentInChildren2 = GO.GetComponentInChildren<LG_HSU>();
-            if (componentInChildren2 != null)
+            LG_HSU hsu = GO.GetComponentInChildren<LG_HSU>();
+            if (hsu != null)
             {
-                componentInChildren2.Setup();
+                hsu.Setup();
                 // The DNA sample setup applies only when this builder was made for a warden
                 // objective of that type.
                 if (this.m_isWardenObjective && this.m_wardenObjectiveType == eWardenObjectiveType.Play_DNA_sample)
                 {
-                    componentInChildren2.SetAsDNASampleObjective();
+                    hsu.SetAsDNASampleObjective();
                 }
             }
-            DecontaminationStation componentInChildren3 = GO.GetComponentInChildren<DecontaminationStation>();
-            if (componentInChildren3 != null)
+            DecontaminationStation decon = GO.GetComponentInChildren<DecontaminationStation>();
+            if (decon != null)
             {
-                componentInChildren3.Setup(this.m_node);
+                decon.Setup(this.m_node);
             }
         }
 
@@ -453,12 +453,12 @@ namespace LevelGeneration
                 LG_Factory.InjectJob(new LG_Distribute_TerminalsPerZone(lg_Zone), LG_Factory.BatchName.Distribution);
                 // The HSU, decon and corpse counts map the zone's enum setting through the balance
                 // data to a number for each zone.
-                int amountForEnum = RundownManager.ActiveExpeditionBalanceData.HSUsPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.HSUsInZone);
-                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.HydroStatisUnit, amountForEnum), LG_Factory.BatchName.Distribution);
-                int amountForEnum2 = RundownManager.ActiveExpeditionBalanceData.DeconsPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.DeconUnitsInZone);
-                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.DecontaminationUnit, amountForEnum2), LG_Factory.BatchName.Distribution);
-                int amountForEnum3 = RundownManager.ActiveExpeditionBalanceData.CorpsesPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.CorpsesInZone);
-                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.Corpse, amountForEnum3), LG_Factory.BatchName.Distribution);
+                int hsuCount = RundownManager.ActiveExpeditionBalanceData.HSUsPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.HSUsInZone);
+                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.HydroStatisUnit, hsuCount), LG_Factory.BatchName.Distribution);
+                int deconCount = RundownManager.ActiveExpeditionBalanceData.DeconsPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.DeconUnitsInZone);
+                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.DecontaminationUnit, deconCount), LG_Factory.BatchName.Distribution);
+                int corpseCount = RundownManager.ActiveExpeditionBalanceData.CorpsesPerZone.GetAmountForEnum(lg_Zone.m_settings.m_zoneData.CorpsesInZone);
+                LG_Factory.InjectJob(new LG_Distribute_FunctionPerZone(this.m_floor, lg_Zone, ExpeditionFunction.Corpse, corpseCount), LG_Factory.BatchName.Distribution);
                 LG_Factory.InjectJob(new LG_PopulateZone(lg_Zone), LG_Factory.BatchName.EnemiesPlacement);
             }
             LG_Factory.InjectJob(new LG_Distribute_WardenObjective(this.m_floor), LG_Factory.BatchName.Distribution);

@@ -61,13 +61,13 @@ namespace LevelGeneration
 
         public void AttemptPickupInteraction(ePickupItemInteractionType interaction, PlayerAgent player, float amount = -1f, Vector3 position = default(Vector3), Quaternion rotation = default(Quaternion), AIG_CourseNode node = null, bool droppedOnFloor = false)
         {
-            pPickupItemInteraction interaction2 = default(pPickupItemInteraction);
-            interaction2.type = interaction;
+            pPickupItemInteraction interactionData = default(pPickupItemInteraction);
+            interactionData.type = interaction;
             // The player is optional. Without one, the interaction carries no player, and
             // OnStateChange then reports null.
             if (player != null && player.Owner != null)
             {
-                interaction2.pPlayer.SetPlayer(player.Owner);
+                interactionData.pPlayer.SetPlayer(player.Owner);
                 if (player.IsLocallyOwned)
                 {
                     // Local ammo is sent before the interaction, so other players see current ammo
@@ -79,17 +79,17 @@ namespace LevelGeneration
             // default.
             if (interaction == ePickupItemInteractionType.Place)
             {
-                interaction2.placement.position = position;
-                interaction2.placement.rotation = rotation;
-                interaction2.placement.node.Set(node);
-                interaction2.placement.droppedOnFloor = droppedOnFloor;
-                interaction2.amount = amount;
+                interactionData.placement.position = position;
+                interactionData.placement.rotation = rotation;
+                interactionData.placement.node.Set(node);
+                interactionData.placement.droppedOnFloor = droppedOnFloor;
+                interactionData.amount = amount;
             }
             else
             {
-                interaction2.placement.droppedOnFloor = false;
+                interactionData.placement.droppedOnFloor = false;
             }
-            AttemptInteract(interaction2);
+            AttemptInteract(interactionData);
         }
 
         public void AttemptInteract(pPickupItemInteraction interaction)
@@ -132,9 +132,9 @@ namespace LevelGeneration
             }
             PlayerAgent player;
             // A lookup of 0 means no player, and the event then gets a null player.
-            if (newState.pPlayer.lookup != 0L && newState.pPlayer.TryGetPlayer(out var player2))
+            if (newState.pPlayer.lookup != 0L && newState.pPlayer.TryGetPlayer(out var snetPlayer))
             {
-                player = (PlayerAgent)player2.PlayerAgent;
+                player = (PlayerAgent)snetPlayer.PlayerAgent;
             }
             else
             {

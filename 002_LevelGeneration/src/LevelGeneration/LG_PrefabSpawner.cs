@@ -62,7 +62,7 @@ namespace LevelGeneration
                 return null;
             }
             m_isBuilt = true;
-            bool flag = false;
+            bool spawned = false;
             if (m_lastTempGO != null)
             {
                 // Removes the preview object left over from editing before the real prefab is
@@ -109,7 +109,7 @@ namespace LevelGeneration
                 {
                     callbackHandlers[i].OnPrefabSpawnerBuild(this, spawnedObject);
                 }
-                flag = true;
+                spawned = true;
                 result = spawnedObject;
             }
             else

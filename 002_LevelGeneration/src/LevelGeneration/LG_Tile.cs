@@ -63,22 +63,22 @@ namespace LevelGeneration
         /// </summary>
         public bool GetNeighbourTiles(LG_Grid grid, int xDir, int zDir, List<LG_Tile> tiles)
         {
-            LG_Tile value;
+            LG_Tile neighbourTile;
             bool found = false;
             for (int i = 0; i < this.m_cells.Count; i++)
             {
                 LG_Cell lgCell = this.m_cells[i];
                 // Each cell is offset by the given direction. Cells off the grid or without a
                 // grouping are skipped, and so are cells of this tile itself.
-                LG_Cell lgCell2 = grid.GetCell(lgCell.x + xDir, lgCell.z + zDir);
-                if (lgCell2 != null)
+                LG_Cell neighbourCell = grid.GetCell(lgCell.x + xDir, lgCell.z + zDir);
+                if (neighbourCell != null)
                 {
-                    if (lgCell2.m_grouping != null)
+                    if (neighbourCell.m_grouping != null)
                     {
-                        value = lgCell2.m_grouping;
-                        if (value != this)
+                        neighbourTile = neighbourCell.m_grouping;
+                        if (neighbourTile != this)
                         {
-                            tiles.Add(value);
+                            tiles.Add(neighbourTile);
                             found = true;
                         }
                     }

@@ -137,8 +137,8 @@ namespace LevelGeneration
 			// the shutdown.
 			if (WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleMidObjective > 0u)
 			{
-				ChainedPuzzleDataBlock block2 = GameDataBlockBase<ChainedPuzzleDataBlock>.GetBlock(WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleMidObjective);
-				this.m_chainedPuzzleMidObjective = ChainedPuzzleManager.CreatePuzzleInstance(block2, this.SpawnNode.m_area, this.m_chainedPuzzleAlignMidObjective.position, base.transform);
+				ChainedPuzzleDataBlock midObjectiveBlock = GameDataBlockBase<ChainedPuzzleDataBlock>.GetBlock(WardenObjectiveManager.ActiveWardenObjective.ChainedPuzzleMidObjective);
+				this.m_chainedPuzzleMidObjective = ChainedPuzzleManager.CreatePuzzleInstance(midObjectiveBlock, this.SpawnNode.m_area, this.m_chainedPuzzleAlignMidObjective.position, base.transform);
 				this.m_chainedPuzzleMidObjective.OnPuzzleSolved = (Action)Delegate.Combine(this.m_chainedPuzzleMidObjective.OnPuzzleSolved, new Action(this.OnMidObjectivePuzzleSolved));
 			}
 			iLG_SpawnedInNodeHandler spawnedInNodeHandler = this.m_terminal.GetComponent<iLG_SpawnedInNodeHandler>();

@@ -34,15 +34,15 @@ namespace LevelGeneration
         {
             public float GetScore(LG_Scoring.Score<LG_Area> score)
             {
-                Vector3 vector = score.item.Position - scorePos;
+                Vector3 toArea = score.item.Position - scorePos;
                 // An area within 1 unit of scorePos has no usable direction, so it gets 2.01, the
                 // best possible score. A dead-ahead area gets 1 + 1.01 = 2.01, and a directly
                 // behind one gets -1 + 1.01 = 0.01.
-                if (vector.sqrMagnitude < 1f)
+                if (toArea.sqrMagnitude < 1f)
                 {
                     return 2.01f;
                 }
-                return Vector3.Dot(vector.normalized, scoreDir) + 1.01f;
+                return Vector3.Dot(toArea.normalized, scoreDir) + 1.01f;
             }
             public Vector3 scoreDir;
             public Vector3 scorePos;
@@ -58,13 +58,13 @@ namespace LevelGeneration
             {
                 LG_Area item = score.item;
                 Vector3 position = item.Position;
-                float num = 0f;
+                float fringeScore = 0f;
                 for (int i = 0; i < item.m_gates.Count; i++)
                 {
-                    Vector3 normalized = (item.m_gates[i].GetPosition() - position).normalized;
-                    num += Vector3.Dot(normalized, scoreDir) + 1.01f;
+                    Vector3 toGate = (item.m_gates[i].GetPosition() - position).normalized;
+                    fringeScore += Vector3.Dot(toGate, scoreDir) + 1.01f;
                 }
-                return num;
+                return fringeScore;
             }
             public Vector3 scoreDir;
         }
@@ -1085,11 +1085,11 @@ namespace LevelGeneration
 
                 if (expander != sourceExpander && IsExpanderFree(expander))
                 {
-                    Vector3 lhs = expander.GetPosition() - sourceExpanderPos;
-                    lhs.y = 0f;
-                    lhs.Normalize();
-                    float num = Vector3.Dot(lhs, scoreDir);
-                    float score = num + 1f;
+                    Vector3 direction = expander.GetPosition() - sourceExpanderPos;
+                    direction.y = 0f;
+                    direction.Normalize();
+                    float alignment = Vector3.Dot(direction, scoreDir);
+                    float score = alignment + 1f;
                     if (score > 0f)
                     {
                         list.Add(new LG_Scoring.Score<LG_ZoneExpander>
