@@ -96,16 +96,16 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 			// the native object. A zero pointer comes back as null; anything else gets a fresh
 			// wrapper on each call, so two reads give two distinct managed objects for the same
 			// native packet.
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket));
 			return (fieldValue == IntPtr.Zero) ? null : new SNetwork.SNet_Packet<pES_TankMultiTargetData>(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the write barrier so the native collector sees
 			// the new reference. Writing the raw pointer directly could let the referenced object
 			// be collected or moved unnoticed. A null value stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tankAttackPacket)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -115,11 +115,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Returns a copy of the native struct. Changing a component of the returned vector has
 			// no effect on the enemy until the whole value is assigned back through the setter.
-			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationStart)));
+			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationStart)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationStart)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationStart)), value);
 		}
 	}
 
@@ -127,11 +127,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationEnd)));
+			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationEnd)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationEnd)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowLocationEnd)), value);
 		}
 	}
 
@@ -139,11 +139,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackGlowColor)));
+			return Unsafe.Read<Vector4>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackGlowColor)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackGlowColor)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackGlowColor)), value);
 		}
 	}
 
@@ -153,11 +153,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Same copy rule as the glow fields: assign a whole Vector3 to change the stored
 			// target position.
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos1)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos1)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos1)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos1)), value);
 		}
 	}
 
@@ -165,11 +165,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos2)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos2)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos2)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos2)), value);
 		}
 	}
 
@@ -177,11 +177,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos3)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos3)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos3)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTargetPos3)), value);
 		}
 	}
 
@@ -191,15 +191,15 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Null when the slot holds no agent; check the result before use, because any of the
 			// three targets may be empty.
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1));
 			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Passing null clears the slot by storing a zero pointer. The matching m_hasTarget
 			// flag is a separate field and is not changed here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget1)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -207,13 +207,13 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2));
 			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget2)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -221,13 +221,13 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3));
 			return (fieldValue == IntPtr.Zero) ? null : new Agent(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackTarget3)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -237,11 +237,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Native bools are a single byte, so only that byte is read, and the setter writes
 			// exactly 1 or 0.
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget1));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget1));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget1)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget1)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -249,11 +249,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget2));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget2));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget2)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget2)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -261,11 +261,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget3));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget3));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget3)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasTarget3)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -275,11 +275,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// A separate byte from m_hasTarget1, so a slot can hold a target whether this flag is
 			// set or clear.
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight1));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight1));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight1)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight1)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -287,11 +287,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight2));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight2));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight2)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight2)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -299,11 +299,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight3));
+			return *(bool*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight3));
 		}
 		set
 		{
-			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight3)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineOfSight3)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -313,11 +313,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Returned by value like the other vectors; write back through the setter to change
 			// it.
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos1)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos1)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos1)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos1)), value);
 		}
 	}
 
@@ -325,11 +325,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos2)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos2)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos2)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos2)), value);
 		}
 	}
 
@@ -337,11 +337,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos3)));
+			return Unsafe.Read<Vector3>((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos3)));
 		}
 		set
 		{
-			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos3)), value);
+			Unsafe.Write((void*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastSeenTargetPos3)), value);
 		}
 	}
 
@@ -351,13 +351,13 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Wraps the native int array itself, so element writes through the wrapper reach the
 			// enemy. A zero pointer means no array is allocated and yields null.
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<int>(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleTimingSeeds)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -365,13 +365,13 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility));
 			return (fieldValue == IntPtr.Zero) ? null : new EAB_MovingEnemyTentacleMultiple(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_triggeringAbility)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -381,13 +381,13 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		{
 			// Holds the native enumerator object, not a managed coroutine. Null when no glow
 			// routine is stored.
-			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine));
+			IntPtr fieldValue = *(IntPtr*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine));
 			return (fieldValue == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.IEnumerator(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine)), Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_glowRoutine)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -396,11 +396,11 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		get
 		{
 			// Read and written as a raw 4-byte float at the native offset.
-			return *(float*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_offMax));
+			return *(float*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_offMax));
 		}
 		set
 		{
-			*(float*)((long)Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_offMax)) = value;
+			*(float*)((long)Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_offMax)) = value;
 		}
 	}
 
@@ -412,7 +412,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		// The call is dispatched through the object's virtual table, so an override in a native
 		// subclass runs instead of this class's body. Any native exception is rethrown as a
 		// managed one on the next line.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -423,7 +423,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// The native call returns a boxed bool, which is unboxed and read as one byte. The lookup
 		// resolves the override on the runtime type first.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsTargetValid_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -434,7 +434,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		void* args = default(void*);
 		// Same boxed-bool return path as IsTargetValid, also resolved virtually.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AbilityIsDone_Protected_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -446,10 +446,10 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		// The argument list is a one-slot pointer array on the stack. A null agent is passed as a
 		// zero pointer rather than rejected here.
 		void** args = stackalloc void*[1];
-		*args = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetAgent1);
+		*args = (void*)Il2CppObjectBaseToPtr(targetAgent1);
 		// Not virtual, so this method pointer is invoked directly and no subclass override is
 		// looked up.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateState_Public_Void_Agent_0, Il2CppObjectBaseToPtrNotNull(this), args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -460,7 +460,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Resolved virtually, so a native subclass's timing and line-of-sight update runs if it
 		// has one.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateAttackTimingAndLineOfSight_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -471,7 +471,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Called directly through its own method pointer; it takes no arguments and returns
 		// nothing.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAttackPerform_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -482,7 +482,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		void* args = default(void*);
 		// Virtual dispatch as above; the exception check must stay right after the invoke so a
 		// native failure surfaces on this call.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -492,7 +492,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 	{
 		void* args = default(void*);
 		// Unboxed from the boxed native result, the same way as the other bool methods.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DamageShouldTriggerHitreact_Public_Virtual_Boolean_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -505,7 +505,7 @@ public class ES_TankMultiTargetAttack : ES_EnemyAttackBase
 		// Allocates a new native object first, then runs the native constructor on it, so the
 		// field defaults set by that constructor are in place before any property is read.
 		void* args = default(void*);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -244,7 +244,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
 			// Assigning null clears the native field; assigning an array makes the component hold
 			// that exact native array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -268,7 +268,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		set
 		{
 			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -293,7 +293,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		set
 		{
 			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -317,7 +317,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		set
 		{
 			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -39,7 +39,7 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// Uses the GC write barrier so the native collector tracks the new zone reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -85,8 +85,8 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		IntPtr exception = default(IntPtr);
 		// One slot for the single zone argument; a null zone is passed as a zero pointer.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(zone);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		// Rethrows any native exception raised by the constructor.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -95,11 +95,11 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870131, XrefRangeEnd = 870132, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override bool Build()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		// Dispatched through the virtual table so native overrides of Build are honoured.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed native bool is unboxed to give the managed result.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -109,12 +109,12 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870132, XrefRangeEnd = 870133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void AssignWorldEventReferencesForZone(LG_Zone zone)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(zone);
 		// Invoked by token without virtual lookup; the zone passed need not be m_zone.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignWorldEventReferencesForZone_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignWorldEventReferencesForZone_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -122,12 +122,12 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 870155, RefRangeEnd = 870157, XrefRangeStart = 870133, XrefRangeEnd = 870155, MetadataInitTokenRva = 41995952L, MetadataInitFlagRva = 52847256L)]
 	public unsafe void AssignColliderTriggerWorldEvents(LG_Zone zone)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(zone);
 		// Invoked by token without virtual lookup, like the method above.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignColliderTriggerWorldEvents_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignColliderTriggerWorldEvents_Private_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -37,7 +37,7 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference; writing the pointer directly could let the zone be collected while still
 			// referenced.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -50,8 +50,8 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		// One slot because the native constructor takes exactly one argument; a null zone is
 		// passed as a zero pointer, not rejected here.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)zone);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(zone);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LG_Zone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		// Native exceptions come back through the out pointer and are rethrown here, so the
 		// constructor fails instead of returning a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -61,12 +61,12 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870097, XrefRangeEnd = 870111, MetadataInitTokenRva = 41996024L, MetadataInitFlagRva = 52847257L)]
 	public unsafe override bool Build()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		// Build is resolved through the object's virtual table, so a native subclass override runs
 		// instead of this class's own method.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; it is unboxed and read in place.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -76,13 +76,13 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870111, XrefRangeEnd = 870122, MetadataInitTokenRva = 41996048L, MetadataInitFlagRva = 52847258L)]
 	public unsafe void GatherWorldEventObjectsFromArea(LG_Area area)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)area);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
 		// Called by token directly, not virtually, so no native override of this private method is
 		// picked up.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GatherWorldEventObjectsFromArea_Private_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -32,7 +32,7 @@ public class LG_WorldEventObjectPreperationJob : LG_FactoryJob
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// Goes through the GC write barrier so the native collector keeps the dimension alive.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimension), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimension), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -44,8 +44,8 @@ public class LG_WorldEventObjectPreperationJob : LG_FactoryJob
 		IntPtr exception = default(IntPtr);
 		// One slot for the dimension argument; null is forwarded as a zero pointer.
 		void** args = stackalloc void*[1];
-		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dimension);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dimension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(dimension);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dimension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		// Native exceptions surface here as managed exceptions.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -54,11 +54,11 @@ public class LG_WorldEventObjectPreperationJob : LG_FactoryJob
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 870157, XrefRangeEnd = 870186, MetadataInitTokenRva = 41996100L, MetadataInitFlagRva = 52847259L)]
 	public unsafe override bool Build()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		// Virtual dispatch, so an overriding native Build runs.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the native bool result.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);

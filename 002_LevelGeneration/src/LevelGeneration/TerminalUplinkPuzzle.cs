@@ -414,7 +414,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as other reference fields; a null value stores a zero pointer,
 			// which the getter turns back into null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -441,7 +441,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -510,7 +510,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
