@@ -35,11 +35,11 @@ public class EB_InCombat_Base : EB_StateBase
         {
             // The offset is queried on every access rather than cached, and the NotNull conversion
             // throws first when the wrapper has no native object.
-            return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_firstScreamAllowedTime));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_firstScreamAllowedTime));
         }
         set
         {
-            *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_firstScreamAllowedTime)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_firstScreamAllowedTime)) = value;
         }
     }
 

@@ -132,11 +132,11 @@ public class EB_PlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
 			// Instance fields are read and written in place at the native object's address plus
 			// the field offset; a null or freed native object fails in
 			// Il2CppObjectBaseToPtrNotNull before the access.
-			return *(uint*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_damageOverTimeModiferID));
+			return *(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_damageOverTimeModiferID));
 		}
 		set
 		{
-			*(uint*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_damageOverTimeModiferID)) = value;
+			*(uint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_damageOverTimeModiferID)) = value;
 		}
 	}
 
@@ -148,11 +148,11 @@ public class EB_PlayerHeld_Pouncer : EB_PlayerHeld_Pouncer_Base
 	{
 		get
 		{
-			return *(float*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextSpitOutPositionValidateTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextSpitOutPositionValidateTime));
 		}
 		set
 		{
-			*(float*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextSpitOutPositionValidateTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_nextSpitOutPositionValidateTime)) = value;
 		}
 	}
 }

@@ -124,12 +124,12 @@ namespace Enemies
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         // Reads at the object base plus the field offset. The offset is fetched on every access
         // rather than cached.
-        return *(float*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)));
+        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)));
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(float*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)) = value;
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)) = value;
       }
     }
 
@@ -142,12 +142,12 @@ namespace Enemies
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound))) != (sbyte) 0;
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound))) != (sbyte) 0;
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
 
@@ -159,12 +159,12 @@ namespace Enemies
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog))) != (sbyte) 0;
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog))) != (sbyte) 0;
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

@@ -133,12 +133,12 @@ namespace Enemies
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(float*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)));
+        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)));
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(float*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)) = value;
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)) = value;
       }
     }
 
@@ -153,12 +153,12 @@ namespace Enemies
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         // The read assumes the native field layout matches UnityEngine.Vector3, three floats in
         // order.
-        return *(Vector3*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)));
+        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)));
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(Vector3*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)) = value;
+        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)) = value;
       }
     }
 
@@ -171,12 +171,12 @@ namespace Enemies
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(Vector3*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)));
+        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)));
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(Vector3*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)) = value;
+        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)) = value;
       }
     }
 
@@ -188,12 +188,12 @@ namespace Enemies
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened))) != (sbyte) 0;
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened))) != (sbyte) 0;
       }
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened)) = value ? (sbyte) 1 : (sbyte) 0;
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

@@ -105,7 +105,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 		{
 			// The field offset is read from the runtime on every access, not stored in managed
 			// code.
-			IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket));
+			IntPtr fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket));
 			IntPtr packetPointer = *(IntPtr*)fieldAddress;
 			// A zero pointer maps to null; otherwise each read builds a new wrapper around the
 			// same native packet.
@@ -116,7 +116,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier so the garbage collector sees the new reference; a
 			// raw store could leave the packet unreachable to the collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(nint)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -60,7 +60,7 @@ public class ES_ShooterAttackFlyer : ES_ShooterAttack
 		get
 		{
 			// Offset comes from the runtime's field info, so it follows the native layout.
-			IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer));
+			IntPtr fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer));
 			IntPtr applyerPointer = *(IntPtr*)fieldAddress;
 			// Null when the native field is empty; otherwise a new wrapper is built on each read.
 			return applyerPointer == IntPtr.Zero ? null : new IForceApplyer(applyerPointer);
@@ -69,7 +69,7 @@ public class ES_ShooterAttackFlyer : ES_ShooterAttack
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Store through the write barrier so the collector tracks the new applyer reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(nint)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceApplyer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -152,12 +152,12 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HasActiveEnemyWave_k__BackingField)) = value;
 		}
 	}
 
@@ -165,12 +165,12 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField));
 			return *(uint*)fieldAddress;
 		}
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInfrontOfDoor_k__BackingField)) = value;
 		}
 	}
 
@@ -178,12 +178,12 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField));
 			return *(uint*)fieldAddress;
 		}
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupInArea_k__BackingField)) = value;
 		}
 	}
 
@@ -195,12 +195,12 @@ public class ActiveEnemyWaveData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField));
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EnemyGroupsInArea_k__BackingField)) = value;
 		}
 	}
 }

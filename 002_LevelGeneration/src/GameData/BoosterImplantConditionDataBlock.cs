@@ -236,12 +236,12 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			// Reads the enum straight from memory at the field's offset, without calling the
 			// native getter; the object pointer is checked for null first.
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField);
 			return *(BoosterCondition*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(BoosterCondition*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField)) = value;
+			*(BoosterCondition*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField)) = value;
 		}
 	}
 
@@ -249,7 +249,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicShortName_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicShortName_k__BackingField);
 			// The LocalizedText field is stored inline in the native object, so it is boxed here
 			// into a new native object; the result is a copy, and changing it does not write back
 			// into this record.
@@ -261,7 +261,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField);
 			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
 		}
 	}
@@ -270,7 +270,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField);
 			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
 		}
 	}
@@ -279,7 +279,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField);
 			// The field holds a pointer to a native string, so it is dereferenced once before
 			// conversion; a null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);

@@ -76,14 +76,14 @@ public class BulkheadDoorPlacementData : FunctionPlacementData
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField));
 			// A raw read at the field offset. Any value is returned, including ones outside the
 			// defined enum members.
 			return *(eLocalZoneIndex*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(eLocalZoneIndex*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField)) = value;
+			*(eLocalZoneIndex*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneIndex_k__BackingField)) = value;
 		}
 	}
 }

@@ -108,7 +108,7 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 		{
 			// Reads the native string pointer directly at the field's runtime offset in the native
 			// object, bypassing the getter.
-			IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField);
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
@@ -117,7 +117,7 @@ public class ChainedPuzzleTypeDataBlock : GameDataBlockBase<ChainedPuzzleTypeDat
 			// Stores through the native GC write barrier so the collector sees the new string
 			// reference; a plain pointer write here could let the string be collected or moved
 			// unseen.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

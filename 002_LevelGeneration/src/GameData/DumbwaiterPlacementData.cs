@@ -158,7 +158,7 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		{
 			// Reads the field directly at its runtime offset from the object base. This bypasses
 			// the native getter.
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			ZonePlacementWeights result;
 			if (!(fieldValue != IntPtr.Zero))
@@ -185,12 +185,12 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField)) = value;
 		}
 	}
 
@@ -198,12 +198,12 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField)) = value;
 		}
 	}
 }

@@ -116,11 +116,11 @@ namespace GameData
 		{
 			get
 			{
-				return *(eRundownTier*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Tier_k__BackingField));
+				return *(eRundownTier*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Tier_k__BackingField));
 			}
 			set
 			{
-				*(eRundownTier*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Tier_k__BackingField))) = value;
+				*(eRundownTier*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Tier_k__BackingField))) = value;
 			}
 		}
 
@@ -128,11 +128,11 @@ namespace GameData
 		{
 			get
 			{
-				return *(eBuildAutoExpeditionNumber*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Exp_k__BackingField));
+				return *(eBuildAutoExpeditionNumber*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Exp_k__BackingField));
 			}
 			set
 			{
-				*(eBuildAutoExpeditionNumber*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Exp_k__BackingField))) = value;
+				*(eBuildAutoExpeditionNumber*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ExpeditionIndex.NativeFieldInfoPtr__Exp_k__BackingField))) = value;
 			}
 		}
 

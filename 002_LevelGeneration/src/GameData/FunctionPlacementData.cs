@@ -32,7 +32,7 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			// field is null.
 			nint fieldValue = *(nint*)(void*)fieldAddress;
             ZonePlacementWeights result;
-            if ((IntPtr)fieldValue == IntPtr.Zero)
+            if (fieldValue == IntPtr.Zero)
             {
                 result = null;
             }
@@ -100,7 +100,7 @@ public class FunctionPlacementData : Il2CppSystem.Object
 			// Rethrows a native exception raised by the getter as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
             ZonePlacementWeights result;
-            if ((IntPtr)resultPointer == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }

@@ -32,7 +32,7 @@ public class GD_DataBlockPropertyAttribute : Il2CppSystem.Attribute
         }
         set
         {
-            *(byte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideButton)) = (value ? ((byte)1) : ((byte)0));
+            *((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HideButton)) = (value ? ((byte)1) : ((byte)0));
         }
     }
 

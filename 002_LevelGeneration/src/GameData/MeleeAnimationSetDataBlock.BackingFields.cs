@@ -28,7 +28,7 @@ namespace GameData
                 // The field offset is looked up from the native field info on every access rather
                 // than cached, so the address always follows the layout the running game reports.
                 var fieldPtr =
-                    (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                    (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HoldToChargeTime_k__BackingField));
                 // Value fields such as this float are read straight from the object's memory at
                 // its offset, so no boxing or write barrier is involved.
@@ -38,7 +38,7 @@ namespace GameData
             // collector has to track, unlike the object-typed fields below.
             set
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__HoldToChargeTime_k__BackingField)) = value;
             }
         }
@@ -50,13 +50,13 @@ namespace GameData
                 // Same offset-based read as the hold-to-charge time; the field is a four-byte
                 // float in native memory.
                 var fieldPtr =
-                    (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                    (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxDamageChargeTime_k__BackingField));
                 return *(float*)fieldPtr;
             }
             set
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaxDamageChargeTime_k__BackingField)) = value;
             }
         }
@@ -68,13 +68,13 @@ namespace GameData
                 // Read directly from native memory, so a change made by the game is seen at once
                 // without any refresh.
                 var fieldPtr =
-                    (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                    (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AutoAttackTime_k__BackingField));
                 return *(float*)fieldPtr;
             }
             set
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AutoAttackTime_k__BackingField)) = value;
             }
         }
@@ -86,13 +86,13 @@ namespace GameData
                 // Paired with the auto-attack time above; the two are separate fields and nothing
                 // here keeps one below the other.
                 var fieldPtr =
-                    (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                    (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                         IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AutoAttackWarningTime_k__BackingField));
                 return *(float*)fieldPtr;
             }
             set
             {
-                *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AutoAttackWarningTime_k__BackingField)) = value;
             }
         }
@@ -101,7 +101,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPIdleAnim_k__BackingField));
                 // The field holds a native object pointer, read as a whole pointer-sized value so
                 // it works the same on 32- and 64-bit processes.
@@ -131,7 +131,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPSettleAnim_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -150,7 +150,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPWalkAnim_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -169,7 +169,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPRunAnim_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -188,7 +188,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPJumpAnim_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -207,7 +207,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPLandAnim_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -226,7 +226,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPChargeCancelAnimRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -245,7 +245,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPChargeCancelAnimLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -264,7 +264,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackMissRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 // Attack data entries follow the same null rule as the animation hashes: a zero
@@ -287,7 +287,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackMissLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -306,7 +306,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackHitRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -325,7 +325,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackHitLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -344,7 +344,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackPush_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -363,7 +363,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -382,7 +382,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -401,7 +401,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpReleaseRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -423,7 +423,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpReleaseLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -442,7 +442,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpHitRight_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -461,7 +461,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FPAttackChargeUpHitLeft_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);
@@ -480,7 +480,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TPAnimHashIdle_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 // Third-person animations share the null and wrapping rules of the first-person
@@ -503,7 +503,7 @@ namespace GameData
         {
             get
             {
-                var fieldPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
+                var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)
                     IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TPAnimHashIdleCrouch_k__BackingField));
                 var result = *(IntPtr*)fieldPtr;
                 return result == 0 ? null : new(result);

@@ -370,7 +370,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 			// Reads the field in place: the object base address plus the field offset reported by
 			// the runtime. No native method runs, so native getter logic is bypassed and writes
 			// take effect immediately on the shared object.
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		// The setter writes straight into native memory with no validation or notification; any
@@ -378,7 +378,7 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitNormal_k__BackingField)) = value;
 		}
 	}
 
@@ -386,13 +386,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__FeedbackMeleeHitHard_k__BackingField)) = value;
 		}
 	}
 
@@ -400,13 +400,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InitialFoley_k__BackingField)) = value;
 		}
 	}
 
@@ -414,13 +414,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularLeft_k__BackingField)) = value;
 		}
 	}
 
@@ -428,13 +428,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularRight_k__BackingField)) = value;
 		}
 	}
 
@@ -444,13 +444,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 		{
 			// This field is a float, so the cast here must stay float; reading it as uint would
 			// reinterpret the bits rather than convert the value.
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField));
 			return *(float*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(float*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishRegularDelay_k__BackingField)) = value;
 		}
 	}
 
@@ -458,13 +458,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SwishHeavy_k__BackingField)) = value;
 		}
 	}
 
@@ -472,13 +472,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShoveHit_k__BackingField)) = value;
 		}
 	}
 
@@ -486,13 +486,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charge_k__BackingField)) = value;
 		}
 	}
 
@@ -500,13 +500,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Charged_k__BackingField)) = value;
 		}
 	}
 
@@ -514,13 +514,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ChargedCancelWarning_k__BackingField)) = value;
 		}
 	}
 
@@ -528,13 +528,13 @@ public class MeleeSFXDataBlock : GameDataBlockBase<MeleeSFXDataBlock>
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField));
 			return *(uint*)(void*)fieldAddress;
 		}
 		[param: In]
 		set
 		{
-			*(uint*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField)) = value;
+			*(uint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlayerCancelCharge_k__BackingField)) = value;
 		}
 	}
 }

@@ -125,11 +125,11 @@ namespace GameData
 			get
 			{
 				// Direct memory read at the field offset, bypassing the native getter.
-				return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__MainSectors_k__BackingField));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__MainSectors_k__BackingField));
 			}
 			set
 			{
-				*(int*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__MainSectors_k__BackingField))) = value;
+				*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__MainSectors_k__BackingField))) = value;
 			}
 		}
 
@@ -137,11 +137,11 @@ namespace GameData
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__SecondarySectors_k__BackingField));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__SecondarySectors_k__BackingField));
 			}
 			set
 			{
-				*(int*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__SecondarySectors_k__BackingField))) = value;
+				*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__SecondarySectors_k__BackingField))) = value;
 			}
 		}
 
@@ -149,11 +149,11 @@ namespace GameData
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__ThirdSectors_k__BackingField));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__ThirdSectors_k__BackingField));
 			}
 			set
 			{
-				*(int*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__ThirdSectors_k__BackingField))) = value;
+				*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__ThirdSectors_k__BackingField))) = value;
 			}
 		}
 
@@ -161,11 +161,11 @@ namespace GameData
 		{
 			get
 			{
-				return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__AllClearedSectors_k__BackingField));
+				return *(int*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__AllClearedSectors_k__BackingField));
 			}
 			set
 			{
-				*(int*)((nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__AllClearedSectors_k__BackingField))) = value;
+				*(int*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RundownTierProgressionData.NativeFieldInfoPtr__AllClearedSectors_k__BackingField))) = value;
 			}
 		}
 

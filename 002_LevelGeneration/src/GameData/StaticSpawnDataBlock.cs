@@ -765,14 +765,14 @@ namespace GameData
             {
                 // This reads the field directly at its offset and skips the native getter, so any
                 // logic in that getter does not run.
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__On_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__On_k__BackingField);
 
                 return *(bool*) fieldPtr;
             }
 
             set
             {
-                *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__On_k__BackingField)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__On_k__BackingField)) = value;
             }
         }
 
@@ -780,14 +780,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RegisterForNodeUpdate_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RegisterForNodeUpdate_k__BackingField);
 
                 return *(bool*) fieldPtr;
             }
 
             set
             {
-                *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RegisterForNodeUpdate_k__BackingField)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RegisterForNodeUpdate_k__BackingField)) = value;
             }
         }
 
@@ -795,14 +795,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RandomType_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RandomType_k__BackingField);
 
                 return *(LG_RandomType*) fieldPtr;
             }
 
             set
             {
-                *(LG_RandomType*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RandomType_k__BackingField)) = value;
+                *(LG_RandomType*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RandomType_k__BackingField)) = value;
             }
         }
 
@@ -810,7 +810,7 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__Path_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__Path_k__BackingField);
 
                 // The field holds a native string pointer, which is converted to a managed copy.
                 return IL2CPP.Il2CppStringToManaged(*(nint*) fieldPtr);
@@ -831,7 +831,7 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__Path_OnNode_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__Path_OnNode_k__BackingField);
 
                 return IL2CPP.Il2CppStringToManaged(*(nint*) fieldPtr);
             }
@@ -849,14 +849,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PlacementType_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PlacementType_k__BackingField);
 
                 return *(LevelGeneration.LG_StaticPlacementType*) fieldPtr;
             }
 
             set
             {
-                *(LevelGeneration.LG_StaticPlacementType*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PlacementType_k__BackingField)) = value;
+                *(LevelGeneration.LG_StaticPlacementType*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PlacementType_k__BackingField)) = value;
             }
         }
 
@@ -864,14 +864,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RadiusToAvoidMasked_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RadiusToAvoidMasked_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RadiusToAvoidMasked_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__RadiusToAvoidMasked_k__BackingField)) = value;
             }
         }
 
@@ -879,14 +879,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxHeightFromNodes_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxHeightFromNodes_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxHeightFromNodes_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxHeightFromNodes_k__BackingField)) = value;
             }
         }
 
@@ -894,14 +894,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinHeightFromNodes_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinHeightFromNodes_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinHeightFromNodes_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinHeightFromNodes_k__BackingField)) = value;
             }
         }
 
@@ -909,14 +909,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PushOutScaleAlongNormal_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PushOutScaleAlongNormal_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PushOutScaleAlongNormal_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PushOutScaleAlongNormal_k__BackingField)) = value;
             }
         }
 
@@ -924,14 +924,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpreadScale_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpreadScale_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpreadScale_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpreadScale_k__BackingField)) = value;
             }
         }
 
@@ -939,14 +939,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__ClusterChance_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__ClusterChance_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__ClusterChance_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__ClusterChance_k__BackingField)) = value;
             }
         }
 
@@ -954,14 +954,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinScale_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinScale_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinScale_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MinScale_k__BackingField)) = value;
             }
         }
 
@@ -969,14 +969,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxScale_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxScale_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxScale_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__MaxScale_k__BackingField)) = value;
             }
         }
 
@@ -984,14 +984,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeSpawnChance_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeSpawnChance_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeSpawnChance_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeSpawnChance_k__BackingField)) = value;
             }
         }
 
@@ -999,14 +999,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeNormalDotLimit_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeNormalDotLimit_k__BackingField);
 
                 return *(float*) fieldPtr;
             }
 
             set
             {
-                *(float*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeNormalDotLimit_k__BackingField)) = value;
+                *(float*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeNormalDotLimit_k__BackingField)) = value;
             }
         }
 
@@ -1014,14 +1014,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeRotateWithSurface_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeRotateWithSurface_k__BackingField);
 
                 return *(bool*) fieldPtr;
             }
 
             set
             {
-                *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeRotateWithSurface_k__BackingField)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__OnNodeRotateWithSurface_k__BackingField)) = value;
             }
         }
 
@@ -1029,14 +1029,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpawnConstraints_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpawnConstraints_k__BackingField);
 
                 return *(LG_StaticSpawnConstraints*) fieldPtr;
             }
 
             set
             {
-                *(LG_StaticSpawnConstraints*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpawnConstraints_k__BackingField)) = value;
+                *(LG_StaticSpawnConstraints*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__SpawnConstraints_k__BackingField)) = value;
             }
         }
 
@@ -1044,14 +1044,14 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__UsePrefabsBasedOnDistane_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__UsePrefabsBasedOnDistane_k__BackingField);
 
                 return *(bool*) fieldPtr;
             }
 
             set
             {
-                *(bool*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__UsePrefabsBasedOnDistane_k__BackingField)) = value;
+                *(bool*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__UsePrefabsBasedOnDistane_k__BackingField)) = value;
             }
         }
 
@@ -1059,7 +1059,7 @@ namespace GameData
         {
             get
             {
-                nint fieldPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PrefabDistancePairs_k__BackingField);
+                nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(StaticSpawnDataBlock.NativeFieldInfoPtr__PrefabDistancePairs_k__BackingField);
 
                 // This reads the stored list pointer directly. A zero pointer is mapped to null
                 // below, the same way as in the property getter.

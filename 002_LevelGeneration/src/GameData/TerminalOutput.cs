@@ -149,13 +149,13 @@ public class TerminalOutput : Il2CppSystem.Object
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Offsets count from the start of the native object, header included, so the field
 			// lives at object pointer plus offset.
-			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
 			return *(TerminalLineType*)(void*)address;
 		}
 		set
 		{
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
 			*(TerminalLineType*)(void*)address = value;
 		}
 	}
@@ -165,7 +165,7 @@ public class TerminalOutput : Il2CppSystem.Object
 		get
 		{
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
 			// The field holds the struct inline, so boxing it copies the current value; changes
 			// made through the returned wrapper do not reach this object.
 			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, address));
@@ -177,13 +177,13 @@ public class TerminalOutput : Il2CppSystem.Object
 		get
 		{
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
 			return *(float*)(void*)address;
 		}
 		set
 		{
 			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			address = (IntPtr)((byte*)(void*)address + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
 			*(float*)(void*)address = value;
 		}
 	}

@@ -193,7 +193,7 @@ namespace GameData
 			{
 				// Reads the backing field at its native offset, bypassing the property getter and
 				// any logic it has.
-				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
@@ -202,57 +202,57 @@ namespace GameData
 				// A reference stored into a native object must go through the write barrier so the
 				// native garbage collector sees the new string. A plain pointer write could leave
 				// it collectable while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__publicName_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe ClothesType _type_k__BackingField
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField);
 				return *(ClothesType*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(ClothesType*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField)) = value;
+				*(ClothesType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__type_k__BackingField)) = value;
 			}
 		}
 		public unsafe string _prefab_k__BackingField
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prefab_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe float _DropWeight_k__BackingField
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField);
 				return *(float*)(void*)fieldAddress;
 			}
 			set
 			{
-				*(float*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField)) = value;
+				*(float*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DropWeight_k__BackingField)) = value;
 			}
 		}
 		public unsafe string _icon_k__BackingField
 		{
 			get
 			{
-				IntPtr fieldAddress = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField);
+				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField);
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__icon_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

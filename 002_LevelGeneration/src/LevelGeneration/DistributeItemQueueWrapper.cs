@@ -28,7 +28,7 @@ public class DistributeItemQueueWrapper<T> : Il2CppSystem.Object where T : LG_Di
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemQueue));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemQueue));
             nint fieldValue = *(nint*)fieldAddress;
             return (fieldValue == 0) ? null : new Il2CppSystem.Collections.Generic.Queue<T>(fieldValue);
         }

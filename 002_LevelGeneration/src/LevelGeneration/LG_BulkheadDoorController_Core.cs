@@ -401,7 +401,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       // The field offset is fetched from the runtime on each access instead of being cached, and
       // the pointer-sized value at that offset is read as an object reference.
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
       return fieldValue == 0 ? default : new Component(fieldValue);
     }
     set
@@ -418,7 +418,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
       return fieldValue == 0 ? default : new TextMeshPro(fieldValue);
     }
     set
@@ -432,7 +432,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
       return fieldValue == 0 ? default : new Interact_RequireKeyItem(fieldValue);
     }
     set
@@ -446,7 +446,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -458,17 +458,17 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
 
   public unsafe bool _DEBUG_ENABLED_k__BackingField
   {
-    get => *(bool*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField));
+    get => *(bool*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField));
     // A bool is stored inline, so it is written straight into the object's memory with no write
     // barrier. Barriers are only needed for reference fields.
-    set => *(bool*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField)) = value;
+    set => *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField)) = value;
   }
 
   public unsafe GameObject m_guixMainActive
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -482,7 +482,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -496,7 +496,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -510,7 +510,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -524,7 +524,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -538,7 +538,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
@@ -552,7 +552,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
       // The dictionary wrapper refers to the same native dictionary object. Adding or removing
       // entries through it changes the controller's own map, keyed by layer type.
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, LG_SecurityDoor>(fieldValue);
@@ -568,7 +568,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
       // This is the same native map of puzzle instances per layer type that the controller holds,
       // not a snapshot, so edits through the wrapper take effect immediately.
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, ChainedPuzzleInstance>(fieldValue);
@@ -584,7 +584,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, iChainedPuzzleHolopathSpline>(fieldValue);
     }
     set
@@ -598,7 +598,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
     }
     set
@@ -611,15 +611,15 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe int m_serialNumber
   {
     // The serial number is an inline int, read and written directly at its offset.
-    get => *(int*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber));
-    set => *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber)) = value;
+    get => *(int*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber));
+    set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber)) = value;
   }
 
   public unsafe string m_itemKey
   {
     // The native string is converted into a new managed string. Changing the returned string does
     // not change the field.
-    get => IL2CPP.Il2CppStringToManaged(*(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
+    get => IL2CPP.Il2CppStringToManaged(*(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -634,7 +634,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
@@ -648,7 +648,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
@@ -662,7 +662,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
@@ -676,7 +676,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
       return fieldValue == 0 ? default : new CellSoundPlayer(fieldValue);
     }
     set
@@ -690,7 +690,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
       return fieldValue == 0 ? default : new LG_Layer(fieldValue);
     }
     set
@@ -704,7 +704,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
       // The replicator is shared state for network sync. Replacing it through the setter swaps the
       // object the controller will use from then on.
       return fieldValue == 0 ? default : new SNet_StateReplicator<pBulkheadDCState, pBulkheadDCInteraction>(fieldValue);
@@ -720,7 +720,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
       // This reads the multicast delegate stored in the event's field. Assigning through the
       // setter replaces every subscriber at once, unlike the add and remove accessors, which
       // combine with the existing list.
@@ -737,7 +737,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
       return fieldValue == 0 ? default : new Il2CppSystem.Action<LG_LayerType>(fieldValue);
     }
     set
@@ -751,7 +751,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -765,7 +765,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -779,7 +779,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -944,7 +944,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+        nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
         // The back reference is wrapped as a new controller wrapper around the same native object.
         // Comparing wrapper references will not show that two wrappers point at the same object.
         return fieldValue == 0 ? default : new LG_BulkheadDoorController_Core(fieldValue);

@@ -41,7 +41,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
         {
             // Value-type fields are read straight from the native object at base address plus
             // field offset; the enum type here must match the native field's size.
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type));
             return *(ePickupItemType*)fieldAddress;
         }
         set
@@ -49,7 +49,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
             // Writes go directly into native memory with no write barrier, which holds only
             // because the field is a plain value, not a reference.
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(ePickupItemType*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type)) = value;
+            *(ePickupItemType*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type)) = value;
         }
     }
 
@@ -57,13 +57,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType));
             return *(GameData.eCommodityType*)fieldAddress;
         }
         set
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.eCommodityType*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType)) = value;
+            *(GameData.eCommodityType*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comType)) = value;
         }
     }
 
@@ -71,13 +71,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory));
             return *(GameData.ArtifactCategory*)fieldAddress;
         }
         set
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.ArtifactCategory*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory)) = value;
+            *(GameData.ArtifactCategory*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artifactCategory)) = value;
         }
     }
 
@@ -85,13 +85,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize));
             return *(GameData.eCommodityPackSize*)fieldAddress;
         }
         set
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(GameData.eCommodityPackSize*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize)) = value;
+            *(GameData.eCommodityPackSize*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_comSize)) = value;
         }
     }
 
@@ -103,13 +103,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed));
             return *(int*)fieldAddress;
         }
         set
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed)) = value;
+            *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_randomSeed)) = value;
         }
     }
 
@@ -117,7 +117,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_consumableData));
             // A zero pointer in the native field means no object, so null is returned instead of a
             // wrapper over address zero.
             nint fieldValue = *(nint*)fieldAddress;
@@ -138,7 +138,7 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bigPickupData));
             nint fieldValue = *(nint*)fieldAddress;
             return (fieldValue == 0) ? null : new GameData.BigPickupDistributionDataBlock(fieldValue);
         }
@@ -155,13 +155,13 @@ public class LG_DistributePickUpItem : LG_DistributeItem
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId));
             return *(uint*)fieldAddress;
         }
         set
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(uint*)((nint)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId)) = value;
+            *(uint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_genericItemId)) = value;
         }
     }
 

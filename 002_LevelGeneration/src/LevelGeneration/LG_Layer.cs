@@ -50,7 +50,7 @@ public class LG_Layer : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field address is the object pointer plus the offset the runtime reports for the
 			// field. The slot holds a native reference, not an inline value.
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_buildData));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_buildData));
 			// A null native reference maps to a managed null. Otherwise a fresh wrapper is created
 			// on each read, so two reads give different managed objects over the same native one.
 			return (fieldValue == IntPtr.Zero) ? ((LayerBuildData)null) : new LayerBuildData(fieldValue);
@@ -70,7 +70,7 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_dimension));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_dimension));
 			return (fieldValue == IntPtr.Zero) ? ((Dimension)null) : new Dimension(fieldValue);
 		}
 		set
@@ -89,11 +89,11 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			return *(LG_LayerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_type));
+			return *(LG_LayerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_type));
 		}
 		set
 		{
-			*(LG_LayerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_type)) = value;
+			*(LG_LayerType*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_type)) = value;
 		}
 	}
 
@@ -106,7 +106,7 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zones));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zones));
 			return (fieldValue == IntPtr.Zero) ? ((List<LG_Zone>)null) : new List<LG_Zone>(fieldValue);
 		}
 		set
@@ -125,7 +125,7 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_areaDistWeightsPerZone));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_areaDistWeightsPerZone));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppReferenceArray<AreaDistributionWeights>(fieldValue);
 		}
 		set
@@ -144,7 +144,7 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByAlias));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByAlias));
 			return (fieldValue == IntPtr.Zero) ? ((Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>)null) : new Il2CppSystem.Collections.Generic.Dictionary<int, LG_Zone>(fieldValue);
 		}
 		set
@@ -163,7 +163,7 @@ public class LG_Layer : Il2CppSystem.Object
 		get
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldValue = *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByLocalIndex));
+			nint fieldValue = *(IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_Layer.NativeFieldInfoPtr_m_zonesByLocalIndex));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<GameData.eLocalZoneIndex, LG_Zone>(fieldValue);
 		}
 		set

@@ -17,7 +17,7 @@ public class LG_LockMelterTarget : MonoBehaviour
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakLock));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakLock));
             nint fieldValue = *(nint*)fieldAddress;
             // A zero field yields null, so a target with no lock assigned reads as null.
             return (fieldValue == 0) ? null : new LG_WeakLock(fieldValue);

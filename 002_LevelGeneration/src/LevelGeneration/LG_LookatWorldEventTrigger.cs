@@ -297,12 +297,12 @@ namespace LevelGeneration
                 // The field lives inside the native object at an offset fetched at runtime, so the
                 // address is the object pointer plus that offset; the float is read directly with
                 // no call into native code.
-                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
                 return *(float*) fieldAddress;
             }
             set
             {
-                *(float*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance)) = value;
+                *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance)) = value;
             }
         }
 
@@ -314,12 +314,12 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
                 return *(bool*) fieldAddress;
             }
             set
             {
-                *(bool*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle)) = value;
+                *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle)) = value;
             }
         }
 
@@ -330,7 +330,7 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
                 // A zero pointer in the native field maps to null here; otherwise a fresh wrapper
                 // is created on each read, so two reads give distinct wrapper objects for the same
                 // native object.
@@ -355,7 +355,7 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
                 IntPtr objectPtr = *(IntPtr*) fieldAddress;
                 // Returns null when the native list is unset; callers must check before adding to
                 // or reading from it.

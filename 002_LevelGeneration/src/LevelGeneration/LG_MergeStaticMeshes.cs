@@ -27,7 +27,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 		IntPtr exception;
 		// One-slot argument array, because the native constructor takes a single LG_Area; a null
 		// area is passed as a zero pointer.
-		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		void** args = stackalloc void*[1 * IntPtr.Size];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MergeStaticMeshes.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
@@ -56,7 +56,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 	public unsafe bool IsRendererExemptFromMerging(MeshRenderer renderer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		void** args = stackalloc void*[1 * IntPtr.Size];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(
@@ -143,7 +143,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.NativeFieldInfoPtr_m_area);
 			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
-			if ((IntPtr)fieldValue == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -219,7 +219,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_transforms);
 				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Matrix4x4> result;
-				if ((IntPtr)fieldValue == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -243,7 +243,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshes);
 				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<Mesh> result;
-				if ((IntPtr)fieldValue == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -267,7 +267,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_meshFilters);
 				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshFilter> result;
-				if ((IntPtr)fieldValue == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -291,7 +291,7 @@ public class LG_MergeStaticMeshes : LG_FactoryJob
 				IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_MergeStaticMeshes.MergeGroup.NativeFieldInfoPtr_renderers);
 				IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 				Il2CppSystem.Collections.Generic.List<MeshRenderer> result;
-				if ((IntPtr)fieldValue == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -23,7 +23,7 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
     public unsafe LG_SetupAreaInstancing(LG_Area area) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_SetupAreaInstancing>.NativeClassPtr))
 	{
 		IntPtr exception;
-		void** args = stackalloc void*[(int)(1 * IntPtr.Size)];
+		void** args = stackalloc void*[1 * IntPtr.Size];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(area);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_SetupAreaInstancing.NativeMethodInfoPtr__ctor_Public_Void_LG_Area_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -84,7 +84,7 @@ public class LG_SetupAreaInstancing : LG_FactoryJob
 			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LG_SetupAreaInstancing.NativeFieldInfoPtr_m_area);
 			IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
 			LG_Area result;
-			if ((IntPtr)fieldValue == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				result = null;
 			}

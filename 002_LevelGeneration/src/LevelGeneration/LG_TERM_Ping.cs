@@ -141,11 +141,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 			// The field is read and written in place at the offset the runtime reports. The enum
 			// has the default int underlying type, so four bytes are accessed and no range check
 			// is made on values outside Nothing, CtrlC and ItemMissing.
-			return *(ExitMessage*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_abortMessageType));
+			return *(ExitMessage*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_abortMessageType));
 		}
 		set
 		{
-			*(ExitMessage*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_abortMessageType)) = value;
+			*(ExitMessage*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_abortMessageType)) = value;
 		}
 	}
 
@@ -156,7 +156,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 			// A zero pointer yields null rather than a wrapper around nothing. Each non-null read
 			// builds a new wrapper, so two reads of m_target are never the same managed reference
 			// even when they point at the same native object.
-			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_target));
 			return (fieldValue == IntPtr.Zero) ? null : new Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
 		}
 		set
@@ -174,7 +174,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 		{
 			// Each read converts the native string into a new managed string, so repeated reads
 			// allocate. Changes made to the returned string do not reach the native field.
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
 		}
 		set
 		{
@@ -188,7 +188,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentZoneName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentZoneName)));
 		}
 		set
 		{
@@ -200,7 +200,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_areaName)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_areaName)));
 		}
 		set
 		{
@@ -214,11 +214,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 		{
 			// Booleans are held as one native byte. Any nonzero byte reads as true, and the setter
 			// only ever writes 0 or 1.
-			return *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) != 0;
+			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -226,11 +226,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) != 0;
+			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -238,11 +238,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_answers));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_answers));
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_answers)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_answers)) = value;
 		}
 	}
 
@@ -250,11 +250,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTextTime));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTextTime));
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTextTime)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTextTime)) = value;
 		}
 	}
 
@@ -262,11 +262,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineSpeed));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineSpeed));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineSpeed)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lineSpeed)) = value;
 		}
 	}
 
@@ -274,7 +274,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_command));
+			IntPtr fieldValue = *(IntPtr*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_command));
 			// Like m_target, a zero pointer gives null and every read wraps the pointer anew.
 			return (fieldValue == IntPtr.Zero) ? null : new LG_ComputerTerminalCommandInterpreter(fieldValue);
 		}
@@ -291,11 +291,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) != 0;
+			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -303,11 +303,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) != 0;
+			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -315,11 +315,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatWaitTime));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatWaitTime));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatWaitTime)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatWaitTime)) = value;
 		}
 	}
 
@@ -331,11 +331,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitTimer));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitTimer));
 		}
 		set
 		{
-			*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitTimer)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitTimer)) = value;
 		}
 	}
 
@@ -422,7 +422,7 @@ public class LG_TERM_Ping : LG_TERM_Base
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Only the first byte of the unboxed value is tested, and any nonzero value counts as
 		// true.
-		return *(byte*)(nint)IL2CPP.il2cpp_object_unbox(result) != 0;
+		return *(byte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 	}
 
 	[CallerCount(0)]

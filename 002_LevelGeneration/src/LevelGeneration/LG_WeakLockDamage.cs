@@ -266,7 +266,7 @@ public class LG_WeakLockDamage : MonoBehaviour
 			// The write goes through the runtime's write barrier rather than a plain pointer store
 			// so the garbage collector learns of the new reference; a raw store could let it miss
 			// or free the referenced lock.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lock), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

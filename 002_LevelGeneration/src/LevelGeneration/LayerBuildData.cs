@@ -36,14 +36,14 @@ public class LayerBuildData : Il2CppSystem.Object
             // The field offset is looked up at runtime from the field handle rather than fixed
             // here. A change in native field layout is therefore picked up without editing this
             // file.
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
             // Reads the enum straight from native memory, so any underlying value comes back even
             // if it has no named member.
             return *(LG_LayerType*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_type);
             *(LG_LayerType*)fieldAddress = value;
         }
     }
@@ -52,12 +52,12 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
             return *(LG_LayerType*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromLayer);
             *(LG_LayerType*)fieldAddress = value;
         }
     }
@@ -66,12 +66,12 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
             return *(GameData.eLocalZoneIndex*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_buildFromZone);
             *(GameData.eLocalZoneIndex*)fieldAddress = value;
         }
     }
@@ -84,7 +84,7 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zoneBuildDatas);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zoneBuildDatas);
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameData.ExpeditionZoneData>(fieldValue);
         }
@@ -102,7 +102,7 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layerGameData);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_layerGameData);
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             return (fieldValue == IntPtr.Zero) ? null : new GameData.LayerData(fieldValue);
         }
@@ -119,12 +119,12 @@ public class LayerBuildData : Il2CppSystem.Object
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
             return *(int*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZoneAliasStart);
             *(int*)fieldAddress = value;
         }
     }

@@ -337,12 +337,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// The offset is asked from the runtime on every access rather than cached, and value
 			// fields are read and written in place without a barrier since they hold no
 			// references.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField)) = value;
 		}
 	}
 
@@ -350,12 +350,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField)) = value;
 		}
 	}
 
@@ -363,12 +363,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField)) = value;
 		}
 	}
 
@@ -376,7 +376,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
@@ -393,7 +393,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
 			// A zero pointer means no handler is attached, which is returned as null; invoking the
 			// result without a null check would throw.
 			nint fieldValue = *(nint*)fieldAddress;
@@ -422,7 +422,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
 			// The list wrapper shares the native list, so adding or removing rounds through it
 			// changes the puzzle's own rounds.
 			nint fieldValue = *(nint*)fieldAddress;
@@ -449,14 +449,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
 			// Written directly with no bounds check against m_rounds; a value outside the list's
 			// range is stored as is.
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex)) = value;
 		}
 	}
 
@@ -464,12 +464,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible)) = value;
 		}
 	}
 
@@ -477,14 +477,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
 			// Reads the three floats as one value copy; changing the returned vector does not
 			// change the field until it is assigned back.
 			return *(Vector3*)fieldAddress;
 		}
 		set
 		{
-			*(Vector3*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position)) = value;
 		}
 	}
 
@@ -493,7 +493,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			// Null until the native setup has assigned a terminal.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
 			nint fieldValue = *(nint*)fieldAddress;
 			LG_ComputerTerminal result;
 			if (fieldValue == 0)
@@ -518,7 +518,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
 			// The struct is boxed from the field's current bytes, so the returned object is a
 			// copy; changing it never alters the puzzle's generator, and there is no setter to
 			// write it back.
@@ -530,14 +530,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
 			// Read and written as a raw int with no link to m_roundIndex; keeping the two
 			// consistent is up to the caller.
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui)) = value;
 		}
 	}
 }

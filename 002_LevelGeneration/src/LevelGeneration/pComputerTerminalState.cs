@@ -125,7 +125,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UsedCommands);
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(fieldValue);
         }
@@ -142,7 +142,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemovedCommands);
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<TERM_Command>(fieldValue);
         }
@@ -159,7 +159,7 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandRules);
             IntPtr fieldValue = *(IntPtr*)fieldAddress;
             return (fieldValue == IntPtr.Zero) ? null : new Il2CppStructArray<pTerminalCommandRule>(fieldValue);
         }
@@ -175,13 +175,13 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
             // The native bool takes one byte, so any nonzero byte reads as true.
-            return *(byte*)fieldAddress != 0;
+            return *fieldAddress != 0;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPasswordProtected);
             *fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -190,13 +190,13 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
             // Same one-byte bool rule as IsPasswordProtected.
-            return *(byte*)fieldAddress != 0;
+            return *fieldAddress != 0;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleComplete);
             *fieldAddress = (value ? ((byte)1) : ((byte)0));
         }
     }
@@ -205,13 +205,13 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
             // Unsigned, so seeds above int.MaxValue round-trip unchanged, for example 3000000000.
             return *(uint*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleSeed);
             *(uint*)fieldAddress = value;
         }
     }
@@ -220,13 +220,13 @@ public sealed class pComputerTerminalState : Il2CppSystem.ValueType
     {
         get
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
             // Plain int store with no range check, so negative values pass through unchanged.
             return *(int*)fieldAddress;
         }
         set
         {
-            byte* fieldAddress = (byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
+            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PuzzleRoundIndex);
             *(int*)fieldAddress = value;
         }
     }
