@@ -40,12 +40,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
       // Any native exception comes back through the out parameter and is rethrown on the next
       // line; the return pointer must not be unboxed before that check.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_NextDstChanageTime_Protected_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A float return arrives boxed, so it is read through the unboxed data pointer.
       return *(float*) IL2CPP.il2cpp_object_unbox(result);
@@ -57,10 +57,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CachedScanResults(RefRangeStart = 15972, RefRangeEnd = 15973, XrefRangeStart = 15972, XrefRangeEnd = 15973, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(1)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PouncerBehaviour_Protected_get_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A zero pointer from native code maps to null; otherwise a fresh wrapper is built on each
       // call, so two reads give different managed objects for the same native one.
@@ -69,13 +69,13 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)] set
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
       IntPtr* args = stackalloc IntPtr[1];
-      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+      *args = IL2CPP.Il2CppObjectBaseToPtr(value);
       // The native setter is private and is invoked directly by its method pointer, not through
       // virtual dispatch.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_set_PouncerBehaviour_Private_set_Void_PouncerBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
@@ -84,13 +84,13 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     [CallerCount(0)] get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception = IntPtr.Zero;
       IntPtr* args = (IntPtr*) null;
       // The getter is resolved through the object's virtual table before invoking, so a native
       // subclass's override is the one that runs; the base method is abstract, so invoking the
       // stored method directly would not reach a real body.
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_get_PathingData_Protected_Abstract_Virtual_New_get_HeldPathingData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The result comes back boxed, so it is unboxed and copied out by value; changing the
       // returned struct does not change the native state's data.
@@ -101,12 +101,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public virtual unsafe void ActivateState()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // Dispatch is resolved on the native object's actual class, so calling this on a subclass
     // instance runs that subclass's native override.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_ActivateState_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -114,14 +114,14 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public override unsafe void SetAI(EnemyAI ai)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = stackalloc IntPtr[1];
-    *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) ai);
+    *args = IL2CPP.Il2CppObjectBaseToPtr(ai);
     // The argument is converted with the null-tolerant helper, so a null enemy AI is passed to
     // native code as a zero pointer rather than throwing here; what native code does with it is up
     // to the native side.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -129,10 +129,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(3)]
   public override unsafe void Enter()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -140,10 +140,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public override unsafe void Exit()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -151,12 +151,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public unsafe void CleanModifiers()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // This private method is invoked by its stored pointer without virtual lookup, so a subclass
     // cannot change which body runs.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CleanModifiers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -164,10 +164,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(1)]
   public override unsafe void UpdateBehaviour()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -175,10 +175,10 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public override unsafe void UpdateDetection()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -186,12 +186,12 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   [CallerCount(0)]
   public unsafe bool CanApproachTarget()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception = IntPtr.Zero;
     IntPtr* args = (IntPtr*) null;
     // Called directly, not virtually, so overrides in subclasses are never reached through this
     // wrapper.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr_CanApproachTarget_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // The boolean result arrives boxed and must be unboxed after the exception check above.
     return *(bool*) IL2CPP.il2cpp_object_unbox(result);
@@ -204,7 +204,7 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     // If the native constructor throws, the allocated object already exists but the exception is
     // raised here and the wrapper is not returned to the caller.
-    IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+    IL2CPP.il2cpp_runtime_invoke(EB_PlayerHeld_Pouncer_Base.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -256,11 +256,11 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     {
       // The offset is fetched from the runtime on every access instead of being cached, so it
       // stays correct for whatever layout the loaded native class has.
-      return *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_speedModiferID));
+      return *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_speedModiferID));
     }
     set
     {
-      *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_speedModiferID)) = value;
+      *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_speedModiferID)) = value;
     }
   }
 
@@ -268,11 +268,11 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     get
     {
-      return *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_accelerationMovementID));
+      return *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_accelerationMovementID));
     }
     set
     {
-      *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_accelerationMovementID)) = value;
+      *(uint*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_accelerationMovementID)) = value;
     }
   }
 
@@ -280,19 +280,19 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     get
     {
-      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup));
+      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup));
       // Each read builds a new wrapper around the stored pointer; compare wrappers by their native
       // pointer, not by reference.
       return fieldValue == IntPtr.Zero ? (CourseNodeTreeLookup) null : new CourseNodeTreeLookup(fieldValue);
     }
     set
     {
-      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write goes through the runtime's write barrier rather than a raw pointer store so the
       // native garbage collector sees the new reference; a plain store here could let the
       // referenced object be collected while still linked. Passing null stores a zero pointer,
       // which the getter then returns as null.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr_m_courseNodeTreeLookup)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -302,11 +302,11 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
     {
       // Direct field read at the runtime-reported offset; no native code runs, so any logic in the
       // property getter is skipped.
-      return *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__NextDstChanageTime_k__BackingField));
+      return *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__NextDstChanageTime_k__BackingField));
     }
     set
     {
-      *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__NextDstChanageTime_k__BackingField)) = value;
+      *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__NextDstChanageTime_k__BackingField)) = value;
     }
   }
 
@@ -314,17 +314,17 @@ public class EB_PlayerHeld_Pouncer_Base : EB_StateWithDuration
   {
     get
     {
-      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField));
+      IntPtr fieldValue = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField));
       // Reads the backing field directly, skipping the property getter; the result matches the
       // property only while nothing in the native getter adds work.
       return fieldValue == IntPtr.Zero ? (PouncerBehaviour) null : new PouncerBehaviour(fieldValue);
     }
     set
     {
-      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Same write-barrier rule as the route lookup setter: this field holds a managed reference
       // in the native heap, so it must never be written with a plain pointer store.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + IL2CPP.il2cpp_field_get_offset(EB_PlayerHeld_Pouncer_Base.NativeFieldInfoPtr__PouncerBehaviour_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

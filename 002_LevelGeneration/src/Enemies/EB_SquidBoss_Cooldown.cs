@@ -38,13 +38,13 @@ namespace Enemies
     {
       // Throws before the native call when the wrapper holds no native object, so a null instance
       // never reaches the runtime.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // The virtual slot is resolved on the actual native object, so a native subclass override
       // runs rather than this class's own body. The call takes no arguments, so the argument array
       // is null.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // A native exception comes back through the out parameter and is rethrown here as a managed
       // exception. Without this check it would be silently dropped.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,11 +54,11 @@ namespace Enemies
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811915, XrefRangeEnd = 811947, MetadataInitTokenRva = 42055440, MetadataInitFlagRva = 52849350)]
     public override unsafe void UpdateBehaviour()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Dispatches virtually, like Enter, so overrides on the native side still apply.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -66,11 +66,11 @@ namespace Enemies
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811947, XrefRangeEnd = 811950, MetadataInitTokenRva = 42055460, MetadataInitFlagRva = 52849351)]
     public override unsafe void Update()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Cooldown.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,7 +85,7 @@ namespace Enemies
     {
       IntPtr exc;
       IntPtr* args = null;
-      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Cooldown.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Cooldown.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // If the native constructor throws, the exception surfaces here after the native object has
       // already been allocated.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,15 +121,15 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Reads at the object base plus the field offset. The offset is fetched on every access
         // rather than cached.
-        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)));
+        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)));
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)) = value;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_m_stateEnterTime)) = value;
       }
     }
 
@@ -141,13 +141,13 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound))) != (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound))) != (sbyte) 0;
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound)) = value ? (sbyte) 1 : (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_playedSound)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
 
@@ -158,13 +158,13 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog))) != (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog))) != (sbyte) 0;
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog)) = value ? (sbyte) 1 : (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Cooldown.NativeFieldInfoPtr_changedFog)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

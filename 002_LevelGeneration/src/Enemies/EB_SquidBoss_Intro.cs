@@ -37,12 +37,12 @@ namespace Enemies
     public override unsafe void Enter()
     {
       // Throws here when the wrapper holds no native object, before any native call is made.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Resolves the override on the native object's actual class, then invokes it with no
       // arguments.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // Rethrows any native exception as a managed one.
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -53,11 +53,11 @@ namespace Enemies
     {
       // Its scan attributes are all zero, unlike the other overrides. It still calls the native
       // method the same way.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Dispatches virtually, so a native subclass override is honoured.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateDetection_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -65,11 +65,11 @@ namespace Enemies
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811975, XrefRangeEnd = 811991, MetadataInitTokenRva = 42055612, MetadataInitFlagRva = 52842728)]
     public override unsafe void UpdateBehaviour()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Intro.NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,11 +77,11 @@ namespace Enemies
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811991, XrefRangeEnd = 811994, MetadataInitTokenRva = 42055632, MetadataInitFlagRva = 52842729)]
     public override unsafe void Update()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc;
       IntPtr* args = null;
       // Dispatches virtually, like Enter.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EB_SquidBoss_Intro.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -96,7 +96,7 @@ namespace Enemies
     {
       IntPtr exc;
       IntPtr* args = null;
-      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Intro.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, out exc);
+      IL2CPP.il2cpp_runtime_invoke(EB_SquidBoss_Intro.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -132,13 +132,13 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        return *(float*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)));
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)) = value;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_stateEnterTime)) = value;
       }
     }
 
@@ -150,15 +150,15 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The read assumes the native field layout matches UnityEngine.Vector3, three floats in
         // order.
-        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)));
+        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)));
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)) = value;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndPosition)) = value;
       }
     }
 
@@ -170,13 +170,13 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        return *(Vector3*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)));
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)) = value;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(Vector3*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_introEndLookDir)) = value;
       }
     }
 
@@ -187,13 +187,13 @@ namespace Enemies
     {
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened))) != (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        return *(sbyte*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened))) != (sbyte) 0;
       }
       set
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened)) = value ? (sbyte) 1 : (sbyte) 0;
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        *(sbyte*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint) IL2CPP.il2cpp_field_get_offset(EB_SquidBoss_Intro.NativeFieldInfoPtr_m_mouthOpened)) = value ? (sbyte) 1 : (sbyte) 0;
       }
     }
   }

@@ -82,6 +82,6 @@ public class ES_Base : MachineState<ES_Base>
 
 	public virtual void CaptureToBuffer()
 	{
-		Debug.LogError((object)("ERROR : Implement CaptureToBuffer on " + this.ToString()));
+		Debug.LogError("ERROR : Implement CaptureToBuffer on " + this.ToString());
 	}
 }

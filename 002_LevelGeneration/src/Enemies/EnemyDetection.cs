@@ -530,7 +530,7 @@ namespace Enemies
 
         private bool IsTargetValid(AgentTarget agentTarget)
         {
-            if ((Object)agentTarget.m_agent == (Object)null)
+            if (agentTarget.m_agent == (Object)null)
             {
                 return false;
             }

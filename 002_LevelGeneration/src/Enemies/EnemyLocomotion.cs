@@ -267,7 +267,7 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 		{
 			return s_animationControllerHandles[name];
 		}
-		Debug.LogError((object)("EnemyLocomotion, there is no animation controller called " + name));
+		Debug.LogError("EnemyLocomotion, there is no animation controller called " + name);
 		return default(AnimatorControllerHandle);
 	}
 
@@ -488,7 +488,7 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 	{
 		m_agent = agent;
 		m_animator = m_agent.Anim;
-		m_navMeshAgent = ((Component)this).gameObject.GetComponent<NavMeshAgent>();
+		m_navMeshAgent = this.gameObject.GetComponent<NavMeshAgent>();
 		// Larger enemies play their animations more slowly. A size multiplier of 2 with a global
 		// multiplier of 1 gives an animator speed of 0.5.
 		AnimSpeedOrg = 1f / m_agent.SizeMultiplier * m_agent.EnemyMovementData.GlobalSpeedMulti;
@@ -563,7 +563,7 @@ public class EnemyLocomotion : StateMachine<ES_Base>
 		AnimHandle = GetAnimationControllerHandle(handle);
 		AnimHandleName = handle;
 		m_animator.runtimeAnimatorController = AnimHandle.AnimatorController;
-		((Behaviour)m_animator).enabled = true;
+		m_animator.enabled = true;
 		m_maxMovementSpeed = AnimHandle.RunSpeed;
 	}
 

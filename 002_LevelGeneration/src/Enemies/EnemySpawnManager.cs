@@ -68,7 +68,7 @@ public class EnemySpawnManager : GlobalManager
 		{
 			return true;
 		}
-		Debug.LogError((object)("ERROR : No EnemyGroupDataBlock found for " + type.ToString()+" "+ difficulty.ToString()));
+		Debug.LogError("ERROR : No EnemyGroupDataBlock found for " + type.ToString()+" "+ difficulty.ToString());
 		return false;
 	}
 }

@@ -50,9 +50,9 @@ public class EnemySync : MonoBehaviour, IDynamicReplicatorSupplier<pEnemySpawnDa
 		m_aiPathPacket = Replicator.CreatePacket<pEnemyPathData>(IncomingPath);
 		if (m_agent == null)
 		{
-			m_agent = ((Component)this).gameObject.GetComponent<EnemyAgent>();
+			m_agent = this.gameObject.GetComponent<EnemyAgent>();
 		}
-		m_agent.m_replicator = (EnemyReplicator)(object)Replicator;
+		m_agent.m_replicator = (EnemyReplicator)Replicator;
 		m_agent.Setup(spawnData);
 		// A group key of 0 means no group, so the enemy starts without membership.
 		if (spawnData.groupReplicatorKey != 0 && SNet_Replication.TryGetReplicator(spawnData.groupReplicatorKey, out var replicator) && replicator.ReplicatorSupplier != null)

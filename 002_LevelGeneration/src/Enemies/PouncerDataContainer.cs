@@ -80,7 +80,7 @@ public class PouncerDataContainer : ScriptableObject
             // Address of the field is object base plus the field offset reported by the runtime.
             // The null check throws before any pointer is formed, so a wrapper without a native
             // object never dereferences address zero plus an offset.
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown));
             // Raw read of eight bytes. The managed Vector2 layout must match the native one for
             // this to be correct.
             return *(Vector2*)(void*)fieldAddress;
@@ -89,7 +89,7 @@ public class PouncerDataContainer : ScriptableObject
         // clamping happens here.
         set
         {
-            *(Vector2*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown)) = value;
+            *(Vector2*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_m_DashCooldown)) = value;
         }
     }
 
@@ -97,12 +97,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMaxTime)) = value;
         }
     }
 
@@ -110,12 +110,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeDuration)) = value;
         }
     }
 
@@ -123,12 +123,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ConsumeDuration)) = value;
         }
     }
 
@@ -136,12 +136,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndPhaseDistance)) = value;
         }
     }
 
@@ -149,12 +149,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashEndAnimationLength)) = value;
         }
     }
 
@@ -162,12 +162,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_ChargeStaggerDamageThreshold)) = value;
         }
     }
 
@@ -175,12 +175,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerDamageThreshold)) = value;
         }
     }
 
@@ -188,12 +188,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerDuration)) = value;
         }
     }
 
@@ -201,12 +201,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance));
             return *(float*)(void*)fieldAddress;
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance)) = value;
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_FaceToTargetDuringProwlingDistance)) = value;
         }
     }
 
@@ -217,12 +217,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_StaggerLeadsToAfterHeld)) = value;
         }
     }
 
@@ -230,12 +230,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_EnableOffMeshLinkDash)) = value;
         }
     }
 
@@ -243,12 +243,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_LOSRequiredForDash)) = value;
         }
     }
 
@@ -256,12 +256,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashStaggerUsesHeavyHitreaction)) = value;
         }
     }
 
@@ -275,7 +275,7 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier));
             // Reads sizeof(MovementModificationData) bytes, which is 8, from the field. The
             // struct's explicit offsets must match the native layout exactly, or neighbouring
             // fields get read or overwritten.
@@ -283,7 +283,7 @@ public class PouncerDataContainer : ScriptableObject
         }
         set
         {
-            *(PouncerDataContainer.Blocks.MovementModificationData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier)) = value;
+            *(PouncerDataContainer.Blocks.MovementModificationData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DashMovementModifier)) = value;
         }
     }
 
@@ -291,14 +291,14 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData));
             // Copies the whole 48-byte block. That is six floats at 0 to 20, the bool at 24 and
             // the 20-byte HeldPathingData at 28.
             return *(PouncerDataContainer.Blocks.HeldStateData*)(void*)fieldAddress;
         }
         set
         {
-            *(PouncerDataContainer.Blocks.HeldStateData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData)) = value;
+            *(PouncerDataContainer.Blocks.HeldStateData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_HeldStateData)) = value;
         }
     }
 
@@ -306,12 +306,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData));
             return *(PouncerDataContainer.Blocks.DamageShapeData*)(void*)fieldAddress;
         }
         set
         {
-            *(PouncerDataContainer.Blocks.DamageShapeData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData)) = value;
+            *(PouncerDataContainer.Blocks.DamageShapeData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_DamageShapeData)) = value;
         }
     }
 
@@ -322,12 +322,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData));
             return *(PouncerDataContainer.Blocks.PouncerSoundData*)(void*)fieldAddress;
         }
         set
         {
-            *(PouncerDataContainer.Blocks.PouncerSoundData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData)) = value;
+            *(PouncerDataContainer.Blocks.PouncerSoundData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_PouncerSoundData)) = value;
         }
     }
 
@@ -339,12 +339,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData));
             return *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)fieldAddress;
         }
         set
         {
-            *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData)) = value;
+            *(PouncerDataContainer.Blocks.HeldPathingData*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_CombatStatePathingData)) = value;
         }
     }
 
@@ -352,12 +352,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable1PConsumeVFX)) = value;
         }
     }
 
@@ -365,12 +365,12 @@ public class PouncerDataContainer : ScriptableObject
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX));
+            IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX));
             return *(bool*)(void*)fieldAddress;
         }
         set
         {
-            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX)) = value;
+            *(bool*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(ulong)IL2CPP.il2cpp_field_get_offset(PouncerDataContainer.NativeFieldInfoPtr_Enable3PConsumeVFX)) = value;
         }
     }
 
@@ -380,9 +380,9 @@ public class PouncerDataContainer : ScriptableObject
     {
         // Null check only. The result is discarded, so a wrapper without a native object throws
         // here before the invoke.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // No arguments are passed. The native float result comes back boxed as an object pointer.
-        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(PouncerDataContainer.NativeMethodInfoPtr_GetDashCooldown_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(PouncerDataContainer.NativeMethodInfoPtr_GetDashCooldown_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         // Must run before unboxing. When the native call throws, the returned pointer cannot be
         // unboxed, and this call rethrows the native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -397,7 +397,7 @@ public class PouncerDataContainer : ScriptableObject
     public unsafe PouncerDataContainer()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PouncerDataContainer>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(PouncerDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(PouncerDataContainer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         // A failure inside the native constructor surfaces here, after allocation. The wrapper has
         // already been bound to the new native object at that point.
         Il2CppException.RaiseExceptionIfNecessary(exc);

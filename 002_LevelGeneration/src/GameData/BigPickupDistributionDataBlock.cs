@@ -88,7 +88,7 @@ namespace GameData
 				// One argument slot holds the native pointer of the new list, or zero when value
 				// is null.
 				void** args = stackalloc void*[(int)(uint)(nint)1];
-				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpawnData_Public_set_Void_List_1_BigPickupSpawnData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary((IntPtr)(void*)exception);
 			}
@@ -187,7 +187,7 @@ namespace GameData
 				// The store goes through the runtime write barrier so the garbage collector sees
 				// the new reference; writing the pointer straight into the field, as the int
 				// setter does, would skip that. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SpawnData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -42,7 +42,7 @@ namespace GameData
 			{
 				// A null value becomes a zero pointer, which clears the static field in the native
 				// class.
-				IL2CPP.il2cpp_field_static_set_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -20,18 +20,18 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
   {
     // Fails before any native call when this wrapper has no native pointer, rather than passing a
     // null instance to the runtime.
-    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // Argument block for the native invoke; slot order must match the native parameter order,
     // source first and item second.
     IntPtr* args = stackalloc IntPtr[2];
     // Null arguments are passed as a zero pointer here, since only the instance is checked for
     // null.
-    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
     // The virtual method is looked up on the live object each call, so a subclass override is
     // resolved per instance.
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_Trigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     // A managed exception is raised here if the native call threw, before the return value is
     // read.
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,12 +46,12 @@ public partial class IColliderWorldEventTrigger : global::Il2CppInterop.Runtime.
   [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
   public virtual unsafe bool ResetTrigger(global::SNetwork.SNet_Player source, global::Item itemInInventory)
   {
-    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[2];
-    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)source);
-    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemInInventory);
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(source);
+    args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LevelGeneration.IColliderWorldEventTrigger.NativeMethodInfoPtr_ResetTrigger_Public_Abstract_Virtual_New_Boolean_SNet_Player_Item_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     return *(bool*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue));
   }

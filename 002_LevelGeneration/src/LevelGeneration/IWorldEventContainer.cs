@@ -24,11 +24,11 @@ public partial class IWorldEventContainer : global::Il2CppInterop.Runtime.Intero
     get
     {
       // Throws when this wrapper has no native pointer, before reaching the runtime.
-      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+      Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // The getter takes no arguments, so a null argument block is passed.
       IntPtr* args = null;
-      IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+      IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_get_WorldEventDatas_Public_Abstract_Virtual_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
       // A native null array comes back as null rather than an empty wrapper, so callers must check
       // for null before indexing.
@@ -42,14 +42,14 @@ public partial class IWorldEventContainer : global::Il2CppInterop.Runtime.Intero
   [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
   public virtual unsafe void AddWorldEventForFlushSetup(global::GameData.WardenObjectiveEventData worldEvent)
   {
-    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+    Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
     // A null event is passed as a zero pointer; only the instance is checked here.
-    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)worldEvent);
+    args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
     // The result pointer is unused because the native method returns void; only the exception
     // output matters.
-    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) args, out exception);
+    System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LevelGeneration.IWorldEventContainer.NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Abstract_Virtual_New_Void_WardenObjectiveEventData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 

@@ -24,13 +24,13 @@ namespace LevelGeneration
             this.m_area.CreateMarkerSpawners();
             foreach (LG_Gate gate in this.m_area.m_gates)
             {
-                if (!((UnityEngine.Object) gate.m_linksTo == (UnityEngine.Object) null) && !gate.m_wasProcessed)
+                if (!(gate.m_linksTo == (UnityEngine.Object) null) && !gate.m_wasProcessed)
                 {
-                    if ((UnityEngine.Object)gate.m_linksFrom.m_zone == (UnityEngine.Object)null || (UnityEngine.Object)gate.m_linksTo.m_zone == (UnityEngine.Object)null)
+                    if (gate.m_linksFrom.m_zone == (UnityEngine.Object)null || gate.m_linksTo.m_zone == (UnityEngine.Object)null)
                     {
                         // A gate with no zone on either side is disabled and gets no job; a gate
                         // with a zone on only one side is still built.
-                        if ((UnityEngine.Object)gate.m_linksFrom.m_zone == (UnityEngine.Object)null && (UnityEngine.Object)gate.m_linksTo.m_zone == (UnityEngine.Object)null)
+                        if (gate.m_linksFrom.m_zone == (UnityEngine.Object)null && gate.m_linksTo.m_zone == (UnityEngine.Object)null)
                         {
                             gate.name += "_disabled";
                             gate.gameObject.SetActive(false);

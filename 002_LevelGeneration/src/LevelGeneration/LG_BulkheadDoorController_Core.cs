@@ -178,7 +178,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     // The delegate goes through the plain conversion rather than the NotNull one, so passing null
     // sends a zero pointer. What happens then is up to the native add accessor.
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -190,7 +190,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -202,7 +202,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -214,7 +214,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -410,7 +410,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       // Reference stores go through the runtime's write barrier so the native garbage collector
       // sees the new reference. A raw pointer write here could let the assigned object be
       // collected or moved while the field still points at it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -424,7 +424,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -438,7 +438,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -452,7 +452,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -474,7 +474,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -488,7 +488,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -502,7 +502,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -516,7 +516,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -530,7 +530,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -544,7 +544,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -560,7 +560,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -576,7 +576,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -590,7 +590,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -640,7 +640,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -654,7 +654,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -668,7 +668,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -682,7 +682,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -696,7 +696,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -712,7 +712,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -729,7 +729,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -743,7 +743,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -821,7 +821,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
       System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-      stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) defaultDetails);
+      stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
       // The list is passed through as given, and the returned list is wrapped only when it is
       // non-zero.
       System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
@@ -857,7 +857,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       }
       // Writing a static reference field goes through the runtime's setter, not a direct memory
       // write.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public static unsafe Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>> __9__40_0
@@ -872,7 +872,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       }
       // Storing null here clears the cached delegate, so the native code finds no cached value on
       // its next use.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -952,7 +952,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       set
       {
         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

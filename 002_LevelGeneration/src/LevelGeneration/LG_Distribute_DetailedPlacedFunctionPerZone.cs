@@ -60,7 +60,7 @@ namespace LevelGeneration
 				else
 				{
 					// Null clears the native field, and any other list stores its native pointer.
-					valuePointer = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = value.Pointer;
 				}
 				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DetailedPlacedFunctionPerZone.NativeFieldInfoPtr_m_placementData))), valuePointer);
 			}

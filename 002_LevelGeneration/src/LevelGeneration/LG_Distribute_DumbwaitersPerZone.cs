@@ -28,7 +28,7 @@ namespace LevelGeneration
 				else
 				{
 					// Null stores a zero pointer, which the getter later turns back into null.
-					valuePointer = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = value.Pointer;
 				}
 				IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, (IntPtr)((void*)((byte*)(void*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(LG_Distribute_DumbwaitersPerZone.NativeFieldInfoPtr_m_layer))), valuePointer);
 			}

@@ -311,7 +311,7 @@ namespace LevelGeneration
                 }
                 // The spawn node is only recorded when an existing placement or the fallback
                 // supplied a node; it stays null if the out value was null.
-                iLG_SpawnedInNodeHandler spawnedInNodeHandler = ((Component)gateKeyItem.SpawnedItem).GetComponent<iLG_SpawnedInNodeHandler>();
+                iLG_SpawnedInNodeHandler spawnedInNodeHandler = gateKeyItem.SpawnedItem.GetComponent<iLG_SpawnedInNodeHandler>();
                 if (spawnedInNodeHandler != null)
                 {
                     spawnedInNodeHandler.SpawnNode = containerNode;

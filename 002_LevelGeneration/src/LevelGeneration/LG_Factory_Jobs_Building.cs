@@ -26,7 +26,7 @@ namespace LevelGeneration
 				}
 				else
 				{
-					valuePointer = ((Il2CppObjectBase)value).Pointer;
+					valuePointer = value.Pointer;
 				}
 				// The controller reference is written through the GC write barrier, and null
 				// clears it.

@@ -97,7 +97,7 @@ namespace LevelGeneration
 				// Reference stores go through the garbage collector's write barrier. A plain
 				// pointer write would hide the new reference from the collector. Passing null
 				// stores a zero pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace LevelGeneration
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the list through the barrier drops the native object's link to the
 				// previous list.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace LevelGeneration
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing here skips the native setter for AttemptCarryItemInsert, and with it any
 				// logic that setter has.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace LevelGeneration
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace LevelGeneration
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

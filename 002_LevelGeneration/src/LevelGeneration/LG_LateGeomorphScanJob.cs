@@ -52,7 +52,7 @@ namespace LevelGeneration
                     // under areas without one get no jobs at all.
                     if (area.m_courseNode != null)
                     {
-                        area.m_courseNode.m_laddersInNode = ((Component)area).GetComponentsInChildren<LG_Ladder>();
+                        area.m_courseNode.m_laddersInNode = area.GetComponentsInChildren<LG_Ladder>();
                         for (int i = 0; i < area.m_courseNode.m_laddersInNode.Length; i++)
                         {
                             // Each ladder gets two jobs in separate batches, one for its AI graph
@@ -70,7 +70,7 @@ namespace LevelGeneration
 
             if (!this.m_pillarsDone)
             {
-                LG_Pillar[] pillars = ((Component)this.m_geomorph).GetComponentsInChildren<LG_Pillar>();
+                LG_Pillar[] pillars = this.m_geomorph.GetComponentsInChildren<LG_Pillar>();
                 for (int pillarIndex = 0; pillarIndex < pillars.Length; pillarIndex++)
                 {
                     LG_Factory.InjectJob(new LG_BuildPillarJob(pillars[pillarIndex]), LG_Factory.BatchName.Pillars);
@@ -82,7 +82,7 @@ namespace LevelGeneration
 
             if (!this.m_specialNodesDone)
             {
-                AIG_SpecialTraversalNode[] specialNodes = ((Component)this.m_geomorph).GetComponentsInChildren<AIG_SpecialTraversalNode>();
+                AIG_SpecialTraversalNode[] specialNodes = this.m_geomorph.GetComponentsInChildren<AIG_SpecialTraversalNode>();
                 for (int specialNodeIndex = 0; specialNodeIndex < specialNodes.Length; specialNodeIndex++)
                 {
                     LG_Factory.InjectJob(new LG_SpecialNodeFindSourceJob(specialNodes[specialNodeIndex], this.m_nodeVolume), LG_Factory.BatchName.AIGRaph_SpecialNodesFindSource);
@@ -95,7 +95,7 @@ namespace LevelGeneration
 
             if (!this.m_gatesDone)
             {
-                LG_Gate[] gates = ((Component)this.m_geomorph).GetComponentsInChildren<LG_Gate>();
+                LG_Gate[] gates = this.m_geomorph.GetComponentsInChildren<LG_Gate>();
                 for (int gateIndex = 0; gateIndex < gates.Length; gateIndex++)
                 {
                     LG_Gate gate = gates[gateIndex];

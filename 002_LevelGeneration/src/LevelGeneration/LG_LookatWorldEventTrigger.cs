@@ -44,11 +44,11 @@ namespace LevelGeneration
             get
             {
                 // Throws before the native call if this wrapper has no native object behind it.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = new IntPtr();
                 // The method takes no arguments, so a null argument array is passed.
                 var args = (IntPtr*) null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // Any exception raised on the native side is rethrown here as a managed exception
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,10 +63,10 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void SetupWorldEventComponent()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             var args = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -74,10 +74,10 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879861, XrefRangeEnd = 879874, MetadataInitTokenRva = 41974792L, MetadataInitFlagRva = 52758745L)]
         public virtual unsafe void PostSetupWorldEventComponent()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             var args = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -85,11 +85,11 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879874, XrefRangeEnd = 879883, MetadataInitTokenRva = 41974760L, MetadataInitFlagRva = 52758746L)]
         public virtual unsafe void AddWorldEventForFlushSetup(GameData.WardenObjectiveEventData worldEvent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(worldEvent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddWorldEventForFlushSetup_Public_Virtual_Final_New_Void_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -97,14 +97,14 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 879891, RefRangeEnd = 879892, XrefRangeStart = 879883, XrefRangeEnd = 879891, MetadataInitTokenRva = 41974888L, MetadataInitFlagRva = 52758747L)]
         public virtual unsafe bool Trigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             // Arguments are packed into a stack array in the order of the native signature: player
             // first, item second.
             IntPtr* args = stackalloc IntPtr[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool, so the result is unboxed and dereferenced;
             // this assumes the native method always returns a non-null box.
@@ -115,12 +115,12 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879892, XrefRangeEnd = 879900, MetadataInitTokenRva = 41974840L, MetadataInitFlagRva = 52758748L)]
         public virtual unsafe bool ResetTrigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Virtual_Final_New_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
@@ -129,12 +129,12 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879900, XrefRangeEnd = 879909, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool InternalTrigger(SNetwork.SNet_Player source, Item itemInInventory)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) source);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) itemInInventory);
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(source);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(itemInInventory);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalTrigger_Private_Boolean_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
@@ -143,11 +143,11 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 879909, XrefRangeEnd = 879922, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnCamHoverEnter(Player.PlayerAgent agent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverEnter_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -155,11 +155,11 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnCamHoverExit(Player.PlayerAgent agent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamHoverExit_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -167,11 +167,11 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnCamPressPrimary(Player.PlayerAgent agent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressPrimary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -179,11 +179,11 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 24, RefRangeEnd = 9932, XrefRangeStart = 24, XrefRangeEnd = 9932, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe void OnCamPressSecondary(Player.PlayerAgent agent)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) agent);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            *args = IL2CPP.Il2CppObjectBaseToPtr(agent);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCamPressSecondary_Public_Virtual_Final_New_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -192,13 +192,13 @@ namespace LevelGeneration
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = new IntPtr();
                 var args = (IntPtr*) null;
                 // Unlike the other members, this getter resolves the method through the object's
                 // virtual table first, so an override in a native subclass is the one that runs
                 // and reports the hover distance.
-                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GetCamHoverMaxDistance_Public_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*) IL2CPP.il2cpp_object_unbox(result);
             }
@@ -211,10 +211,10 @@ namespace LevelGeneration
             [CachedScanResults(RefRangeStart = 25258, RefRangeEnd = 25317, XrefRangeStart = 25258, XrefRangeEnd = 25317, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var exception = new IntPtr();
                 var args = (IntPtr*) null;
-                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamHoverHideEquipped_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
@@ -229,7 +229,7 @@ namespace LevelGeneration
             var args = (IntPtr*) null;
             // Any failure in the native constructor surfaces here as a managed exception after
             // allocation has already happened.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,10 +238,10 @@ namespace LevelGeneration
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe GameObject ICameraRayInteractor_get_gameObject()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = new IntPtr();
             var args = (IntPtr*) null;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)args, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ICameraRayInteractor_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null when native code reports no game object, otherwise a new wrapper over
             // the returned pointer.
@@ -297,12 +297,12 @@ namespace LevelGeneration
                 // The field lives inside the native object at an offset fetched at runtime, so the
                 // address is the object pointer plus that offset; the float is read directly with
                 // no call into native code.
-                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance));
                 return *(float*) fieldAddress;
             }
             set
             {
-                *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance)) = value;
+                *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_lookatMaxDistance)) = value;
             }
         }
 
@@ -314,12 +314,12 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle));
                 return *(bool*) fieldAddress;
             }
             set
             {
-                *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle)) = value;
+                *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_isToggle)) = value;
             }
         }
 
@@ -330,7 +330,7 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
                 // A zero pointer in the native field maps to null here; otherwise a fresh wrapper
                 // is created on each read, so two reads give distinct wrapper objects for the same
                 // native object.
@@ -339,11 +339,11 @@ namespace LevelGeneration
             }
             set
             {
-                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the garbage collector's write barrier so
                 // the collector sees the new reference; a plain pointer store here could let the
                 // referenced object be collected while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -355,7 +355,7 @@ namespace LevelGeneration
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+                IntPtr fieldAddress = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
                 IntPtr objectPtr = *(IntPtr*) fieldAddress;
                 // Returns null when the native list is unset; callers must check before adding to
                 // or reading from it.
@@ -363,8 +363,8 @@ namespace LevelGeneration
             }
             set
             {
-                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(LG_LookatWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

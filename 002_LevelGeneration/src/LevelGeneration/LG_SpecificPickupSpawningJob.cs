@@ -26,14 +26,14 @@ public class LG_SpecificPickupSpawningJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			// A zero pointer maps to null.
 			return (fieldValue == IntPtr.Zero) ? null : new LG_Zone(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the GC write barrier so the zone reference stays visible to the native
 			// collector.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -47,7 +47,7 @@ public class LG_SpecificPickupSpawningJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd);
 			// The value is boxed from the field's current bytes; the returned object is a
 			// snapshot, and changing it does not write back into the job.
 			return new HashRandom(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<HashRandom>.NativeClassPtr, fieldAddress));

@@ -29,16 +29,16 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			{
 				// The field holds a reference, so the slot is read as a raw object pointer; a zero
 				// pointer maps to null rather than a wrapper around address zero.
-				IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet));
+				IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet));
 				return (fieldValue == IntPtr.Zero) ? null : new GameObject(fieldValue);
 			}
 			set
 			{
-				IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+				IntPtr instance = this.Pointer;
 				// Reference stores go through the GC write barrier so the native collector sees
 				// the new reference; a plain pointer write could let the target be collected while
 				// still referenced. Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameObjectToSet)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -48,13 +48,13 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 			{
 				// Field offsets are looked up from the native field info on every access instead
 				// of being hard-coded, so the wrapper follows the native layout.
-				return *(bool*)(nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivationMode));
+				return *(bool*)(nint)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivationMode));
 			}
 			// Native bools are one byte, so the value is written as exactly 0 or 1 into a single
 			// byte and neighbouring fields are not touched.
 			set
 			{
-				*(sbyte*)(nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivationMode)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)(nint)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivationMode)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 
@@ -121,7 +121,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		// Every call below follows the same pattern: invoke the native method on this object with
 		// no arguments, then rethrow any native exception as a managed one before using the
 		// result.
-		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = this.Pointer;
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, args, out exception);
@@ -134,7 +134,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 879939uL, XrefRangeEnd = 879940uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
 	public unsafe virtual void PostSetupWorldEventComponent()
 	{
-		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = this.Pointer;
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostSetupWorldEventComponent_Public_Virtual_Final_New_Void_0, instance, args, out exception);
@@ -145,7 +145,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 879940uL, XrefRangeEnd = 879950uL, MetadataInitTokenRva = 41995568uL, MetadataInitFlagRva = 52847239uL)]
 	public unsafe bool Trigger()
 	{
-		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = this.Pointer;
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		// The boxed return value is unboxed and its first byte read, so any nonzero byte counts as
@@ -159,7 +159,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 879960uL, RefRangeEnd = 879961uL, XrefRangeStart = 879950uL, XrefRangeEnd = 879960uL, MetadataInitTokenRva = 41995476uL, MetadataInitFlagRva = 52847240uL)]
 	public unsafe bool ResetTrigger()
 	{
-		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = this.Pointer;
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Public_Boolean_0, instance, args, out exception);
@@ -172,7 +172,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	public unsafe LG_WorldEventAnimationTrigger()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LG_WorldEventAnimationTrigger>.NativeClassPtr))
 	{
-		IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+		IntPtr instance = this.Pointer;
 		IntPtr exception = default(IntPtr);
 		void** args = null;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, instance, args, out exception);
@@ -211,11 +211,11 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 	{
 		get
 		{
-			return *(bool*)(nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playResetOnSetup));
+			return *(bool*)(nint)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playResetOnSetup));
 		}
 		set
 		{
-			*(sbyte*)(nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playResetOnSetup)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)(nint)((byte*)(void*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playResetOnSetup)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -225,7 +225,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// A zero slot means the native array is unset and yields null, not an empty array;
 			// callers must check for null before iterating.
-			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger));
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
@@ -241,7 +241,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			// Assigning null clears the native field; assigning an array makes the component hold
 			// that exact native array.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -253,7 +253,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		get
 		{
 			// Same null rule as the trigger list: a zero slot gives null, not an empty array.
-			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset));
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
@@ -267,7 +267,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_gameObjectsToActivateOnReset)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -278,7 +278,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// Each read builds a new wrapper around the same native array, so reference equality
 			// between two reads does not hold even when the array is unchanged.
-			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger));
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
@@ -292,7 +292,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -302,7 +302,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		get
 		{
 			// A zero slot gives null; an empty native array gives a wrapper of length 0.
-			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset));
 			object result;
 			if (fieldValue != IntPtr.Zero)
 			{
@@ -316,7 +316,7 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animationsOnReset)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -327,12 +327,12 @@ public class LG_WorldEventAnimationTrigger : MonoBehaviour
 		{
 			// Returns null when no sync object is assigned, so callers must handle a missing
 			// trigger sync.
-			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)((Il2CppObjectBase)this).Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger));
+			IntPtr fieldValue = *(IntPtr*)((nint)((byte*)(void*)this.Pointer) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger));
 			return (fieldValue == IntPtr.Zero) ? null : new SyncTrigger(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = ((Il2CppObjectBase)this).Pointer;
+			IntPtr instance = this.Pointer;
 			// The value is passed straight to the pointer conversion without a cast, unlike the
 			// array setters; null still clears the field.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_syncTrigger)), IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -31,13 +31,13 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new LG_Zone(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the GC write barrier so the native collector tracks the new zone reference.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
@@ -60,7 +60,7 @@ public class LG_WorldEventObjectAssignmentJob : LG_FactoryJob
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_internalWorldEventObjects, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_m_internalWorldEventObjects, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -25,7 +25,7 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_zone);
 			// The field holds a native object reference; a zero pointer maps to null rather than
 			// to a wrapper around address zero.
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
@@ -33,7 +33,7 @@ public class LG_WorldEventObjectCollectionJob : LG_FactoryJob
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference; writing the pointer directly could let the zone be collected while still
 			// referenced.

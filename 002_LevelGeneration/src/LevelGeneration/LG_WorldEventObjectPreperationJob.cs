@@ -23,14 +23,14 @@ public class LG_WorldEventObjectPreperationJob : LG_FactoryJob
 	{
 		get
 		{
-			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimension);
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimension);
 			// A zero pointer in the field maps to null.
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			return (fieldValue == IntPtr.Zero) ? null : new Dimension(fieldValue);
 		}
 		set
 		{
-			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier so the native collector keeps the dimension alive.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dimension), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}

@@ -78,7 +78,7 @@ namespace LevelGeneration
 			set
 			{
 				void** args = stackalloc void*[1];
-				args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				InvokeNative(SetPrefixesMethodPtr, args);
 			}
 		}
@@ -89,7 +89,7 @@ namespace LevelGeneration
 			set
 			{
 				void** args = stackalloc void*[1];
-				args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+				args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				InvokeNative(SetCodesMethodPtr, args);
 			}
 		}

@@ -18,7 +18,7 @@ namespace LevelGeneration.Core
         public virtual void AddCell(C cell)
         {
             this.m_cells.Add(cell);
-            cell.m_grouping = (CG)((object)this);
+            cell.m_grouping = (CG)this;
         }
 
         /// <summary>
