@@ -214,11 +214,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 		{
 			// Booleans are held as one native byte. Any nonzero byte reads as true, and the setter
 			// only ever writes 0 or 1.
-			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) != 0;
 		}
 		set
 		{
-			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_repeatedPing)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -226,11 +226,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) != 0;
 		}
 		set
 		{
-			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inSameZone)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -291,11 +291,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) != 0;
 		}
 		set
 		{
-			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_waitForRepeat)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -303,11 +303,11 @@ public class LG_TERM_Ping : LG_TERM_Base
 	{
 		get
 		{
-			return *((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) != 0;
+			return *((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) != 0;
 		}
 		set
 		{
-			*((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) = (value ? ((byte)1) : ((byte)0));
+			*((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isSetup)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
