@@ -91,15 +91,15 @@ namespace Enemies
             // A null ai is passed on as a zero pointer; what the native side does with it is
             // decided there.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(ai);
-            IntPtr exp;
+            IntPtr exception;
 
             // The method is resolved through the object's own virtual table, so a native subclass
             // override runs instead of this class's body.
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), instance, (void**)args, out exp);
+                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), instance, (void**)args, out exception);
             // A native exception is rethrown as a managed one after the call returns.
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -110,14 +110,14 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Passing null for arguments matches the parameterless native signature; the returned
             // object pointer is unused because the method returns void.
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -127,12 +127,12 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -143,12 +143,12 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -159,12 +159,12 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -174,12 +174,12 @@ namespace Enemies
         {
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -189,12 +189,12 @@ namespace Enemies
         {
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -203,11 +203,11 @@ namespace Enemies
         public EB_InCombat_ChargedAttack_Flyer() : this(IL2CPP.il2cpp_object_new(
             Il2CppClassPointerStore<EB_InCombat_ChargedAttack_Flyer>.NativeClassPtr))
         {
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_m_attackVisualsPacket;

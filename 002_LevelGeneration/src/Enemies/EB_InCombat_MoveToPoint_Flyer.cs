@@ -52,15 +52,15 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Dispatched virtually through the native object, so the most-derived native override
             // runs.
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), instance, null, out exp);
+                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), instance, null, out exception);
             // Native exceptions surface here as managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -71,13 +71,13 @@ namespace Enemies
             var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Same virtual dispatch and exception rule as Enter.
             var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), instance, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(5)]
@@ -86,11 +86,11 @@ namespace Enemies
         public EB_InCombat_MoveToPoint_Flyer() : this(IL2CPP.il2cpp_object_new(
             Il2CppClassPointerStore<EB_InCombat_MoveToPoint_Flyer>.NativeClassPtr))
         {
-            IntPtr exp;
+            IntPtr exception;
 
             var result = IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_m_stuckTimeOut;

@@ -17,10 +17,10 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		get
 		{
 			// The native getter runs with this object's pointer, which must be non-null. A native
-			// exception is caught into asyncException and rethrown on the managed side by the next
+			// exception is caught into exception and rethrown on the managed side by the next
 			// line, before the result is used.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string on every read, so repeated
 			// reads give separate instances.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -34,8 +34,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			// converted from the managed value.
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -45,8 +45,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 11610, RefRangeEnd = 11618, XrefRangeStart = 11610, XrefRangeEnd = 11618, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabOnNodePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistancePrefabOnNodePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(0)]
@@ -56,8 +56,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_set_DistancePrefabOnNodePath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -66,8 +66,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMin_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMin_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value-type results boxed, so the float is read out of the box's
 			// payload. This assumes the native getter really returns a float; any other layout
 			// would be misread.
@@ -80,8 +80,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMax_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
-			Il2CppException.RaiseExceptionIfNecessary(asyncException);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr_get_DistanceMax_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -98,8 +98,8 @@ public class StaticSpawnPrefabDistancePair : Il2CppSystem.Object
 		// After the native object is allocated by the chained constructor, the native
 		// parameterless constructor still has to run on it. Without this call its fields keep
 		// their zeroed defaults.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var asyncException);
-		Il2CppException.RaiseExceptionIfNecessary(asyncException);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(StaticSpawnPrefabDistancePair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
