@@ -23,15 +23,15 @@ namespace Enemies
         {
             get
             {
-                nint value;
+                nint fieldValue;
                 // The field offset is looked up at runtime from the native field handle rather
                 // than hard-coded, so reads follow the native class layout.
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket));
-                value = *(IntPtr*)resultPtr;
+                fieldValue = *(IntPtr*)fieldAddress;
                 // A zero native pointer becomes null; otherwise a fresh wrapper is built on each
                 // read, so two reads give equal native pointers but distinct managed objects.
-                return value == IntPtr.Zero ? null : new SNetwork.SNet_Packet<pEB_FlyerAttackVisualInfoSignal>(value);
+                return fieldValue == IntPtr.Zero ? null : new SNetwork.SNet_Packet<pEB_FlyerAttackVisualInfoSignal>(fieldValue);
             }
 
             set
@@ -39,13 +39,13 @@ namespace Enemies
                 var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Unlike the NotNull variant used for this, a null value is allowed here and
                 // clears the native field.
-                var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The store goes through the runtime's write barrier so the native garbage
                 // collector sees the new reference; a raw pointer write here could leave the
                 // stored object unrooted.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
                     (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_attackVisualsPacket)),
-                    value2);
+                    valuePointer);
             }
         }
 
@@ -53,23 +53,23 @@ namespace Enemies
         {
             get
             {
-                nint value;
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                nint fieldValue;
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
-                value = *(IntPtr*)resultPtr;
+                fieldValue = *(IntPtr*)fieldAddress;
                 // Same rule as the packet getter: zero maps to null, anything else to a new
                 // wrapper around the native pointer.
-                return value == IntPtr.Zero ? null : new IFlyerAnimationOperator(value);
+                return fieldValue == IntPtr.Zero ? null : new IFlyerAnimationOperator(fieldValue);
             }
 
             set
             {
                 var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+                var valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Write barrier needed for the same reason as the packet setter.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
                     (IntPtr)((byte*)(instance) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)),
-                    value2);
+                    valuePointer);
             }
         }
 
@@ -85,21 +85,21 @@ namespace Enemies
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809499, XrefRangeEnd = 809513, MetadataInitTokenRva = 42053628, MetadataInitFlagRva = 52849301)]
         public override void SetAI(EnemyAI ai)
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             // A null ai is passed on as a zero pointer; what the native side does with it is
             // decided there.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(ai);
-            IntPtr exp;
+            IntPtr exception;
 
             // The method is resolved through the object's own virtual table, so a native subclass
             // override runs instead of this class's body.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), call_object_ptr, (void**)args, out exp);
+                    NativeMethodInfoPtr_SetAI_Public_Virtual_Void_EnemyAI_0), instance, (void**)args, out exception);
             // A native exception is rethrown as a managed one after the call returns.
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(9908)]
@@ -107,32 +107,32 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void CommonUpdate()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Passing null for arguments matches the parameterless native signature; the returned
             // object pointer is unused because the method returns void.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonUpdate_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809513, XrefRangeEnd = 809527, MetadataInitTokenRva = 42053508, MetadataInitFlagRva = 52849302)]
         public override void CommonEnter()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonEnter_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -140,15 +140,15 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void OnSetupDurations()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_OnSetupDurations_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -156,15 +156,15 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void CommonExit()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_CommonExit_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -172,14 +172,14 @@ namespace Enemies
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override void ProcessAttackStart()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_ProcessAttackStart_Protected_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -187,14 +187,14 @@ namespace Enemies
             MetadataInitTokenRva = 42053548, MetadataInitFlagRva = 52849304)]
         public override void OnDrawGizmos()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
@@ -203,11 +203,11 @@ namespace Enemies
         public EB_InCombat_ChargedAttack_Flyer() : this(IL2CPP.il2cpp_object_new(
             Il2CppClassPointerStore<EB_InCombat_ChargedAttack_Flyer>.NativeClassPtr))
         {
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            var result = IL2CPP.il2cpp_runtime_invoke(
+                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_m_attackVisualsPacket;

@@ -23,18 +23,18 @@ namespace Enemies
         {
             get
             {
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
                 // A float is a value type, so it is read straight from the field slot with no null
                 // check or wrapper.
-                return *(float*)(resultPtr);
+                return *(float*)(fieldAddress);
             }
 
             set
             {
-                var resultPtr = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
+                var fieldAddress = IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stuckTimeOut));
-                *(float*)resultPtr = value;
+                *(float*)fieldAddress = value;
             }
         }
 
@@ -49,18 +49,18 @@ namespace Enemies
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 809563, XrefRangeEnd = 809577, MetadataInitTokenRva = 42053864, MetadataInitFlagRva = 52849314)]
         public override void Enter()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Dispatched virtually through the native object, so the most-derived native override
             // runs.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), call_object_ptr, null, out exp);
+                    NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), instance, null, out exception);
             // Native exceptions surface here as managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -68,16 +68,16 @@ namespace Enemies
             MetadataInitTokenRva = 42053892, MetadataInitFlagRva = 52849315)]
         public override void UpdateBehaviour()
         {
-            var call_object_ptr =
+            var instance =
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            IntPtr exp;
+            IntPtr exception;
 
             // Same virtual dispatch and exception rule as Enter.
-            var __result = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
-                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), call_object_ptr, null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+                    NativeMethodInfoPtr_UpdateBehaviour_Public_Virtual_Void_0), instance, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(5)]
@@ -86,11 +86,11 @@ namespace Enemies
         public EB_InCombat_MoveToPoint_Flyer() : this(IL2CPP.il2cpp_object_new(
             Il2CppClassPointerStore<EB_InCombat_MoveToPoint_Flyer>.NativeClassPtr))
         {
-            IntPtr exp;
+            IntPtr exception;
 
-            var __result = IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exp);
-            Il2CppException.RaiseExceptionIfNecessary(exp);
+            var result = IL2CPP.il2cpp_runtime_invoke(
+                NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_m_stuckTimeOut;

@@ -40,9 +40,9 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
+		void** args = null;
 		// Virtual lookup, so a subclass's native CaptureToBuffer runs when one exists.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -52,9 +52,9 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
+		void** args = null;
 		// Called directly, without a virtual lookup, so only this class's native body runs.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPropagateTargetFull_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryPropagateTargetFull_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -64,8 +64,8 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_ScreamBase<TPacketType>>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		void** intPtr2 = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -105,7 +105,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 		{
 			// The field offset is read from the runtime on every access, not stored in managed
 			// code.
-			IntPtr fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket));
+			IntPtr fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket));
 			IntPtr packetPointer = *(IntPtr*)fieldAddress;
 			// A zero pointer maps to null; otherwise each read builds a new wrapper around the
 			// same native packet.
@@ -116,7 +116,7 @@ public class ES_ScreamBase<TPacketType> : ES_ScreamBase where TPacketType : new(
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the write barrier so the garbage collector sees the new reference; a
 			// raw store could leave the packet unreachable to the collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(nint)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_screamPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -166,15 +166,14 @@ namespace Enemies
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
                 // A getter takes no arguments, so a null argument array is passed.
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CapturedPlayer_Public_get_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 // A native exception raised inside the call is rethrown here as a managed
                 // exception; nothing after this line runs in that case.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // A zero pointer maps to null; otherwise a fresh wrapper is created on every read,
                 // so two reads of the same player are not reference-equal in managed code.
-                return (num != 0) ? new PlayerAgent(num) : null;
+                return (result != 0) ? new PlayerAgent(result) : null;
             }
 
             [CallerCount(0)]
@@ -189,7 +188,7 @@ namespace Enemies
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Il2CppObjectBaseToPtr accepts null and writes zero, so assigning null clears the
                 // captured player natively.
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CapturedPlayer_Private_set_Void_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -201,13 +200,12 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_PouncerDataContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Returns null when the native data container is zero; callers must check before
                 // use.
-                return (num != 0) ? new PouncerDataContainer(num) : null;
+                return (result != 0) ? new PouncerDataContainer(result) : null;
             }
         }
 
@@ -218,13 +216,12 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comabat_Public_get_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Each read wraps the native state object anew, so compare the native pointers
                 // rather than wrapper references.
-                return (num != 0) ? new EB_InCombat_Pouncer_HeldBased(num) : null;
+                return (result != 0) ? new EB_InCombat_Pouncer_HeldBased(result) : null;
             }
 
             [CallerCount(0)]
@@ -235,7 +232,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comabat_Private_set_Void_EB_InCombat_Pouncer_HeldBased_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -247,11 +244,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Dash_Public_get_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_Dash_Pouncer(num) : null;
+                return (result != 0) ? new EB_Dash_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -262,7 +258,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Dash_Private_set_Void_EB_Dash_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -274,11 +270,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Charge_Public_get_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_ChargedAttack_Pouncer(num) : null;
+                return (result != 0) ? new EB_ChargedAttack_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -289,7 +284,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Charge_Private_set_Void_EB_ChargedAttack_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -302,12 +297,11 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Consume_Public_get_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
                 // Same zero-to-null rule as the other state getters.
-                return (num != 0) ? new EB_Consume_Pouncer(num) : null;
+                return (result != 0) ? new EB_Consume_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -318,7 +312,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Consume_Private_set_Void_EB_Consume_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -330,11 +324,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Held_Public_get_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_PlayerHeld_Pouncer(num) : null;
+                return (result != 0) ? new EB_PlayerHeld_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -345,7 +338,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Held_Private_set_Void_EB_PlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -357,11 +350,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpitOut_Public_get_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_SpitOut_Pouncer(num) : null;
+                return (result != 0) ? new EB_SpitOut_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -372,7 +364,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SpitOut_Private_set_Void_EB_SpitOut_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -384,11 +376,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterHeld_Public_get_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_AfterPlayerHeld_Pouncer(num) : null;
+                return (result != 0) ? new EB_AfterPlayerHeld_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -399,7 +390,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AfterHeld_Private_set_Void_EB_AfterPlayerHeld_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -411,11 +402,10 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stagger_Public_get_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint num = value;
-                return (num != 0) ? new EB_Stagger_Pouncer(num) : null;
+                return (result != 0) ? new EB_Stagger_Pouncer(result) : null;
             }
 
             [CallerCount(0)]
@@ -426,7 +416,7 @@ namespace Enemies
                 nint exc;
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stagger_Private_set_Void_EB_Stagger_Pouncer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -445,7 +435,7 @@ namespace Enemies
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(agent);
             // Invoked directly on the stored handle, not through the vtable, so this always runs
             // this class's own implementation.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -459,7 +449,7 @@ namespace Enemies
             *args = IL2CPP.Il2CppObjectBaseToPtr(ai);
             // Setup is virtual, so the call goes through il2cpp_object_get_virtual_method on this
             // object; a native subclass override then runs instead of this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_EnemyAI_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -469,10 +459,10 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
+            nint* args = (nint*)null;
             // Resolved through the object's vtable for the same reason as Setup, so a native
             // override of OnSetupStateMachine is honoured.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetupStateMachine_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -485,11 +475,11 @@ namespace Enemies
             nint* args = stackalloc nint[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(potentialTarget);
             // Invoked directly with no vtable lookup; the method is not virtual.
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateDistance_Public_Boolean_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so it is unboxed and read through a pointer; the
             // boxed object is not reused.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(9908)]
@@ -498,10 +488,10 @@ namespace Enemies
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
+            nint* args = (nint*)null;
             // Update is dispatched virtually, so an override further down the native hierarchy
             // runs rather than this class's body.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -513,8 +503,8 @@ namespace Enemies
             // follows the call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayChestOpenEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -525,8 +515,8 @@ namespace Enemies
             // Same argument-free pattern as PlayChestOpenEffect.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySpitOutEffect_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -542,8 +532,8 @@ namespace Enemies
             // The base constructor has already allocated the object; this invokes the native
             // instance constructor on it.
             nint exc;
-            nint* ptr = (nint*)null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            nint* args = (nint*)null;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -1131,8 +1121,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1142,11 +1132,11 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext's bool result comes back boxed and must be unboxed before reading.
-                return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -1158,11 +1148,10 @@ namespace Enemies
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
-                    nint* ptr = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                    nint* args = (nint*)null;
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint num = value;
-                    return (num != 0) ? new Il2CppSystem.Object(num) : null;
+                    return (result != 0) ? new Il2CppSystem.Object(result) : null;
                 }
             }
 
@@ -1172,8 +1161,8 @@ namespace Enemies
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc;
-                nint* ptr = (nint*)null;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                nint* args = (nint*)null;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -1185,11 +1174,10 @@ namespace Enemies
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc;
-                    nint* ptr = (nint*)null;
-                    nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                    nint* args = (nint*)null;
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint num = value;
-                    return (num != 0) ? new Il2CppSystem.Object(num) : null;
+                    return (result != 0) ? new Il2CppSystem.Object(result) : null;
                 }
             }
 

@@ -55,9 +55,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
+			void** args = null;
 			// A getter takes no arguments, so a null argument array is passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Condition_Public_get_BoosterCondition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			// A native exception is stored in exception rather than thrown, and is raised here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -74,8 +74,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicShortName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Wraps the boxed LocalizedText the native getter returned; the wrapper refers to that
 			// box, not to the field.
@@ -89,7 +89,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicShortName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -101,8 +101,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(result);
 		}
@@ -114,7 +114,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PublicName_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -126,8 +126,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new LocalizedText(result);
 		}
@@ -139,7 +139,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Description_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -152,8 +152,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = (IntPtr)0;
-			void** ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			void** args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IconPath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(result);
@@ -166,7 +166,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 			IntPtr exception = (IntPtr)0;
 			void** args = stackalloc void*[1];
 			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IconPath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -177,8 +177,8 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoosterImplantConditionDataBlock>.NativeClassPtr))
 	{
 		IntPtr exception = (IntPtr)0;
-		void** ptr2 = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+		void** args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -187,9 +187,9 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	public unsafe static void Setup()
 	{
 		IntPtr exception = (IntPtr)0;
-		void** ptr2 = null;
+		void** args = null;
 		// Setup is static, so no instance pointer is passed.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, ptr2, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Static_Void_0, (IntPtr)0, args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -236,12 +236,12 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 		{
 			// Reads the enum straight from memory at the field's offset, without calling the
 			// native getter; the object pointer is checked for null first.
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField);
 			return *(BoosterCondition*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(BoosterCondition*)(void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField)) = value;
+			*(BoosterCondition*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Condition_k__BackingField)) = value;
 		}
 	}
 
@@ -249,7 +249,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicShortName_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicShortName_k__BackingField);
 			// The LocalizedText field is stored inline in the native object, so it is boxed here
 			// into a new native object; the result is a copy, and changing it does not write back
 			// into this record.
@@ -261,7 +261,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PublicName_k__BackingField);
 			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
 		}
 	}
@@ -270,7 +270,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField);
 			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, fieldAddress));
 		}
 	}
@@ -279,7 +279,7 @@ public class BoosterImplantConditionDataBlock : GameDataBlockBase<BoosterImplant
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField);
+			IntPtr fieldAddress = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IconPath_k__BackingField);
 			// The field holds a pointer to a native string, so it is dereferenced once before
 			// conversion; a null native string converts to null.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);

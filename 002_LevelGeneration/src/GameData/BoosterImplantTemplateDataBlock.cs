@@ -33,17 +33,16 @@ namespace GameData
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				// A zero static value maps to null. Each read creates a new wrapper around the
 				// same native dictionary, so two reads give two different managed instances of one
 				// native object.
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterEffectCategory, uint>(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterEffectCategory, uint>(fieldValue);
 			}
 			set
 			{
 				// A null value becomes a zero pointer, which clears the static field in the native
 				// class.
-				IL2CPP.il2cpp_field_static_set_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_s_effectCategoryPrefixLookup, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -221,11 +220,11 @@ namespace GameData
 				IntPtr exception = IntPtr.Zero;
 				// For value-type results, runtime_invoke returns a boxed native object; it is
 				// unboxed below to read the bool.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Deprecated_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Dereferences the unboxed data as a bool. This holds only while the native getter
 				// returns a boolean.
-				return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -236,11 +235,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_PublicName_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A LocalizedText result comes back boxed as well, and the wrapper holds that
 				// boxed copy, not the backing field.
-				return new LocalizedText(value);
+				return new LocalizedText(result);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -264,9 +263,9 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Description_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return new LocalizedText(value);
+				return new LocalizedText(result);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -288,11 +287,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DurationRange_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Vector2 comes back boxed and is copied out by value. Whether x is the lower
 				// bound and y the upper bound is decided by native code and data.
-				return *(Vector2*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(Vector2*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -303,11 +302,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_DropWeight_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The drop weight is copied out of the boxed float. Changing the returned value
 				// does not affect the block.
-				return *(float*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(float*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -319,18 +318,18 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Conditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
 				// A null native list maps to null, so callers must handle null as well as an empty
 				// list.
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(resultPointer);
 				}
 				return result;
 			}
@@ -354,16 +353,16 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomConditions_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<uint> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<uint>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<uint>(resultPointer);
 				}
 				return result;
 			}
@@ -389,16 +388,16 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_Effects_Public_get_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>(resultPointer);
 				}
 				return result;
 			}
@@ -423,10 +422,10 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_RandomEffects_Public_get_List_1_List_1_BoosterImplantEffectInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -434,7 +433,7 @@ namespace GameData
 				{
 					// Only the outer list is wrapped here. The inner lists are wrapped each time
 					// an element is read.
-					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<BoosterImplantEffectInstance>>(resultPointer);
 				}
 				return result;
 			}
@@ -459,11 +458,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_ImplantCategory_Public_get_BoosterImplantCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The enum is read straight from the unboxed data, so the managed enum must have
 				// the same underlying size as the native one.
-				return *(BoosterImplantCategory*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(BoosterImplantCategory*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -475,11 +474,11 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(BoosterImplantTemplateDataBlock.NativeMethodInfoPtr_get_MainEffectType_Public_get_BoosterEffectCategory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same layout rule as ImplantCategory: BoosterEffectCategory must match the native
 				// enum's underlying type.
-				return *(BoosterEffectCategory*)(IL2CPP.il2cpp_object_unbox(value));
+				return *(BoosterEffectCategory*)(IL2CPP.il2cpp_object_unbox(result));
 			}
 		}
 
@@ -571,10 +570,9 @@ namespace GameData
 			{
 				IntPtr fieldValue = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(BoosterImplantTemplateDataBlock.NativeFieldInfoPtr_UNKNOWN_BLOCK, (void*)(&fieldValue));
-				IntPtr intPtr2 = fieldValue;
 				// A zero pointer means the native static field has not been assigned, and it is
 				// returned as null rather than as an empty block.
-				return (intPtr2 == IntPtr.Zero) ? null : new BoosterImplantTemplateDataBlock(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new BoosterImplantTemplateDataBlock(fieldValue);
 			}
 			set
 			{

@@ -18,17 +18,17 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
+			void* args = null;
 			// Calls the native getter with no arguments. The result comes back boxed and has to be
 			// unboxed before the value can be read.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionIndex_Public_get_eDimensionIndex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Turns a native exception into a managed one before the result is used. Without this
 			// step a failed call would be unboxed as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxing yields a pointer into the boxed object's data. It is dereferenced at once
 			// as the property type, so that type must match the native return type.
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(eDimensionIndex*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(eDimensionIndex*)(void*)unboxed;
 		}
 	}
 
@@ -38,11 +38,11 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DimensionData_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -52,11 +52,11 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(bool*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(bool*)(void*)unboxed;
 		}
 	}
 
@@ -96,8 +96,8 @@ public class DimensionInExpeditionData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DimensionInExpeditionData>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+		void* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,13 +193,13 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
+			void* args = null;
 			// Same call, check and unbox sequence as the other getters. Skipping the exception
 			// check would unbox an invalid result.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StandardGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -209,11 +209,11 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpecialGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -223,11 +223,11 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ToolGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -237,11 +237,11 @@ public class GearPicker : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			void* ptr2 = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+			void* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MeleeGear_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr num = IL2CPP.il2cpp_object_unbox(result);
-			return *(uint*)(void*)num;
+			IntPtr unboxed = IL2CPP.il2cpp_object_unbox(result);
+			return *(uint*)(void*)unboxed;
 		}
 	}
 
@@ -283,8 +283,8 @@ public class GearPicker : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GearPicker>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		void* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+		void* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -62,18 +62,15 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr* args = null;
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlacementWeights_Public_get_ZonePlacementWeights_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
 			ZonePlacementWeights result;
 			// A zero pointer maps to null. Otherwise a fresh wrapper is made on each read, so two
 			// reads give distinct proxies over the same native object.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
-				IntPtr intPtr4 = intPtr3;
-				intPtr3 = intPtr4;
-				result = new ZonePlacementWeights(intPtr4);
+				result = new ZonePlacementWeights(resultPointer);
 			}
 			else
 			{
@@ -93,8 +90,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AreaSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the int boxed. Unboxing gives a pointer to the value,
 			// which is read as four bytes.
@@ -108,8 +105,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* intPtr = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MarkerSeedOffset_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -120,8 +117,8 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	public unsafe DumbwaiterPlacementData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DumbwaiterPlacementData>.NativeClassPtr))
 	{
-		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -161,7 +158,7 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 		{
 			// Reads the field directly at its runtime offset from the object base. This bypasses
 			// the native getter.
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PlacementWeights_k__BackingField));
 			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 			ZonePlacementWeights result;
 			if (!(fieldValue != IntPtr.Zero))
@@ -188,12 +185,12 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField));
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__AreaSeedOffset_k__BackingField)) = value;
 		}
 	}
 
@@ -201,12 +198,12 @@ public class DumbwaiterPlacementData : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
+			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField));
 			return *(int*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MarkerSeedOffset_k__BackingField)) = value;
 		}
 	}
 }

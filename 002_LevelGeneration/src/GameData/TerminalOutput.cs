@@ -45,8 +45,8 @@ public class TerminalOutput : Il2CppSystem.Object
 			// Throws up front if this wrapper has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineType_Public_get_TerminalLineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LineType_Public_get_TerminalLineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Any exception raised on the native side is rethrown here as a managed exception;
 			// without this check it would be silently lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,10 +64,9 @@ public class TerminalOutput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
-			IntPtr* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			void* param = ptr;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Output_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr* args = stackalloc nint[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Output_Public_set_Void_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]
@@ -75,8 +74,8 @@ public class TerminalOutput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_LocalizedText_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a boxed struct, so the wrapper holds a copy rather than the stored
 			// field.
@@ -91,8 +90,8 @@ public class TerminalOutput : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(IntPtr);
-			IntPtr* param = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float comes back boxed, so it is read through the unboxed pointer.
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -109,8 +108,8 @@ public class TerminalOutput : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalOutput>.NativeClassPtr))
 	{
 		nint exc = default(IntPtr);
-		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -147,17 +146,17 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Offsets count from the start of the native object, header included, so the field
 			// lives at object pointer plus offset.
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
-			return *(TerminalLineType*)(void*)num;
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			return *(TerminalLineType*)(void*)address;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
-			*(TerminalLineType*)(void*)num = value;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LineType_k__BackingField));
+			*(TerminalLineType*)(void*)address = value;
 		}
 	}
 
@@ -165,11 +164,11 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Output_k__BackingField));
 			// The field holds the struct inline, so boxing it copies the current value; changes
 			// made through the returned wrapper do not reach this object.
-			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, num));
+			return new LocalizedText(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, address));
 		}
 	}
 
@@ -177,15 +176,15 @@ public class TerminalOutput : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
-			return *(float*)(void*)num;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			return *(float*)(void*)address;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			num = (IntPtr)((byte*)(void*)num + (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
-			*(float*)(void*)num = value;
+			nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			address = (IntPtr)((byte*)(void*)address + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Time_k__BackingField));
+			*(float*)(void*)address = value;
 		}
 	}
 }

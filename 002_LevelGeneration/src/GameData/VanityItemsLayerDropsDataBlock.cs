@@ -24,8 +24,8 @@ namespace GameData
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* ptr = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+				IntPtr* args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_get_LayerDrops_Public_get_List_1_LayerDropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// Any managed exception thrown inside the native call comes back through the out
 				// pointer and is rethrown here, so the return value is read only after a
 				// successful call.
@@ -54,8 +54,8 @@ namespace GameData
 		public unsafe VanityItemsLayerDropsDataBlock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock>.NativeClassPtr))
 		{
 			IntPtr exception;
-			IntPtr* value = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -64,8 +64,8 @@ namespace GameData
 		public unsafe static void Setup()
 		{
 			IntPtr exception;
-			IntPtr* value = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)value, out exception);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.NativeMethodInfoPtr_Setup_Public_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,8 +138,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Layer_Public_get_ExpeditionLayers_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The runtime returns value types boxed, so the result is unboxed and read as
 					// the enum directly.
@@ -154,8 +154,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Int32 result is unboxed; the getter gives no range check on the
 					// count.
@@ -170,8 +170,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* value = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_IsAll_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The boxed Boolean result is unboxed and read as a single byte.
 					return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -186,8 +186,8 @@ namespace GameData
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception;
-					IntPtr* ptr = null;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+					IntPtr* args = null;
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr_get_Groups_Public_get_List_1_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// A missing group list comes back as null, not as an empty list.
 					return (result == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<uint>(result);
@@ -212,8 +212,8 @@ namespace GameData
 			public unsafe LayerDropData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItemsLayerDropsDataBlock.LayerDropData>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IntPtr* value = null;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exception);
+				IntPtr* args = null;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemsLayerDropsDataBlock.LayerDropData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

@@ -148,10 +148,9 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       System.IntPtr exception;
       System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SpawnNode_Public_get_AIG_CourseNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = result;
       // A zero pointer from the native side becomes a managed null. Otherwise a wrapper is built
       // around the existing native object, and no new object is created.
-      return num == 0 ? default : new AIG_CourseNode(num);
+      return result == 0 ? default : new AIG_CourseNode(result);
     }
   }
 
@@ -179,7 +178,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
     // The delegate goes through the plain conversion rather than the NotNull one, so passing null
     // sends a zero pointer. What happens then is up to the native add accessor.
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStateChangeCallback_Public_add_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -191,7 +190,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStateChangeCallback_Public_rem_Void_Action_2_eBulkheadDCStatus_eBulkheadDCStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -203,7 +202,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnScanDoneCallback_Public_add_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -215,7 +214,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     System.IntPtr exception;
     System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+    stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnScanDoneCallback_Public_rem_Void_Action_1_LG_LayerType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
@@ -249,8 +248,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateReplicator_Public_Virtual_Final_New_iSNet_StateReplicator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = result;
-    return num == 0 ? default : new iSNet_StateReplicator(num);
+    return result == 0 ? default : new iSNet_StateReplicator(result);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871500, XrefRangeEnd = 871671, MetadataInitTokenRva = 41949772L, MetadataInitFlagRva = 52841075L)]
@@ -281,8 +279,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     System.IntPtr exception;
     System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SNetwork_iSNet_StateReplicatorProvider_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
-    nint num = result;
-    return num == 0 ? default : new GameObject(num);
+    return result == 0 ? default : new GameObject(result);
   }
 
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 871671, XrefRangeEnd = 871680, MetadataInitTokenRva = 41949728L, MetadataInitFlagRva = 52841076L)]
@@ -404,7 +401,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       // The field offset is fetched from the runtime on each access instead of being cached, and
       // the pointer-sized value at that offset is read as an object reference.
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp));
       return fieldValue == 0 ? default : new Component(fieldValue);
     }
     set
@@ -413,7 +410,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       // Reference stores go through the runtime's write barrier so the native garbage collector
       // sees the new reference. A raw pointer write here could let the assigned object be
       // collected or moved while the field still points at it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItemComp)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -421,13 +418,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial));
       return fieldValue == 0 ? default : new TextMeshPro(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serial)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -435,13 +432,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem));
       return fieldValue == 0 ? default : new Interact_RequireKeyItem(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_intUseKeyItem)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -449,35 +446,35 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_splinePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
   public unsafe bool _DEBUG_ENABLED_k__BackingField
   {
-    get => *(bool*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField));
+    get => *(bool*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField));
     // A bool is stored inline, so it is written straight into the object's memory with no write
     // barrier. Barriers are only needed for reference fields.
-    set => *(bool*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField)) = value;
+    set => *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__DEBUG_ENABLED_k__BackingField)) = value;
   }
 
   public unsafe GameObject m_guixMainActive
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -485,13 +482,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -499,13 +496,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -513,13 +510,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixMainNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -527,13 +524,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixSecondaryNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -541,13 +538,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive));
       return fieldValue == 0 ? default : new GameObject(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guixThirdNotActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -555,7 +552,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors));
       // The dictionary wrapper refers to the same native dictionary object. Adding or removing
       // entries through it changes the controller's own map, keyed by layer type.
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, LG_SecurityDoor>(fieldValue);
@@ -563,7 +560,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_connectedBulkheadDoors)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -571,7 +568,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans));
       // This is the same native map of puzzle instances per layer type that the controller holds,
       // not a snapshot, so edits through the wrapper take effect immediately.
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, ChainedPuzzleInstance>(fieldValue);
@@ -579,7 +576,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadScans)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -587,13 +584,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines));
       return fieldValue == 0 ? default : new Dictionary<LG_LayerType, iChainedPuzzleHolopathSpline>(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bulkheadDoorSplines)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -601,7 +598,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminalItem));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iTerminalItem>();
     }
     set
@@ -614,15 +611,15 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   public unsafe int m_serialNumber
   {
     // The serial number is an inline int, read and written directly at its offset.
-    get => *(int*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber));
-    set => *(int*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber)) = value;
+    get => *(int*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber));
+    set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_serialNumber)) = value;
   }
 
   public unsafe string m_itemKey
   {
     // The native string is converted into a new managed string. Changing the returned string does
     // not change the field.
-    get => IL2CPP.Il2CppStringToManaged(*(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
+    get => IL2CPP.Il2CppStringToManaged(*(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_itemKey)));
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -637,13 +634,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -651,13 +648,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -665,13 +662,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder));
       return fieldValue == 0 ? default : new Transform(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thirdLayerScanHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -679,13 +676,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound));
       return fieldValue == 0 ? default : new CellSoundPlayer(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sound)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -693,13 +690,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer));
       return fieldValue == 0 ? default : new LG_Layer(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisLayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -707,7 +704,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator));
       // The replicator is shared state for network sync. Replacing it through the setter swaps the
       // object the controller will use from then on.
       return fieldValue == 0 ? default : new SNet_StateReplicator<pBulkheadDCState, pBulkheadDCInteraction>(fieldValue);
@@ -715,7 +712,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stateReplicator)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -723,7 +720,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback));
       // This reads the multicast delegate stored in the event's field. Assigning through the
       // setter replaces every subscriber at once, unlike the add and remove accessors, which
       // combine with the existing list.
@@ -732,7 +729,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChangeCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -740,13 +737,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback));
       return fieldValue == 0 ? default : new Il2CppSystem.Action<LG_LayerType>(fieldValue);
     }
     set
     {
       nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnScanDoneCallback)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -754,7 +751,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mainPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -768,7 +765,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_secondaryPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -782,7 +779,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
   {
     get
     {
-      nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
+      nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overloadPuzzleGraphics));
       return fieldValue == 0 ? default : new Il2CppObjectBase(fieldValue).Cast<iChainedPuzzleBioscanGraphics>();
     }
     set
@@ -824,13 +821,12 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       System.IntPtr exception;
       System.IntPtr* stackPtr = stackalloc System.IntPtr[1];
-      stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) defaultDetails);
+      stackPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
       // The list is passed through as given, and the returned list is wrapped only when it is
       // non-zero.
       System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Setup_b__40_0_Internal_List_1_String_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) stackPtr, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
-      nint num = result;
-      return num == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(num);
+      return result == 0 ? default : new Il2CppSystem.Collections.Generic.List<string>(result);
     }
 
     static __c()
@@ -857,12 +853,11 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
         // Static field values are copied out into a local by the runtime, because there is no
         // instance memory to read from.
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &fieldValue);
-        nint value = fieldValue;
-        return value == 0 ? default : new __c(value);
+        return fieldValue == 0 ? default : new __c(fieldValue);
       }
       // Writing a static reference field goes through the runtime's setter, not a direct memory
       // write.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public static unsafe Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>> __9__40_0
@@ -871,14 +866,13 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       {
         System.IntPtr fieldValue;
         IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__40_0, &fieldValue);
-        nint value = fieldValue;
         // A zero pointer yields null. The cast is only there so the conditional expression has a
         // single type.
-        return value == 0 ? (Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>) null : new Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>(value);
+        return fieldValue == 0 ? (Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>) null : new Il2CppSystem.Func<Il2CppSystem.Collections.Generic.List<string>, Il2CppSystem.Collections.Generic.List<string>>(fieldValue);
       }
       // Storing null here clears the cached delegate, so the native code finds no cached value on
       // its next use.
-      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__40_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -950,7 +944,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
     {
       get
       {
-        nint fieldValue = *(nint*) (nint) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+        nint fieldValue = *(nint*) (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
         // The back reference is wrapped as a new controller wrapper around the same native object.
         // Comparing wrapper references will not show that two wrappers point at the same object.
         return fieldValue == 0 ? default : new LG_BulkheadDoorController_Core(fieldValue);
@@ -958,7 +952,7 @@ public class LG_BulkheadDoorController_Core : MonoBehaviour
       set
       {
         nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint) ((byte*) instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

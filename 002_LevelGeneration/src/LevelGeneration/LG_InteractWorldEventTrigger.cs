@@ -73,10 +73,10 @@ namespace LevelGeneration
 			{
 				// Reference fields hold a raw native object pointer. Zero means the field is
 				// unset.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign));
 				Transform result;
 				// A zero pointer maps to null rather than to a wrapper around nothing.
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -85,7 +85,7 @@ namespace LevelGeneration
 					// A fresh wrapper is built on every read. Two reads of the same field give
 					// different managed objects, so compare the underlying native pointers, not
 					// references.
-					result = new Transform(intPtr);
+					result = new Transform(fieldValue);
 				}
 				return result;
 			}
@@ -97,7 +97,7 @@ namespace LevelGeneration
 				// Reference stores go through the garbage collector's write barrier. A plain
 				// pointer write would hide the new reference from the collector. Passing null
 				// stores a zero pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_carryAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -131,15 +131,15 @@ namespace LevelGeneration
 			{
 				// Same null mapping as the other reference fields. Zero means no sync object is
 				// attached.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventTriggerSync));
 				WorldEventTrigger_Sync result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new WorldEventTrigger_Sync(intPtr);
+					result = new WorldEventTrigger_Sync(fieldValue);
 				}
 				return result;
 			}
@@ -158,15 +158,15 @@ namespace LevelGeneration
 			{
 				// This queue is read live from the native object. Items added through the returned
 				// wrapper land in the native list itself.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush));
 				Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData>(intPtr);
+					result = new Il2CppSystem.Collections.Generic.List<WardenObjectiveEventData>(fieldValue);
 				}
 				return result;
 			}
@@ -175,7 +175,7 @@ namespace LevelGeneration
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Replacing the list through the barrier drops the native object's link to the
 				// previous list.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr_m_worldEventDatasListToFlush)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -185,15 +185,15 @@ namespace LevelGeneration
 			{
 				// Raw access to the backing store of the AttemptCarryItemInsert property. It
 				// bypasses the native getter, so any logic in that getter does not run.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField));
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(fieldValue);
 				}
 				return result;
 			}
@@ -202,7 +202,7 @@ namespace LevelGeneration
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing here skips the native setter for AttemptCarryItemInsert, and with it any
 				// logic that setter has.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemInsert_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -212,22 +212,22 @@ namespace LevelGeneration
 			{
 				// Raw backing store of AttemptCarryItemRemove. The same bypass applies as for the
 				// insert delegate.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField));
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__AttemptCarryItemRemove_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -238,22 +238,22 @@ namespace LevelGeneration
 				// Backing store of the explicitly implemented OnInteractionSelected. The native
 				// field name carries the interface prefix, so the lookup string in the static
 				// constructor must keep it.
-				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField));
+				IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField));
 				Il2CppSystem.Action<PlayerAgent> result;
-				if (intPtr == IntPtr.Zero)
+				if (fieldValue == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<PlayerAgent>(intPtr);
+					result = new Il2CppSystem.Action<PlayerAgent>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
 				IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LG_InteractWorldEventTrigger.NativeFieldInfoPtr__iCarryItemInteractionTarget_OnInteractionSelected_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -269,19 +269,19 @@ namespace LevelGeneration
 				IntPtr exception;
 				// Called by direct method pointer, with no virtual lookup. The method is final on
 				// the native side, so no override can be skipped.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_WorldEventDatas_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_WardenObjectiveEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Any exception thrown inside the native call is handed back through the out
 				// pointer and rethrown here as a managed exception. Skipping this line would
 				// swallow native failures silently.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppReferenceArray<WardenObjectiveEventData> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppReferenceArray<WardenObjectiveEventData>(intPtr);
+					result = new Il2CppReferenceArray<WardenObjectiveEventData>(resultPointer);
 				}
 				// Also wraps freshly on each call. Holding the array wrapper keeps the same native
 				// array only as long as the native side does not replace it.
@@ -456,16 +456,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_CarryItemAlign_Public_Virtual_Final_New_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Transform result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Transform(intPtr);
+					result = new Transform(resultPointer);
 				}
 				return result;
 			}
@@ -481,16 +481,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemInsert_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(resultPointer);
 				}
 				return result;
 			}
@@ -520,16 +520,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_get_AttemptCarryItemRemove_Public_Virtual_Final_New_get_Action_2_SNet_Player_Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<SNet_Player, Item> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<SNet_Player, Item>(intPtr);
+					result = new Il2CppSystem.Action<SNet_Player, Item>(resultPointer);
 				}
 				return result;
 			}
@@ -572,16 +572,16 @@ namespace LevelGeneration
 			get
 			{
 				IntPtr exception;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_get_OnInteractionSelected_Private_Virtual_Final_New_get_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(LG_InteractWorldEventTrigger.NativeMethodInfoPtr_iCarryItemInteractionTarget_get_OnInteractionSelected_Private_Virtual_Final_New_get_Action_1_PlayerAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Action<PlayerAgent> result;
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<PlayerAgent>(intPtr);
+					result = new Il2CppSystem.Action<PlayerAgent>(resultPointer);
 				}
 				return result;
 			}

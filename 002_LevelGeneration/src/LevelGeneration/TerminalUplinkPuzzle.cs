@@ -84,11 +84,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// throw here, before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
+			nint* args = null;
+			args = null;
 			// No arguments are passed, so the argument array stays null; any native exception
 			// comes back through exception instead of being thrown.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Connected_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Converts a native exception into a managed one; it must run before the result is
 			// used, because after a failure result holds nothing valid.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -105,9 +105,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -120,9 +120,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCorrupted_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -149,9 +149,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TerminalUplinkIP_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a new managed string, so each read allocates and a
 			// later change to the address is not reflected in an earlier result.
@@ -165,9 +165,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCleanup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -183,9 +183,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentProgress_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -197,9 +197,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStartSequence_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -209,9 +209,9 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint* args = null;
+		args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGoToNextRound_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -224,14 +224,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
-			nint* intPtr = null;
-			intPtr = null;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			nint* args = null;
+			args = null;
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentRound_Public_get_TerminalUplinkPuzzleRound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means no current round, for example before the sequence started or
 			// past the last round, and becomes null rather than a wrapper.
 			TerminalUplinkPuzzleRound result;
-			if (num2 == 0)
+			if (resultPointer == 0)
 			{
 				result = null;
 			}
@@ -239,7 +239,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			{
 				// Each read creates a new wrapper, so two reads of the same round are not the same
 				// managed object; compare native pointers, not references.
-				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(num2);
+				TerminalUplinkPuzzleRound terminalUplinkPuzzleRound = new TerminalUplinkPuzzleRound(resultPointer);
 				result = terminalUplinkPuzzleRound;
 			}
 			return result;
@@ -252,11 +252,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
+		nint* args = null;
+		args = null;
 		// Looks up the override on the object's actual native class, so a subclass's ToString runs
 		// instead of always this class's version.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -266,11 +266,11 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	public unsafe TerminalUplinkPuzzle(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TerminalUplinkPuzzle>.NativeClassPtr))
 	{
 		nint exception = default(nint);
-		nint* intPtr = null;
-		intPtr = null;
+		nint* args = null;
+		args = null;
 		// If the native constructor throws, the exception surfaces here after allocation, leaving
 		// this wrapper around a partly initialized object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -337,12 +337,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			// The offset is asked from the runtime on every access rather than cached, and value
 			// fields are read and written in place without a barrier since they hold no
 			// references.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Connected_k__BackingField)) = value;
 		}
 	}
 
@@ -350,12 +350,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Solved_k__BackingField)) = value;
 		}
 	}
 
@@ -363,12 +363,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsCorrupted_k__BackingField)) = value;
 		}
 	}
 
@@ -376,7 +376,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TerminalUplinkIP_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 		}
 		set
@@ -393,7 +393,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved));
 			// A zero pointer means no handler is attached, which is returned as null; invoking the
 			// result without a null check would throw.
 			nint fieldValue = *(nint*)fieldAddress;
@@ -414,7 +414,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as other reference fields; a null value stores a zero pointer,
 			// which the getter turns back into null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPuzzleSolved)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -422,7 +422,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds));
 			// The list wrapper shares the native list, so adding or removing rounds through it
 			// changes the puzzle's own rounds.
 			nint fieldValue = *(nint*)fieldAddress;
@@ -441,7 +441,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rounds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -449,14 +449,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex));
 			// Written directly with no bounds check against m_rounds; a value outside the list's
 			// range is stored as is.
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_roundIndex)) = value;
 		}
 	}
 
@@ -464,12 +464,12 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible));
 			return *(bool*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_guiVisible)) = value;
 		}
 	}
 
@@ -477,14 +477,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position));
 			// Reads the three floats as one value copy; changing the returned vector does not
 			// change the field until it is assigned back.
 			return *(Vector3*)fieldAddress;
 		}
 		set
 		{
-			*(Vector3*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_position)) = value;
 		}
 	}
 
@@ -493,7 +493,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		get
 		{
 			// Null until the native setup has assigned a terminal.
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal));
 			nint fieldValue = *(nint*)fieldAddress;
 			LG_ComputerTerminal result;
 			if (fieldValue == 0)
@@ -510,7 +510,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 		set
 		{
 			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_terminal)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -518,7 +518,7 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_rnd));
 			// The struct is boxed from the field's current bytes, so the returned object is a
 			// copy; changing it never alters the puzzle's generator, and there is no setter to
 			// write it back.
@@ -530,14 +530,14 @@ public class TerminalUplinkPuzzle : Il2CppSystem.Object
 	{
 		get
 		{
-			nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
+			nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui));
 			// Read and written as a raw int with no link to m_roundIndex; keeping the two
 			// consistent is up to the caller.
 			return *(int*)fieldAddress;
 		}
 		set
 		{
-			*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastRoundIndexToUpdateGui)) = value;
 		}
 	}
 }
