@@ -134,11 +134,11 @@ public class BossWeakspots : MonoBehaviour {
             return pointer == IntPtr.Zero ? null : new CellSoundPlayer(pointer);
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the runtime's write barrier, not a raw store, so the native
             // garbage collector sees the new reference. A plain pointer write here could let the
             // collector free or move the assigned object while this component still points to it.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, checked((IntPtr)unchecked((long)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots.NativeFieldInfoPtr_m_sound))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, checked((IntPtr)unchecked((long)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots.NativeFieldInfoPtr_m_sound))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -151,27 +151,27 @@ public class BossWeakspots : MonoBehaviour {
             return pointer == IntPtr.Zero ? null : new SquidBossBehaviour(pointer);
         }
         set {
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, checked((IntPtr)unchecked((long)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots.NativeFieldInfoPtr_m_boss))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, checked((IntPtr)unchecked((long)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots.NativeFieldInfoPtr_m_boss))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609612, RefRangeEnd = 609613, XrefRangeStart = 609556, XrefRangeEnd = 609612, MetadataInitTokenRva = 41967140L, MetadataInitFlagRva = 52845699L)]
     public unsafe void Setup(SquidBossBehaviour boss, Il2CppReferenceArray<Dam_EnemyDamageLimb_Custom> limbs, FleshBulbs fleshBulbs, SNet_Replicator replicator) {
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The buffer lives on the stack, so the argument pointers are only valid during this call
         // and must not be stored past it.
-        IntPtr* ptr = stackalloc IntPtr[4];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)boss);
-        ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)limbs);
-        ptr[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)fleshBulbs);
-        ptr[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)replicator);
+        IntPtr* args = stackalloc IntPtr[4];
+        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)boss);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(limbs);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)fleshBulbs);
+        args[3] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(replicator);
         // Arguments reach the native method as an array of four pointers in parameter order: boss,
         // limbs, fleshBulbs, replicator. Reordering these slots would hand the native code the
         // wrong object types. A null argument goes through as a zero pointer, and the native code
         // decides what that means.
-        IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_Setup_Public_Void_SquidBossBehaviour_Il2CppReferenceArray_1_Dam_EnemyDamageLimb_Custom_FleshBulbs_SNet_Replicator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var ex);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_Setup_Public_Void_SquidBossBehaviour_Il2CppReferenceArray_1_Dam_EnemyDamageLimb_Custom_FleshBulbs_SNet_Replicator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
         // A managed exception thrown on the native side comes back through ex and is rethrown
         // here. Without this call, a failure inside Setup would pass unnoticed and leave the weak
         // spots partly set up.
@@ -182,9 +182,9 @@ public class BossWeakspots : MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609668, RefRangeEnd = 609669, XrefRangeStart = 609618, XrefRangeEnd = 609668, MetadataInitTokenRva = 41966780L, MetadataInitFlagRva = 52845701L)]
     public unsafe void ActivateRandomWeakspot() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* collection = null;
+        IntPtr* args = null;
         // A null argument array is passed because this method takes no parameters.
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_ActivateRandomWeakspot_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_ActivateRandomWeakspot_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -192,27 +192,27 @@ public class BossWeakspots : MonoBehaviour {
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609683, RefRangeEnd = 609685, XrefRangeStart = 609669, XrefRangeEnd = 609683, MetadataInitTokenRva = 41966820L, MetadataInitFlagRva = 52845702L)]
     public unsafe Il2CppSystem.Nullable<int> GetActiveWeakspot() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* collection = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_GetActiveWeakspot_Public_Nullable_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+        IntPtr* args = null;
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_GetActiveWeakspot_Public_Nullable_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns a boxed Nullable<int>, and its pointer is wrapped as it comes
         // back. A result with no value means no weak spot is currently active.
-        return new Il2CppSystem.Nullable<int>(intPtr);
+        return new Il2CppSystem.Nullable<int>(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 609734, RefRangeEnd = 609736, XrefRangeStart = 609726, XrefRangeEnd = 609734, MetadataInitTokenRva = 41967028L, MetadataInitFlagRva = 52845704L)]
     public unsafe void SendWeakspotsChange() {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr* collection = null;
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_SendWeakspotsChange_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+        IntPtr* args = null;
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr_SendWeakspotsChange_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(181)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 290575, RefRangeEnd = 290756, XrefRangeStart = 290575, XrefRangeEnd = 290756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe BossWeakspots() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BossWeakspots>.NativeClassPtr)) {
-        IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out var ex);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -376,8 +376,8 @@ public class BossWeakspots : MonoBehaviour {
         public unsafe void System_IDisposable_Dispose()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* collection = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+            IntPtr* args = null;
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -386,12 +386,12 @@ public class BossWeakspots : MonoBehaviour {
         public unsafe bool MoveNext()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* collection = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+            IntPtr* args = null;
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // MoveNext returns a boxed bool, so the result is unboxed before it is read. A false
             // result means the tween has finished and the coroutine must not be advanced again.
-            return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -405,10 +405,10 @@ public class BossWeakspots : MonoBehaviour {
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* collection = null;
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+                IntPtr* args = null;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-                return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -417,8 +417,8 @@ public class BossWeakspots : MonoBehaviour {
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr* collection = null;
-            IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+            IntPtr* args = null;
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -433,10 +433,10 @@ public class BossWeakspots : MonoBehaviour {
             get
             {
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr* collection = null;
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)collection, out var ex);
+                IntPtr* args = null;
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BossWeakspots._TweenWeakspotRoutine_d__15.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-                return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Object(intPtr);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
             }
         }
 
@@ -460,11 +460,11 @@ public class BossWeakspots : MonoBehaviour {
                 return pointer == IntPtr.Zero ? null : new Il2CppSystem.Object(pointer);
             }
             set {
-                IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // __2__current holds an object reference, so it is set through the write barrier.
                 // The int and float fields of this class are plain value stores and need no
                 // barrier.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, checked((IntPtr)unchecked((long)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots._TweenWeakspotRoutine_d__15.NativeFieldInfoPtr___2__current))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, checked((IntPtr)unchecked((long)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BossWeakspots._TweenWeakspotRoutine_d__15.NativeFieldInfoPtr___2__current))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
