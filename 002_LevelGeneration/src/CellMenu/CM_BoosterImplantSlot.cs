@@ -79,16 +79,16 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			// Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object, so property
 			// access on such a wrapper fails here and not at the raw read.
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_BoosterIcon result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_BoosterIcon(intPtr2);
+				result = new CM_BoosterIcon(fieldValue);
 			}
 			return result;
 		}
@@ -97,8 +97,8 @@ public class CM_BoosterImplantSlot : CM_Item
 			// Reference fields are written through the garbage collector's write barrier rather
 			// than by a plain store, so the native collector tracks the new reference. Assigning
 			// null stores a zero pointer.
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -106,23 +106,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			SpriteRenderer result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new SpriteRenderer(intPtr2);
+				result = new SpriteRenderer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_emptyIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -130,23 +130,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			SpriteRenderer result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new SpriteRenderer(intPtr2);
+				result = new SpriteRenderer(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -158,8 +158,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBackground));
-			return *(bool*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBackground));
+			return *(bool*)fieldAddress;
 		}
 		// The write goes straight into native memory. Nothing here validates the value or notifies
 		// the native side that it changed.
@@ -176,8 +176,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconYPosIfNoText));
-			return *(float*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconYPosIfNoText));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -189,23 +189,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categoryText));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categoryText));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TextMeshPro result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TextMeshPro(intPtr2);
+				result = new TextMeshPro(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categoryText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_categoryText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -213,23 +213,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusText));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusText));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			TextMeshPro result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new TextMeshPro(intPtr2);
+				result = new TextMeshPro(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusText)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_statusText)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -237,23 +237,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			BoxCollider2D result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new BoxCollider2D(intPtr2);
+				result = new BoxCollider2D(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_slotCollider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -261,23 +261,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupAlign));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupAlign));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			RectTransform result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new RectTransform(intPtr2);
+				result = new RectTransform(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_popupAlign)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -285,23 +285,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningIcon));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningIcon));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_Item result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_Item(intPtr2);
+				result = new CM_Item(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -309,23 +309,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningTooltip));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningTooltip));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			CM_Tooltip result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new CM_Tooltip(intPtr2);
+				result = new CM_Tooltip(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningTooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_injectedWarningTooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -333,23 +333,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newItemIcon));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newItemIcon));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GameObject(intPtr2);
+				result = new GameObject(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newItemIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_newItemIcon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -357,23 +357,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			GameObject result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new GameObject(intPtr2);
+				result = new GameObject(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boxRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -385,8 +385,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconOriginalYPos));
-			return *(float*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIconOriginalYPos));
+			return *(float*)fieldAddress;
 		}
 		set
 		{
@@ -401,23 +401,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			SNet_Player result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new SNet_Player(intPtr2);
+				result = new SNet_Player(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -429,8 +429,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_category));
-			return *(BoosterImplantCategory*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_category));
+			return *(BoosterImplantCategory*)fieldAddress;
 		}
 		set
 		{
@@ -445,23 +445,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInSlot));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInSlot));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			BoosterImplant result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new BoosterImplant(intPtr2);
+				result = new BoosterImplant(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInSlot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterInSlot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -469,8 +469,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backgroundShouldBeActive));
-			return *(bool*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_backgroundShouldBeActive));
+			return *(bool*)fieldAddress;
 		}
 		set
 		{
@@ -487,23 +487,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnBoosterSlotClicked));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnBoosterSlotClicked));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			Il2CppSystem.Action<BoosterImplantCategory, SNet_Player> result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Action<BoosterImplantCategory, SNet_Player>(intPtr2);
+				result = new Il2CppSystem.Action<BoosterImplantCategory, SNet_Player>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnBoosterSlotClicked)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnBoosterSlotClicked)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -515,8 +515,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Size_k__BackingField));
-			return *(Vector2*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Size_k__BackingField));
+			return *(Vector2*)fieldAddress;
 		}
 		set
 		{
@@ -532,23 +532,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			Il2CppStructArray<uint> result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppStructArray<uint>(intPtr2);
+				result = new Il2CppStructArray<uint>(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundAppear)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -559,23 +559,23 @@ public class CM_BoosterImplantSlot : CM_Item
 	{
 		get
 		{
-			nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine));
-			nint intPtr2 = *(nint*)(void*)intPtr;
+			nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine));
+			nint fieldValue = *(nint*)(void*)fieldAddress;
 			Coroutine result;
-			if (intPtr2 == 0)
+			if (fieldValue == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Coroutine(intPtr2);
+				result = new Coroutine(fieldValue);
 			}
 			return result;
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_introRoutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -590,12 +590,12 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A getter takes no arguments, so a null argument array is passed.
-			nint * ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			nint * args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Size_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			// A native exception is captured in ex and rethrown on the managed side. The unbox
 			// below runs only when the call succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(Vector2*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -607,9 +607,9 @@ public class CM_BoosterImplantSlot : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Single argument slot holding the native pointer of the delegate. A null delegate is
 		// passed as a zero pointer.
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnBoosterSlotClicked_Public_add_Void_Action_2_BoosterImplantCategory_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnBoosterSlotClicked_Public_add_Void_Action_2_BoosterImplantCategory_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -619,9 +619,9 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void remove_OnBoosterSlotClicked(Il2CppSystem.Action<BoosterImplantCategory, SNet_Player> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnBoosterSlotClicked_Public_rem_Void_Action_2_BoosterImplantCategory_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnBoosterSlotClicked_Public_rem_Void_Action_2_BoosterImplantCategory_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -634,8 +634,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void UpdateInjectIcon()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInjectIcon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInjectIcon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -644,9 +644,9 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void SetStatusText(string text)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex2);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
 		Il2CppException.RaiseExceptionIfNecessary(ex2);
 	}
 
@@ -655,9 +655,9 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void SetCategoryText(string text)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCategoryText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex2);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCategoryText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
 		Il2CppException.RaiseExceptionIfNecessary(ex2);
 	}
 
@@ -666,9 +666,9 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void UpdateSlot(SNet_Player player)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlot_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex2);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(player);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlot_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
 		Il2CppException.RaiseExceptionIfNecessary(ex2);
 	}
 
@@ -677,10 +677,10 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe bool GotNewBooster()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GotNewBooster_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GotNewBooster_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -688,8 +688,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe void StopIntro()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopIntro_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -698,9 +698,9 @@ public class CM_BoosterImplantSlot : CM_Item
 	public override unsafe void OnBtnPress(iCellMenuInputHandler inputHandler)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex2);
+		nint * args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
 		Il2CppException.RaiseExceptionIfNecessary(ex2);
 	}
 
@@ -709,8 +709,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	public new virtual unsafe void UpdateText()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint * ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -728,8 +728,8 @@ public class CM_BoosterImplantSlot : CM_Item
 	public unsafe CM_BoosterImplantSlot()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_BoosterImplantSlot>.NativeClassPtr))
 	{
-		nint * ptr = null;
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		nint * args = null;
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -818,8 +818,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)intPtr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -834,23 +834,23 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint fieldValue = *(nint*)(void*)fieldAddress;
 				Il2CppSystem.Object result;
-				if (intPtr2 == 0)
+				if (fieldValue == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -862,23 +862,23 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint intPtr2 = *(nint*)(void*)intPtr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint fieldValue = *(nint*)(void*)fieldAddress;
 				CM_BoosterImplantSlot result;
-				if (intPtr2 == 0)
+				if (fieldValue == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new CM_BoosterImplantSlot(intPtr2);
+					result = new CM_BoosterImplantSlot(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -890,8 +890,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
-				return *(float*)intPtr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delay));
+				return *(float*)fieldAddress;
 			}
 			set
 			{
@@ -903,8 +903,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		{
 			get
 			{
-				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
-				return *(int*)intPtr;
+				nint fieldAddress = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_index));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -917,8 +917,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint * ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			nint * args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -927,10 +927,10 @@ public class CM_BoosterImplantSlot : CM_Item
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint * ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			nint * args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -940,13 +940,13 @@ public class CM_BoosterImplantSlot : CM_Item
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint * ptr = null;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+				nint * args = null;
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint intPtr2 = intPtr;
+				nint intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				// A zero result means the native iterator currently yields null.
-				if (intPtr == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
@@ -963,8 +963,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint * ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			nint * args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -975,12 +975,12 @@ public class CM_BoosterImplantSlot : CM_Item
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint * ptr = null;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+				nint * args = null;
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint intPtr2 = intPtr;
+				nint intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (intPtr == 0)
+				if (resultPointer == 0)
 				{
 					result = null;
 				}
@@ -1098,8 +1098,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			nint * ptr = null;
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			nint * args = null;
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
