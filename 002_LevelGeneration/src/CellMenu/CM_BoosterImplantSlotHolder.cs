@@ -232,20 +232,20 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_categorySlots));
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_categorySlots));
       // A zero pointer means the native field is unset and is returned as null. Otherwise a new
       // wrapper is built on every read, so two reads give different managed objects over the same
       // native dictionary; compare the underlying pointers, not the wrappers.
-      return num == 0 ? (Il2CppSystem.Collections.Generic.Dictionary<BoosterImplantCategory, CM_BoosterImplantSlot>) null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterImplantCategory, CM_BoosterImplantSlot>(num);
+      return fieldValue == 0 ? (Il2CppSystem.Collections.Generic.Dictionary<BoosterImplantCategory, CM_BoosterImplantSlot>) null : new Il2CppSystem.Collections.Generic.Dictionary<BoosterImplantCategory, CM_BoosterImplantSlot>(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write barrier tells the IL2CPP garbage collector about the new reference; storing the
       // pointer directly into the field could let the collector miss it or free the object while
       // the field still holds it. A null value is stored as a zero pointer, which clears the
       // field.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_categorySlots), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_categorySlots), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -253,13 +253,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignRight));
-      return num == 0 ? (RectTransform) null : new RectTransform(num);
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignRight));
+      return fieldValue == 0 ? (RectTransform) null : new RectTransform(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignRight), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignRight), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -267,13 +267,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignLeft));
-      return num == 0 ? (RectTransform) null : new RectTransform(num);
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignLeft));
+      return fieldValue == 0 ? (RectTransform) null : new RectTransform(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignLeft), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_popupAlignLeft), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -281,13 +281,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_slotHolder));
-      return num == 0 ? (RectTransform) null : new RectTransform(num);
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_slotHolder));
+      return fieldValue == 0 ? (RectTransform) null : new RectTransform(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_slotHolder), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_slotHolder), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -295,13 +295,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_boosterImplantSlotPrefab));
-      return num == 0 ? (GameObject) null : new GameObject(num);
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_boosterImplantSlotPrefab));
+      return fieldValue == 0 ? (GameObject) null : new GameObject(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_boosterImplantSlotPrefab), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_m_boosterImplantSlotPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -344,13 +344,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_OnBoosterImplantSlotClicked));
-      return num == 0 ? (Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>) null : new Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>(num);
+      nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_OnBoosterImplantSlotClicked));
+      return fieldValue == 0 ? (Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>) null : new Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>(fieldValue);
     }
     set
     {
-      nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_OnBoosterImplantSlotClicked), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_OnBoosterImplantSlotClicked), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -362,10 +362,10 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
   {
     get
     {
-      float num;
+      float fieldValue;
       // The native call writes the float into the local through the pointer that is passed.
-      IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_GUTTERSIZE, (void*) &num);
-      return num;
+      IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.NativeFieldInfoPtr_GUTTERSIZE, (void*) &fieldValue);
+      return fieldValue;
     }
   }
 
@@ -420,13 +420,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
     {
       get
       {
-        nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr_slot));
-        return num == 0 ? (CM_BoosterImplantSlot) null : new CM_BoosterImplantSlot(num);
+        nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr_slot));
+        return fieldValue == 0 ? (CM_BoosterImplantSlot) null : new CM_BoosterImplantSlot(fieldValue);
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr_slot), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr_slot), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
     }
 
@@ -434,13 +434,13 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
     {
       get
       {
-        nint num = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this));
-        return num == 0 ? (CM_BoosterImplantSlotHolder) null : new CM_BoosterImplantSlotHolder(num);
+        nint fieldValue = *(nint*) ((byte*) (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this));
+        return fieldValue == 0 ? (CM_BoosterImplantSlotHolder) null : new CM_BoosterImplantSlotHolder(fieldValue);
       }
       set
       {
-        nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint) num + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+        nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int) IL2CPP.il2cpp_field_get_offset(CM_BoosterImplantSlotHolder.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }
@@ -491,9 +491,9 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
     {
       get
       {
-        nint num;
-        IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9, (void*) &num);
-        nint num1 = num;
+        nint fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9, (void*) &fieldValue);
+        nint num1 = fieldValue;
         return num1 == 0 ? (CM_BoosterImplantSlotHolder.__c) null : new CM_BoosterImplantSlotHolder.__c(num1);
       }
       // Writes the pointer straight into the static field; a null value clears it.
@@ -508,9 +508,9 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
     {
       get
       {
-        nint num;
-        IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9__19_0, (void*) &num);
-        nint num1 = num;
+        nint fieldValue;
+        IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9__19_0, (void*) &fieldValue);
+        nint num1 = fieldValue;
         return num1 == 0 ? (Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>) null : new Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>(num1);
       }
       set => IL2CPP.il2cpp_field_static_set_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9__19_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
