@@ -25,14 +25,14 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 			// This first call only checks that the wrapper still points at a native object and
 			// throws if not; its result is unused.
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterIcon_Public_get_CM_BoosterIcon_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BoosterIcon_Public_get_CM_BoosterIcon_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns any exception thrown by the native getter into a managed exception before the
 			// result is used.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr3 = result;
 			// A zero return maps to null, so callers must check for null before using the icon.
-			return (intPtr == IntPtr.Zero) ? null : new CM_BoosterIcon(intPtr3);
+			return (result == IntPtr.Zero) ? null : new CM_BoosterIcon(intPtr3);
 		}
 	}
 
@@ -42,11 +42,11 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		get
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr3 = result;
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
 		}
 	}
 
@@ -56,11 +56,11 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		get
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr3 = result;
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
 		}
 	}
 
@@ -70,11 +70,11 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		get
 		{
 			Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCountText_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCountText_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr3 = result;
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
 		}
 	}
 
@@ -83,15 +83,15 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe override void Setup(Transform root)
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr2;
+		IntPtr exception;
 		// The single argument slot holds the native pointer of root; a null root passes a zero
 		// pointer rather than throwing, since Il2CppObjectBaseToPtr is used instead of the NotNull
 		// form.
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = Il2CppObjectBaseToPtr(root);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = Il2CppObjectBaseToPtr(root);
 		// Setup is resolved through the object's virtual table, so a native subclass override runs
 		// instead of this class's own body.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_Transform_0), Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr2));
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Virtual_Void_Transform_0), Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception));
 	}
 
 	[CallerCount(0)]
@@ -99,10 +99,10 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe void SetEffectText(string text)
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.ManagedStringToIl2Cpp(text);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr));
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEffectText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception));
 	}
 
 	[CallerCount(0)]
@@ -110,10 +110,10 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe void SetConditionText(string text)
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.ManagedStringToIl2Cpp(text);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConditionText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr));
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetConditionText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception));
 	}
 
 	[CallerCount(0)]
@@ -121,10 +121,10 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe void SetUseCountText(string text)
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = IL2CPP.ManagedStringToIl2Cpp(text);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUseCountText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr));
+		IntPtr exception;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(text);
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUseCountText_Public_Void_String_0, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception));
 	}
 
 	[CallerCount(0)]
@@ -132,9 +132,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe override void ResetInfoBox()
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr2;
+		IntPtr exception;
 		// Resolved through the virtual table like Setup, so the most derived native reset runs.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetInfoBox_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2));
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetInfoBox_Public_Virtual_Void_0), Il2CppObjectBaseToPtrNotNull(this), null, out exception));
 	}
 
 	[CallerCount(1)]
@@ -142,9 +142,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe void ResetBoosterInfoBox()
 	{
 		Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Called directly with no virtual lookup, so it always runs this class's own native body.
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBoosterInfoBox_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetBoosterInfoBox_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception));
 	}
 
 	[CallerCount(0)]
@@ -152,8 +152,8 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	public unsafe CM_ScrollWindowBoosterInfoBox()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CM_ScrollWindowBoosterInfoBox>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out intPtr));
+		IntPtr exception;
+		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception));
 	}
 
 	static CM_ScrollWindowBoosterInfoBox()
@@ -202,11 +202,11 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon));
+			IntPtr fieldAddress = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon));
 			// The field holds a native object pointer; a zero pointer becomes null, otherwise a
 			// new managed wrapper is made on each read, so two reads are not reference-equal.
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new CM_BoosterIcon(intPtr2);
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new CM_BoosterIcon(fieldValue);
 		}
 		set
 		{
@@ -222,9 +222,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeader));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldAddress = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeader));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -237,9 +237,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_conditionHeader));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldAddress = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_conditionHeader));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -252,9 +252,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	{
 		get
 		{
-			IntPtr intPtr = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useCountText));
-			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : new TextMeshPro(intPtr2);
+			IntPtr fieldAddress = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useCountText));
+			IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+			return (fieldValue == IntPtr.Zero) ? null : new TextMeshPro(fieldValue);
 		}
 		set
 		{
@@ -267,9 +267,9 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 	{
 		get
 		{
-			IntPtr value = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeaderBasePositionX));
+			IntPtr fieldAddress = IntPtr.Add(Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeaderBasePositionX));
 			// A value field is read in place at its offset, so no wrapper or barrier is needed.
-			return *(float*)(void*)value;
+			return *(float*)(void*)fieldAddress;
 		}
 		set
 		{
