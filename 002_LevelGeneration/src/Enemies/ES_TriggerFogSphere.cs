@@ -56,13 +56,13 @@ namespace Enemies
 			// Throws at once for a wrapper with no native object, before any lookup or call is
 			// made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// The method is looked up on the object's runtime class before invoking, so an
 			// override in a native subclass runs instead of this class's version.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_CaptureToBuffer_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception, so callers see failures as ordinary throws.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -75,15 +75,15 @@ namespace Enemies
 			{
 				// The offset is asked of the runtime on every access rather than fixed, so the
 				// getter keeps working if the native field layout moves between builds.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_triggerPacket));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_triggerPacket));
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				SNet_Packet<pES_TriggerFogSphere> packet;
 				// A zero native slot maps to null instead of a wrapper around a null pointer; a
 				// non-zero slot gets a new wrapper on every read, so two reads give distinct
 				// managed objects over the same native packet.
-				if (intPtr2 != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					packet = new SNet_Packet<pES_TriggerFogSphere>(intPtr2);
+					packet = new SNet_Packet<pES_TriggerFogSphere>(fieldValue);
 				}
 				else
 				{
@@ -93,10 +93,10 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores go through the runtime's write barrier so the native garbage collector
 				// sees the new reference; assigning null writes a zero pointer into the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_triggerPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_triggerPacket)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -107,13 +107,13 @@ namespace Enemies
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// One-slot argument array on the stack; the native call reads the ability pointer from
 			// it, and a null ability is passed as a zero pointer.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(fogSphereAbility);
-			IntPtr intPtr2;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(fogSphereAbility);
+			IntPtr exception;
 			// Invoked directly without virtual lookup, since this method is not virtual on the
 			// native side.
-			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_SetAbility_Public_Void_EAB_FogSphere_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_SetAbility_Public_Void_EAB_FogSphere_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(1)]
@@ -121,9 +121,9 @@ namespace Enemies
 		public unsafe void ActivateState()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_ActivateState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_ActivateState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(9908)]
@@ -131,10 +131,10 @@ namespace Enemies
 		public virtual unsafe void DoTrigger()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Dispatched virtually so a subclass override of DoTrigger is the one that runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_DoTrigger_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_DoTrigger_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -142,21 +142,21 @@ namespace Enemies
 		public unsafe void DoTriggerAbility()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Direct call to a private native method; there is no override to resolve.
-			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_DoTriggerAbility_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_DoTriggerAbility_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public override unsafe void Enter()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Enter and its synced variant are both dispatched virtually to the native lifecycle
 			// step.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Enter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(9908)]
@@ -164,9 +164,9 @@ namespace Enemies
 		public override unsafe void SyncEnter()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncEnter_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -174,10 +174,10 @@ namespace Enemies
 		public override unsafe void Update()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Per-frame step, forwarded virtually like the other lifecycle calls.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -185,9 +185,9 @@ namespace Enemies
 		public override unsafe void SyncUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(2)]
@@ -195,19 +195,19 @@ namespace Enemies
 		public unsafe void CommonUpdate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Private native method, called directly without virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_CommonUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr_CommonUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public override unsafe void Exit()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_Exit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(9908)]
@@ -215,20 +215,20 @@ namespace Enemies
 		public override unsafe void SyncExit()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES_TriggerFogSphere.NativeMethodInfoPtr_SyncExit_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(27)]
 		[CachedScanResults(RefRangeStart = 814530, RefRangeEnd = 814557, XrefRangeStart = 814530, XrefRangeEnd = 814557, MetadataInitTokenRva = 42057212L, MetadataInitFlagRva = 52842771L)]
 		public unsafe ES_TriggerFogSphere() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ES_TriggerFogSphere>.NativeClassPtr))
 		{
-			IntPtr intPtr;
+			IntPtr exception;
 			// Without this call the native object stays allocated but its fields keep default
 			// values, with no packet and no ability.
-			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ES_TriggerFogSphere.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -238,14 +238,14 @@ namespace Enemies
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_fogSphereAbility));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_fogSphereAbility));
+				IntPtr fieldValue = *(IntPtr*)fieldAddress;
 				EAB_FogSphere fogSphere;
 				// A zero native slot reads back as null, so callers must check for it before using
 				// the ability, for example before the state has been given one through SetAbility.
-				if (intPtr2 != IntPtr.Zero)
+				if (fieldValue != IntPtr.Zero)
 				{
-					fogSphere = new EAB_FogSphere(intPtr2);
+					fogSphere = new EAB_FogSphere(fieldValue);
 				}
 				else
 				{
@@ -255,10 +255,10 @@ namespace Enemies
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier store as the trigger packet setter; the managed wrapper
 				// passed in is not kept, only its native pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_fogSphereAbility)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(ES_TriggerFogSphere.NativeFieldInfoPtr_m_fogSphereAbility)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
