@@ -64,11 +64,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				// A zero pointer maps to null. Otherwise a new wrapper is built on every read, so
 				// two reads may give distinct managed objects for the same native object.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
@@ -79,12 +79,12 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// References stored into native objects must go through the write barrier so the
 				// native collector sees the new reference. A raw pointer store here could let the
 				// referenced object be collected while still in use. A null value stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -92,11 +92,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
@@ -107,8 +107,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -146,9 +146,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			IntPtr exc = default(IntPtr);
 			// The runtime returns the bool boxed. It is unboxed and read as a bool, and an
 			// exception raised inside the native MoveNext is rethrown before the unbox is reached.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -159,13 +159,13 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				// A null Current, as before the first MoveNext or after the end, comes back as
 				// null rather than as a wrapper around a zero pointer.
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -196,11 +196,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -291,11 +291,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
@@ -306,8 +306,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -315,11 +315,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
@@ -330,8 +330,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -351,11 +351,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
 				Il2CppSystem.Action<float> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Action<float>(intPtr);
+					result = new Il2CppSystem.Action<float>(fieldValue);
 				}
 				else
 				{
@@ -366,8 +366,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -398,9 +398,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -411,11 +411,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -446,11 +446,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -536,11 +536,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
@@ -551,8 +551,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -584,11 +584,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
 				Il2CppSystem.Action<float> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Action<float>(intPtr);
+					result = new Il2CppSystem.Action<float>(fieldValue);
 				}
 				else
 				{
@@ -599,8 +599,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -632,9 +632,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -645,11 +645,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -680,11 +680,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -772,11 +772,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
@@ -787,8 +787,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -796,11 +796,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
@@ -811,8 +811,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -868,9 +868,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -881,11 +881,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -916,11 +916,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
 					result = new Il2CppSystem.Object(intPtr2);
 				}
@@ -1096,11 +1096,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent));
 			Enemies.EnemyAgent result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Enemies.EnemyAgent(intPtr);
+				result = new Enemies.EnemyAgent(fieldValue);
 			}
 			else
 			{
@@ -1111,8 +1111,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1120,11 +1120,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer));
 			InstancedRenderFeature result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new InstancedRenderFeature(intPtr);
+				result = new InstancedRenderFeature(fieldValue);
 			}
 			else
 			{
@@ -1135,8 +1135,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1144,11 +1144,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs));
 			FleshBulbs result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FleshBulbs(intPtr);
+				result = new FleshBulbs(fieldValue);
 			}
 			else
 			{
@@ -1159,8 +1159,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1172,11 +1172,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers));
 			Il2CppReferenceArray<Renderer> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppReferenceArray<Renderer>(intPtr);
+				result = new Il2CppReferenceArray<Renderer>(fieldValue);
 			}
 			else
 			{
@@ -1187,8 +1187,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1196,11 +1196,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
 			Animator result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Animator(intPtr);
+				result = new Animator(fieldValue);
 			}
 			else
 			{
@@ -1211,8 +1211,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1220,11 +1220,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController));
 			FlyerWeakspotsController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FlyerWeakspotsController(intPtr);
+				result = new FlyerWeakspotsController(fieldValue);
 			}
 			else
 			{
@@ -1235,8 +1235,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1244,11 +1244,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController));
 			FlyerAttackEffectsController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FlyerAttackEffectsController(intPtr);
+				result = new FlyerAttackEffectsController(fieldValue);
 			}
 			else
 			{
@@ -1259,8 +1259,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1268,11 +1268,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX));
 			GameObject result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			else
 			{
@@ -1283,8 +1283,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1292,11 +1292,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX));
 			GameObject result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			else
 			{
@@ -1307,8 +1307,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1404,11 +1404,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator));
 			AnimationCurve result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new AnimationCurve(intPtr);
+				result = new AnimationCurve(fieldValue);
 			}
 			else
 			{
@@ -1419,8 +1419,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1428,11 +1428,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator));
 			AnimationCurve result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new AnimationCurve(intPtr);
+				result = new AnimationCurve(fieldValue);
 			}
 			else
 			{
@@ -1443,8 +1443,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1509,8 +1509,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEngineSpeedValue)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEngineSpeedValue)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -1628,11 +1628,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation));
 			Coroutine result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Coroutine(intPtr);
+				result = new Coroutine(fieldValue);
 			}
 			else
 			{
@@ -1643,8 +1643,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1652,11 +1652,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool));
 			FX_Pool result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FX_Pool(intPtr);
+				result = new FX_Pool(fieldValue);
 			}
 			else
 			{
@@ -1667,8 +1667,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1676,11 +1676,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool));
 			FX_Pool result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FX_Pool(intPtr);
+				result = new FX_Pool(fieldValue);
 			}
 			else
 			{
@@ -1691,8 +1691,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1789,9 +1789,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveFrequency_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveFrequency_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1802,9 +1802,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveSpeed_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveSpeed_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1815,9 +1815,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveAmplitude_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveAmplitude_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1829,10 +1829,10 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		IntPtr exc = default(IntPtr);
 		// One argument slot per native parameter, in declaration order: baseGO first, then agent.
 		// Null arguments pass as zero pointers.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)baseGO);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(agent);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseGO);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(agent);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1884,9 +1884,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		IntPtr exc = default(IntPtr);
 		// A single slot holds the pool pointer. A null pool passes a zero pointer, and what the
 		// native method does with that is decided on the native side.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetPool);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayEffectOnCurrentPosition_Private_Void_FX_Pool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetPool);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayEffectOnCurrentPosition_Private_Void_FX_Pool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
