@@ -27,18 +27,18 @@ public class LocalizedTextJsonConverter : JsonConverter
 	public unsafe override void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Argument slots must match the native signature order exactly: writer, value, serializer.
-		void** ptr = stackalloc void*[3];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		void** args = stackalloc void*[3];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		// The virtual slot is looked up on the actual native object, so an override in a native
 		// subclass runs instead of this class's method.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception is reported through the out pointer and rethrown here as a managed
 		// exception.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 746259, XrefRangeEnd = 746274, MetadataInitTokenRva = 42050188L, MetadataInitFlagRva = 52841282L)]
@@ -46,20 +46,20 @@ public class LocalizedTextJsonConverter : JsonConverter
 	public unsafe override Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Argument order is reader, objectType, existingValue, serializer; a null managed argument
 		// is passed as a zero pointer.
-		void** ptr = stackalloc void*[4];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(existingValue);
-		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
+		void** args = stackalloc void*[4];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(existingValue);
+		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		IntPtr intPtr3 = result;
 		// A zero result from native code maps to null; any other result is wrapped as a plain
 		// object, so callers must cast or re-wrap it to the concrete type.
-		return (Il2CppSystem.Object)((!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null);
+		return (Il2CppSystem.Object)((!(result == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 746274, XrefRangeEnd = 746280, MetadataInitTokenRva = 42050148L, MetadataInitFlagRva = 52841283L)]
@@ -67,14 +67,14 @@ public class LocalizedTextJsonConverter : JsonConverter
 	public unsafe override bool CanConvert(Il2CppSystem.Type objectType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and is read by unboxing, so this assumes the invoke
 		// succeeded and returned a non-null box.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CachedScanResults(RefRangeStart = 22043, RefRangeEnd = 22181, XrefRangeStart = 22043, XrefRangeEnd = 22181, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -82,9 +82,9 @@ public class LocalizedTextJsonConverter : JsonConverter
 	public unsafe LocalizedTextJsonConverter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedTextJsonConverter>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LocalizedTextJsonConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(LocalizedTextJsonConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static LocalizedTextJsonConverter()
