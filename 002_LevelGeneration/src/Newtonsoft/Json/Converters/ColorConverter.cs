@@ -30,16 +30,16 @@ public class ColorConverter : JsonConverter
 	{
 		// Throws early if this wrapper has no native object, before any argument is converted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Argument slots must follow the native parameter order: writer, value, serializer.
-		void** ptr = stackalloc void*[3];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		void** args = stackalloc void*[3];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		// The method is resolved against the runtime object, so a native subclass override is the
 		// one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -47,15 +47,15 @@ public class ColorConverter : JsonConverter
 	public unsafe override bool CanConvert(Il2CppSystem.Type objectType)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		IntPtr exception;
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
 		// Returns a boxed native bool that is unboxed below; the out pointer carries any native
 		// exception.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the first byte of the unboxed value as the result.
-		bool result = *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		bool result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		return result;
 	}
 
@@ -64,17 +64,17 @@ public class ColorConverter : JsonConverter
 	public unsafe override Il2CppSystem.Object ReadJson(JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, JsonSerializer serializer)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
+		IntPtr exception;
 		// Four slots in native parameter order: reader, object type, existing value, serializer. A
 		// null argument is passed as a zero pointer.
-		void** ptr = stackalloc void*[4];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
-		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(existingValue);
-		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr2 = obj;
+		void** args = stackalloc void*[4];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
+		args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(existingValue);
+		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		IntPtr intPtr2 = resultPointer;
 		// A zero result becomes null; any other result is wrapped as a plain object, so callers
 		// must cast it themselves.
 		Il2CppSystem.Object result = (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
@@ -88,11 +88,11 @@ public class ColorConverter : JsonConverter
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
+			IntPtr exception;
 			// Getter takes no arguments, so null is passed for the argument array.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			bool result = *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_get_CanRead_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			bool result = *(bool*)IL2CPP.il2cpp_object_unbox(resultPointer);
 			return result;
 		}
 	}
@@ -101,9 +101,9 @@ public class ColorConverter : JsonConverter
 	[CachedScanResults(RefRangeStart = 22043, RefRangeEnd = 22181, XrefRangeStart = 22043, XrefRangeEnd = 22181, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe ColorConverter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColorConverter>.NativeClassPtr))
 	{
-		IntPtr intPtr;
-		IL2CPP.il2cpp_runtime_invoke(ColorConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr exception;
+		IL2CPP.il2cpp_runtime_invoke(ColorConverter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ColorConverter()
