@@ -12,14 +12,14 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		{
 			// CamPos is invoked through its stored method pointer directly, with no virtual
 			// lookup, so only this class's getter runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamPos_Public_get_Vector3_0, base.Pointer, null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CamPos_Public_get_Vector3_0, base.Pointer, null, out var exc);
 			// This check must run before the unbox. If the native getter threw, the returned
 			// pointer is not a valid box and must not be dereferenced.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the Vector3 boxed. Unboxing yields a pointer into that box,
 			// and dereferencing it copies the three floats into a managed value. Later changes to
 			// the native camera position do not show up in the returned value.
-			return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(global::UnityEngine.Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -30,11 +30,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			// The virtual lookup resolves the method against the object's actual native class. An
 			// override in a native subclass therefore runs, just as it would in a native call.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_IsLocallyOwned_Public_Virtual_get_Boolean_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed boolean is read as a single byte, and any nonzero value counts as true.
 			// Reading it through a wider type would pick up bytes that lie past the value.
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
 	}
 
@@ -43,11 +43,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		get
 		{
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_InputFilter_Public_Virtual_get_eFocusState_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The enum is copied out of the box using its managed underlying type. That type must
 			// match the native enum's size, or neighbouring bytes are read.
-			return *(eFocusState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eFocusState*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -56,15 +56,15 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		get
 		{
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_FPItemHolder_Public_Virtual_get_FirstPersonItemHolder_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = resultPointer;
 			global::GameCore.FirstPersonItemHolder result;
 			// A zero return means the native getter produced null, and that maps to a managed
 			// null. Otherwise a new wrapper is built on every call, so two reads of the same
 			// object give distinct managed instances. Compare them by their pointers, not by
 			// reference.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				result = new global::GameCore.FirstPersonItemHolder(intPtr2);
 			}
@@ -81,13 +81,13 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		get
 		{
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_PlayerCharacterController_Public_Virtual_get_PlayerCharacterController_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = resultPointer;
 			global::CharacterController.PlayerCharacterController result;
 			// Same null mapping as the item holder: zero becomes null, and any other value gets a
 			// fresh wrapper on each call.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				result = new global::CharacterController.PlayerCharacterController(intPtr2);
 			}
@@ -104,13 +104,13 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		get
 		{
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_FPSCamera_Public_Virtual_get_FPSCamera_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = resultPointer;
 			global::FPSCamera result;
 			// Same null mapping: a zero pointer gives null, and any other value gets a new wrapper
 			// per read.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				result = new global::FPSCamera(intPtr2);
 			}
@@ -127,12 +127,12 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		get
 		{
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_TentacleTarget_Public_Virtual_get_Transform_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = resultPointer;
 			global::UnityEngine.Transform result;
 			// Zero means no tentacle target is set. Callers must handle the null result.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(resultPointer == IntPtr.Zero))
 			{
 				result = new global::UnityEngine.Transform(intPtr2);
 			}
@@ -149,20 +149,20 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		// The virtual lookup lets a native subclass's cleanup run instead of this class's, if it
 		// overrides it.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_LevelCleanup_Public_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public override global::UnityEngine.Transform GetHeadCamTransform()
 	{
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetHeadCamTransform_Public_Virtual_Transform_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
+		IntPtr intPtr2 = resultPointer;
 		global::UnityEngine.Transform result;
 		// The head camera transform may be null, for example before the camera is attached. A zero
 		// pointer is returned to the caller as null.
-		if (!(intPtr == IntPtr.Zero))
+		if (!(resultPointer == IntPtr.Zero))
 		{
 			result = new global::UnityEngine.Transform(intPtr2);
 		}
@@ -177,14 +177,14 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		// This method is private in the native class, so it has no virtual slot. It is called
 		// directly through its method pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGlobalInput_Private_Void_0, base.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGlobalInput_Private_Void_0, base.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public void UpdateInfectionLocal()
 	{
 		// Also private and non-virtual, so it is invoked directly, like UpdateGlobalInput.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInfectionLocal_Private_Void_0, base.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateInfectionLocal_Private_Void_0, base.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -193,7 +193,7 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		// The virtual lookup means this runs the most-derived native Update, not necessarily the
 		// body declared on this class.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Update_Protected_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -202,7 +202,7 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		// Same virtual dispatch as Update. Any native exception is rethrown here as a managed
 		// exception.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_LateUpdate_Protected_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -211,21 +211,21 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		// Enable, Disable, OnDespawn and OnDestroy all dispatch virtually. A native exception in
 		// them surfaces to the managed caller instead of being swallowed.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Enable_Public_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public override void Disable()
 	{
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_Disable_Public_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public override void OnDespawn()
 	{
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnDespawn_Public_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,7 +234,7 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		// Once native destruction has run, this wrapper's Pointer may refer to a destroyed object.
 		// Field accessors below do no check before dereferencing it.
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -256,7 +256,7 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		// If the native constructor throws, the allocated object still exists, but the exception
 		// propagates and this managed wrapper is not returned.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -496,11 +496,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		{
 			// The field holds a raw object reference. Zero becomes null, and anything else gets a
 			// fresh wrapper.
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPItemHolder));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPItemHolder));
 			global::GameCore.FirstPersonItemHolder result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::GameCore.FirstPersonItemHolder(intPtr);
+				result = new global::GameCore.FirstPersonItemHolder(fieldValue);
 			}
 			else
 			{
@@ -510,11 +510,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
+			IntPtr instance = base.Pointer;
 			// Reference fields are written through the GC write barrier so the native collector
 			// records the new reference. A plain pointer store could let the referenced object be
 			// collected or moved without tracking. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPItemHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPItemHolder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -522,11 +522,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerCharacterController));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerCharacterController));
 			global::CharacterController.PlayerCharacterController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::CharacterController.PlayerCharacterController(intPtr);
+				result = new global::CharacterController.PlayerCharacterController(fieldValue);
 			}
 			else
 			{
@@ -536,10 +536,10 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
+			IntPtr instance = base.Pointer;
 			// The write barrier is needed for the same reason as the item holder setter.
 			// Value-type fields elsewhere are stored directly because they hold no references.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerCharacterController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerCharacterController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -547,11 +547,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSCamera));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSCamera));
 			global::FPSCamera result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::FPSCamera(intPtr);
+				result = new global::FPSCamera(fieldValue);
 			}
 			else
 			{
@@ -561,8 +561,8 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -570,11 +570,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCamera));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCamera));
 			global::CameraController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::CameraController(intPtr);
+				result = new global::CameraController(fieldValue);
 			}
 			else
 			{
@@ -584,8 +584,8 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -593,11 +593,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mapperCamera));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mapperCamera));
 			global::MapperCamera result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::MapperCamera(intPtr);
+				result = new global::MapperCamera(fieldValue);
 			}
 			else
 			{
@@ -607,8 +607,8 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mapperCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mapperCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -616,11 +616,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSTentacleTarget));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSTentacleTarget));
 			global::UnityEngine.Transform result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::UnityEngine.Transform(intPtr);
+				result = new global::UnityEngine.Transform(fieldValue);
 			}
 			else
 			{
@@ -630,10 +630,10 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
+			IntPtr instance = base.Pointer;
 			// The explicit cast picks the Il2CppObjectBase overload when converting the Transform
 			// to its native pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSTentacleTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FPSTentacleTarget)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -641,11 +641,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ambientLight));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ambientLight));
 			global::EffectLight result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::EffectLight(intPtr);
+				result = new global::EffectLight(fieldValue);
 			}
 			else
 			{
@@ -655,8 +655,8 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ambientLight)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ambientLight)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -802,11 +802,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTarget));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTarget));
 			global::iPlayerPingTarget result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::iPlayerPingTarget(intPtr);
+				result = new global::iPlayerPingTarget(fieldValue);
 			}
 			else
 			{
@@ -816,10 +816,10 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
+			IntPtr instance = base.Pointer;
 			// The interface-typed value is cast to Il2CppObjectBase so its native pointer can be
 			// taken. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_pingTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -827,11 +827,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPingedTarget));
+			IntPtr fieldValue = *(IntPtr*)((byte*)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPingedTarget));
 			global::iPlayerPingTarget result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new global::iPlayerPingTarget(intPtr);
+				result = new global::iPlayerPingTarget(fieldValue);
 			}
 			else
 			{
@@ -841,8 +841,8 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		}
 		set
 		{
-			IntPtr intPtr = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPingedTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr instance = base.Pointer;
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastPingedTarget)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
