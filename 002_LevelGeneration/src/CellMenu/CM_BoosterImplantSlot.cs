@@ -943,7 +943,6 @@ public class CM_BoosterImplantSlot : CM_Item
 				nint * args = null;
 				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				// A zero result means the native iterator currently yields null.
 				if (resultPointer == 0)
@@ -952,7 +951,7 @@ public class CM_BoosterImplantSlot : CM_Item
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}
@@ -978,7 +977,6 @@ public class CM_BoosterImplantSlot : CM_Item
 				nint * args = null;
 				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (resultPointer == 0)
 				{
@@ -986,7 +984,7 @@ public class CM_BoosterImplantSlot : CM_Item
 				}
 				else
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				return result;
 			}
@@ -1045,15 +1043,14 @@ public class CM_BoosterImplantSlot : CM_Item
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&value));
-				nint intPtr = value;
 				__c result;
-				if (intPtr == 0)
+				if (value == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new __c(intPtr);
+					result = new __c(value);
 				}
 				return result;
 			}
@@ -1075,15 +1072,14 @@ public class CM_BoosterImplantSlot : CM_Item
 			{
 				nint value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__41_0, (void*)(&value));
-				nint intPtr = value;
 				Il2CppSystem.Action<BoosterImplantCategory, SNet_Player> result;
-				if (intPtr == 0)
+				if (value == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppSystem.Action<BoosterImplantCategory, SNet_Player>(intPtr);
+					result = new Il2CppSystem.Action<BoosterImplantCategory, SNet_Player>(value);
 				}
 				return result;
 			}
