@@ -493,8 +493,7 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
       {
         nint fieldValue;
         IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9, (void*) &fieldValue);
-        nint num1 = fieldValue;
-        return num1 == 0 ? (CM_BoosterImplantSlotHolder.__c) null : new CM_BoosterImplantSlotHolder.__c(num1);
+        return fieldValue == 0 ? (CM_BoosterImplantSlotHolder.__c) null : new CM_BoosterImplantSlotHolder.__c(fieldValue);
       }
       // Writes the pointer straight into the static field; a null value clears it.
       set => IL2CPP.il2cpp_field_static_set_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
@@ -510,8 +509,7 @@ public class CM_BoosterImplantSlotHolder : RectTransformComp
       {
         nint fieldValue;
         IL2CPP.il2cpp_field_static_get_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9__19_0, (void*) &fieldValue);
-        nint num1 = fieldValue;
-        return num1 == 0 ? (Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>) null : new Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>(num1);
+        return fieldValue == 0 ? (Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>) null : new Il2CppSystem.Action<BoosterImplantCategory, SNetwork.SNet_Player>(fieldValue);
       }
       set => IL2CPP.il2cpp_field_static_set_value(CM_BoosterImplantSlotHolder.__c.NativeFieldInfoPtr___9__19_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
     }
