@@ -30,9 +30,8 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 			// Turns any exception thrown by the native getter into a managed exception before the
 			// result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
 			// A zero return maps to null, so callers must check for null before using the icon.
-			return (result == IntPtr.Zero) ? null : new CM_BoosterIcon(intPtr3);
+			return (result == IntPtr.Zero) ? null : new CM_BoosterIcon(result);
 		}
 	}
 
@@ -45,8 +44,7 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
-			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(result);
 		}
 	}
 
@@ -59,8 +57,7 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConditionHeader_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
-			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(result);
 		}
 	}
 
@@ -73,8 +70,7 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseCountText_Public_get_TextMeshPro_0, Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = result;
-			return (result == IntPtr.Zero) ? null : new TextMeshPro(intPtr3);
+			return (result == IntPtr.Zero) ? null : new TextMeshPro(result);
 		}
 	}
 
