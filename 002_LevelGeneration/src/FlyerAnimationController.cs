@@ -72,8 +72,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -100,8 +99,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
@@ -161,18 +159,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				// A null Current, as before the first MoveNext or after the end, comes back as
 				// null rather than as a wrapper around a zero pointer.
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -198,16 +194,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -299,8 +293,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -323,8 +316,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
@@ -359,8 +351,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Action<float> action = null;
-					result = action;
+					result = null;
 				}
 				return result;
 			}
@@ -413,16 +404,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -448,16 +437,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -544,8 +531,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -592,8 +578,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Action<float> action = null;
-					result = action;
+					result = null;
 				}
 				return result;
 			}
@@ -647,16 +632,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -682,16 +665,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -780,8 +761,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -804,8 +784,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
@@ -883,16 +862,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -918,16 +895,14 @@ public class FlyerAnimationController : MonoBehaviourExtended
 				IntPtr exc = default(IntPtr);
 				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = resultPointer;
 				Il2CppSystem.Object result;
 				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -1104,8 +1079,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				Enemies.EnemyAgent enemyAgent = null;
-				result = enemyAgent;
+				result = null;
 			}
 			return result;
 		}
@@ -1128,8 +1102,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				InstancedRenderFeature instancedRenderFeature = null;
-				result = instancedRenderFeature;
+				result = null;
 			}
 			return result;
 		}
@@ -1180,8 +1153,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				Il2CppReferenceArray<Renderer> il2CppReferenceArray = null;
-				result = il2CppReferenceArray;
+				result = null;
 			}
 			return result;
 		}
@@ -1204,8 +1176,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				Animator animator = null;
-				result = animator;
+				result = null;
 			}
 			return result;
 		}
@@ -1228,8 +1199,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				FlyerWeakspotsController flyerWeakspotsController = null;
-				result = flyerWeakspotsController;
+				result = null;
 			}
 			return result;
 		}
@@ -1252,8 +1222,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				FlyerAttackEffectsController flyerAttackEffectsController = null;
-				result = flyerAttackEffectsController;
+				result = null;
 			}
 			return result;
 		}
@@ -1276,8 +1245,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				GameObject val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -1300,8 +1268,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				GameObject val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -1412,8 +1379,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				AnimationCurve val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -1436,8 +1402,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				AnimationCurve val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -1636,8 +1601,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				Coroutine coroutine = null;
-				result = coroutine;
+				result = null;
 			}
 			return result;
 		}
@@ -1660,8 +1624,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				FX_Pool fX_Pool = null;
-				result = fX_Pool;
+				result = null;
 			}
 			return result;
 		}
@@ -1684,8 +1647,7 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			}
 			else
 			{
-				FX_Pool fX_Pool = null;
-				result = fX_Pool;
+				result = null;
 			}
 			return result;
 		}
