@@ -56,10 +56,9 @@ public class LocalizedTextJsonConverter : JsonConverter
 		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LocalizedTextJsonConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr3 = result;
 		// A zero result from native code maps to null; any other result is wrapped as a plain
 		// object, so callers must cast or re-wrap it to the concrete type.
-		return (Il2CppSystem.Object)((!(result == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr3) : null);
+		return (Il2CppSystem.Object)((!(result == IntPtr.Zero)) ? new Il2CppSystem.Object(result) : null);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 746274, XrefRangeEnd = 746280, MetadataInitTokenRva = 42050148L, MetadataInitFlagRva = 52841283L)]
