@@ -74,10 +74,9 @@ public class ColorConverter : JsonConverter
 		args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
 		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ColorConverter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		IntPtr intPtr2 = resultPointer;
 		// A zero result becomes null; any other result is wrapped as a plain object, so callers
 		// must cast it themselves.
-		Il2CppSystem.Object result = (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr2) : null;
+		Il2CppSystem.Object result = (resultPointer != IntPtr.Zero) ? new Il2CppSystem.Object(resultPointer) : null;
 		return result;
 	}
 
