@@ -58,7 +58,6 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_FPItemHolder_Public_Virtual_get_FirstPersonItemHolder_0);
 			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = resultPointer;
 			global::GameCore.FirstPersonItemHolder result;
 			// A zero return means the native getter produced null, and that maps to a managed
 			// null. Otherwise a new wrapper is built on every call, so two reads of the same
@@ -66,7 +65,7 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			// reference.
 			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new global::GameCore.FirstPersonItemHolder(intPtr2);
+				result = new global::GameCore.FirstPersonItemHolder(resultPointer);
 			}
 			else
 			{
@@ -83,13 +82,12 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_PlayerCharacterController_Public_Virtual_get_PlayerCharacterController_0);
 			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = resultPointer;
 			global::CharacterController.PlayerCharacterController result;
 			// Same null mapping as the item holder: zero becomes null, and any other value gets a
 			// fresh wrapper on each call.
 			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new global::CharacterController.PlayerCharacterController(intPtr2);
+				result = new global::CharacterController.PlayerCharacterController(resultPointer);
 			}
 			else
 			{
@@ -106,13 +104,12 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_FPSCamera_Public_Virtual_get_FPSCamera_0);
 			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = resultPointer;
 			global::FPSCamera result;
 			// Same null mapping: a zero pointer gives null, and any other value gets a new wrapper
 			// per read.
 			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new global::FPSCamera(intPtr2);
+				result = new global::FPSCamera(resultPointer);
 			}
 			else
 			{
@@ -129,12 +126,11 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_TentacleTarget_Public_Virtual_get_Transform_0);
 			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = resultPointer;
 			global::UnityEngine.Transform result;
 			// Zero means no tentacle target is set. Callers must handle the null result.
 			if (!(resultPointer == IntPtr.Zero))
 			{
-				result = new global::UnityEngine.Transform(intPtr2);
+				result = new global::UnityEngine.Transform(resultPointer);
 			}
 			else
 			{
@@ -158,13 +154,12 @@ public unsafe class LocalPlayerAgent : PlayerAgent
 		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetHeadCamTransform_Public_Virtual_Transform_0);
 		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(method, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = resultPointer;
 		global::UnityEngine.Transform result;
 		// The head camera transform may be null, for example before the camera is attached. A zero
 		// pointer is returned to the caller as null.
 		if (!(resultPointer == IntPtr.Zero))
 		{
-			result = new global::UnityEngine.Transform(intPtr2);
+			result = new global::UnityEngine.Transform(resultPointer);
 		}
 		else
 		{
