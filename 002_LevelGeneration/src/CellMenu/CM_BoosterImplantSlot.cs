@@ -646,8 +646,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint * args = stackalloc nint[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStatusText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CallerCount(0)]
@@ -657,8 +657,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint * args = stackalloc nint[1];
 		*args = IL2CPP.ManagedStringToIl2Cpp(text);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCategoryText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCategoryText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CallerCount(1)]
@@ -668,8 +668,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint * args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(player);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlot_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSlot_Public_Void_SNet_Player_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CallerCount(0)]
@@ -700,8 +700,8 @@ public class CM_BoosterImplantSlot : CM_Item
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint * args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(inputHandler);
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnBtnPress_Public_Virtual_Void_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
 	[CallerCount(0)]
