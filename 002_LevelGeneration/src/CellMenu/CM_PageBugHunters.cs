@@ -59,8 +59,8 @@ public class CM_PageBugHunters : CM_PageBase
 		};
 		m_buttonStart.ShowShortHighlightLine = true;
 		// Example: keyboard 3, gamepad 2, hard 4 gives 3 without a gamepad, 2 with one.
-		int num = Math.Min((!InputMapper.GamepadConnected) ? BuildInfo.AvailableModifierSlotsKeyboard : BuildInfo.AvailableModifierSlotsGamepad, BuildInfo.AvailableModifierSlotsHard);
-		m_bugHunterStartText = Localization.Get(Localization.BUGHUNTERS_BUTTONS_NEWGAMEHARDMODE) + " (" + num + ")";
+		int modifierSlots = Math.Min((!InputMapper.GamepadConnected) ? BuildInfo.AvailableModifierSlotsKeyboard : BuildInfo.AvailableModifierSlotsGamepad, BuildInfo.AvailableModifierSlotsHard);
+		m_bugHunterStartText = Localization.Get(Localization.BUGHUNTERS_BUTTONS_NEWGAMEHARDMODE) + " (" + modifierSlots + ")";
 		SetPendingStatusText();
 	}
 
