@@ -142,12 +142,12 @@ namespace Enemies
         {
             get
             {
-                Vector3 vector = base.transform.TransformDirection(m_areas[m_currentAreaIndex].localRotation * Vector3.forward);
+                Vector3 lookDir = base.transform.TransformDirection(m_areas[m_currentAreaIndex].localRotation * Vector3.forward);
                 // The vertical part is dropped so the boss only turns around the Y axis. If an
                 // area faces straight up or down, the flattened vector has zero length and
                 // normalized returns Vector3.zero.
-                vector.y = 0f;
-                return vector.normalized;
+                lookDir.y = 0f;
+                return lookDir.normalized;
             }
         }
 
@@ -208,36 +208,36 @@ namespace Enemies
                         {
                             // The first pass only counts the matches so the array can be sized
                             // once. For example, two matches give an array of length 7.
-                            int num2 = 0;
-                            Transform child8 = AIPath.transform;
-                            int count11 = child8.childCount;
-                            for (int m = 0; m < count11; m++)
+                            int miniCount = 0;
+                            Transform firstPassRoot = AIPath.transform;
+                            int firstPassCount = firstPassRoot.childCount;
+                            for (int m = 0; m < firstPassCount; m++)
                             {
-                                if (child8.GetChild(m).name.EndsWith("SquidBossMini"))
+                                if (firstPassRoot.GetChild(m).name.EndsWith("SquidBossMini"))
                                 {
-                                    num2++;
+                                    miniCount++;
                                 }
                             }
-                            m_areas = new Transform[5 + num2];
+                            m_areas = new Transform[5 + miniCount];
                             for (int n = 0; n < 5; n++)
                             {
                                 m_areas[n] = AIPath.GetChild(n);
                             }
-                            // The counter restarts so that 4 + num2 places the first match at
+                            // The counter restarts so that 4 + miniCount places the first match at
                             // index 5, the second at 6, and so on.
-                            num2 = 0;
-                            Transform child9 = AIPath.transform;
-                            int count12 = child9.childCount;
-                            for (int num3 = 0; num3 < count12; num3++)
+                            miniCount = 0;
+                            Transform secondPassRoot = AIPath.transform;
+                            int secondPassCount = secondPassRoot.childCount;
+                            for (int i = 0; i < secondPassCount; i++)
                             {
-                                Transform child10 = child9.GetChild(num3);
-                                if (child10.name.EndsWith("SquidBossMini"))
+                                Transform child = secondPassRoot.GetChild(i);
+                                if (child.name.EndsWith("SquidBossMini"))
                                 {
-                                    num2++;
-                                    m_areas[4 + num2] = child10;
+                                    miniCount++;
+                                    m_areas[4 + miniCount] = child;
                                     // Matched children are switched on because they now serve as
                                     // areas.
-                                    child10.gameObject.SetActive(value: true);
+                                    child.gameObject.SetActive(value: true);
                                 }
                             }
                             // Reveal is parented under the path root of the agent's dimension.
@@ -246,32 +246,32 @@ namespace Enemies
                         }
                     case eDimensionIndex.Dimension_1:
                         {
-                            int num4 = 0;
-                            Transform child11 = AIPath2.transform;
-                            int count13 = child11.childCount;
-                            for (int num5 = 0; num5 < count13; num5++)
+                            int miniCount = 0;
+                            Transform firstPassRoot = AIPath2.transform;
+                            int firstPassCount = firstPassRoot.childCount;
+                            for (int m = 0; m < firstPassCount; m++)
                             {
-                                if (child11.GetChild(num5).name.EndsWith("SquidBossMini"))
+                                if (firstPassRoot.GetChild(m).name.EndsWith("SquidBossMini"))
                                 {
-                                    num4++;
+                                    miniCount++;
                                 }
                             }
-                            m_areas = new Transform[5 + num4];
-                            for (int num6 = 0; num6 < 5; num6++)
+                            m_areas = new Transform[5 + miniCount];
+                            for (int n = 0; n < 5; n++)
                             {
-                                m_areas[num6] = AIPath2.GetChild(num6);
+                                m_areas[n] = AIPath2.GetChild(n);
                             }
-                            num4 = 0;
-                            Transform child12 = AIPath2.transform;
-                            int count14 = child12.childCount;
-                            for (int num7 = 0; num7 < count14; num7++)
+                            miniCount = 0;
+                            Transform secondPassRoot = AIPath2.transform;
+                            int secondPassCount = secondPassRoot.childCount;
+                            for (int i = 0; i < secondPassCount; i++)
                             {
-                                Transform child13 = child12.GetChild(num7);
-                                if (child13.name.EndsWith("SquidBossMini"))
+                                Transform child = secondPassRoot.GetChild(i);
+                                if (child.name.EndsWith("SquidBossMini"))
                                 {
-                                    num4++;
-                                    m_areas[4 + num4] = child13;
-                                    child13.gameObject.SetActive(value: true);
+                                    miniCount++;
+                                    m_areas[4 + miniCount] = child;
+                                    child.gameObject.SetActive(value: true);
                                 }
                             }
                             Reveal.parent = AIPath2;
@@ -279,32 +279,32 @@ namespace Enemies
                         }
                     case eDimensionIndex.Dimension_2:
                         {
-                            int num8 = 0;
-                            Transform child16 = AIPath3.transform;
-                            int count17 = child16.childCount;
-                            for (int num9 = 0; num9 < count17; num9++)
+                            int miniCount = 0;
+                            Transform firstPassRoot = AIPath3.transform;
+                            int firstPassCount = firstPassRoot.childCount;
+                            for (int m = 0; m < firstPassCount; m++)
                             {
-                                if (child16.GetChild(num9).name.EndsWith("SquidBossMini"))
+                                if (firstPassRoot.GetChild(m).name.EndsWith("SquidBossMini"))
                                 {
-                                    num8++;
+                                    miniCount++;
                                 }
                             }
-                            m_areas = new Transform[5 + num8];
-                            for (int num10 = 0; num10 < 5; num10++)
+                            m_areas = new Transform[5 + miniCount];
+                            for (int n = 0; n < 5; n++)
                             {
-                                m_areas[num10] = AIPath3.GetChild(num10);
+                                m_areas[n] = AIPath3.GetChild(n);
                             }
-                            num8 = 0;
-                            Transform child17 = AIPath3.transform;
-                            int count18 = child17.childCount;
-                            for (int num11 = 0; num11 < count18; num11++)
+                            miniCount = 0;
+                            Transform secondPassRoot = AIPath3.transform;
+                            int secondPassCount = secondPassRoot.childCount;
+                            for (int i = 0; i < secondPassCount; i++)
                             {
-                                Transform child18 = child17.GetChild(num11);
-                                if (child18.name.EndsWith("SquidBossMini"))
+                                Transform child = secondPassRoot.GetChild(i);
+                                if (child.name.EndsWith("SquidBossMini"))
                                 {
-                                    num8++;
-                                    m_areas[4 + num8] = child18;
-                                    child18.gameObject.SetActive(value: true);
+                                    miniCount++;
+                                    m_areas[4 + miniCount] = child;
+                                    child.gameObject.SetActive(value: true);
                                 }
                             }
                             Reveal.parent = AIPath3;
@@ -312,32 +312,32 @@ namespace Enemies
                         }
                     case eDimensionIndex.Dimension_3:
                         {
-                            int num12 = 0;
-                            Transform child14 = RE_AIPath.transform;
-                            int count15 = child14.childCount;
-                            for (int num13 = 0; num13 < count15; num13++)
+                            int miniCount = 0;
+                            Transform firstPassRoot = RE_AIPath.transform;
+                            int firstPassCount = firstPassRoot.childCount;
+                            for (int m = 0; m < firstPassCount; m++)
                             {
-                                if (child14.GetChild(num13).name.EndsWith("SquidBossMini"))
+                                if (firstPassRoot.GetChild(m).name.EndsWith("SquidBossMini"))
                                 {
-                                    num12++;
+                                    miniCount++;
                                 }
                             }
-                            m_areas = new Transform[5 + num12];
-                            for (int num14 = 0; num14 < 5; num14++)
+                            m_areas = new Transform[5 + miniCount];
+                            for (int n = 0; n < 5; n++)
                             {
-                                m_areas[num14] = RE_AIPath.GetChild(num14);
+                                m_areas[n] = RE_AIPath.GetChild(n);
                             }
-                            num12 = 0;
-                            Transform child15 = RE_AIPath.transform;
-                            int count16 = child15.childCount;
-                            for (int num15 = 0; num15 < count16; num15++)
+                            miniCount = 0;
+                            Transform secondPassRoot = RE_AIPath.transform;
+                            int secondPassCount = secondPassRoot.childCount;
+                            for (int i = 0; i < secondPassCount; i++)
                             {
-                                Transform child16 = child15.GetChild(num15);
-                                if (child16.name.EndsWith("SquidBossMini"))
+                                Transform child = secondPassRoot.GetChild(i);
+                                if (child.name.EndsWith("SquidBossMini"))
                                 {
-                                    num12++;
-                                    m_areas[4 + num12] = child16;
-                                    child16.gameObject.SetActive(value: true);
+                                    miniCount++;
+                                    m_areas[4 + miniCount] = child;
+                                    child.gameObject.SetActive(value: true);
                                 }
                             }
                             Reveal.parent = RE_AIPath;
