@@ -37,17 +37,17 @@ public partial class FleshBulbs : MonoBehaviour
         yield return new WaitForEndOfFrame();
         if (m_material != null)
         {
-            int count = m_bulbTransforms.Count;
-            int count2 = m_objectToParentsData.Length;
-            int num = 0;
+            int bulbCount = m_bulbTransforms.Count;
+            int cachedCount = m_objectToParentsData.Length;
+            int index = 0;
             // Checks at most the first 16 bulbs against their cached matrices; a bulb index past
             // the cached array counts as unchanged, so only a bulb moved by more than 0.1 units
             // stops the loop early and forces a redraw.
-            while (num < 16 && num < count && (num >= count2 || Vector3.Distance(m_bulbTransforms[num].position, m_objectToParentsData[num].GetColumn(3)) <= 0.1f))
+            while (index < 16 && index < bulbCount && (index >= cachedCount || Vector3.Distance(m_bulbTransforms[index].position, m_objectToParentsData[index].GetColumn(3)) <= 0.1f))
             {
-                num++;
+                index++;
             }
-            if (num < count)
+            if (index < bulbCount)
             {
                 UpdateInstances();
             }
@@ -91,12 +91,12 @@ public partial class FleshBulbs : MonoBehaviour
             m_objectToParentsData = new Il2CppStructArray<Matrix4x4>(32L);
         }
         m_localCenter = Vector3.zero;
-        FleshBulbs.Instance[] array = new FleshBulbs.Instance[100];
+        FleshBulbs.Instance[] instances = new FleshBulbs.Instance[100];
         for (int i = 0; i < 100; i++)
         {
-            array[i] = default(FleshBulbs.Instance);
+            instances[i] = default(FleshBulbs.Instance);
         }
-        m_data = new Il2CppStructArray<FleshBulbs.Instance>(array);
+        m_data = new Il2CppStructArray<FleshBulbs.Instance>(instances);
         m_instanceCount = 0;
         // Both matrix buffers and the parameter buffer hold 32 entries, the upper bound on drawn
         // bulbs.
@@ -130,18 +130,18 @@ public partial class FleshBulbs : MonoBehaviour
 
     public void UpdateInstances()
     {
-        int count = m_bulbTransforms.Count;
-        int count2 = m_objectToParentsData.Length;
+        int bulbCount = m_bulbTransforms.Count;
+        int cachedCount = m_objectToParentsData.Length;
         // Only the first 32 bulbs are uploaded, matching the 32-element compute buffers; with 40
         // bulbs and a 32-entry cache, 32 instances are drawn.
-        int num = Mathf.Min(32, count, count2);
+        int drawCount = Mathf.Min(32, bulbCount, cachedCount);
         if (m_dimensionRoot == null)
         {
             m_dimensionRoot = GetComponentInParent<LG_DimensionRoot>();
         }
         // Entries for null bulbs and indices at or past the instance count stay as zero matrices.
         Matrix4x4[] parentToObjects = new Matrix4x4[32];
-        for (int i = 0; i < num; i++)
+        for (int i = 0; i < drawCount; i++)
         {
             Transform transform = m_bulbTransforms[i];
             if (transform != null)
@@ -150,18 +150,18 @@ public partial class FleshBulbs : MonoBehaviour
                 parentToObjects[i] = transform.worldToLocalMatrix;
             }
         }
-        m_instanceCount = num;
+        m_instanceCount = drawCount;
         m_objectToParents.SetData(m_objectToParentsData);
         m_parentToObjects.SetData(parentToObjects);
-        Vector4[] array = new Vector4[32];
-        for (int i = 0; i < num; i++)
+        Vector4[] parameters = new Vector4[32];
+        for (int i = 0; i < drawCount; i++)
         {
             FleshBulbs.Instance instance = m_data[i];
             // Packs one bulb's state into a Vector4 as (visible 1 or 0, damage, damageEventTime,
             // damageEventAmount) for the shader.
-            array[i] = new Vector4(instance.visible ? 1f : 0f, instance.damage, instance.damageEventTime, instance.damageEventAmount);
+            parameters[i] = new Vector4(instance.visible ? 1f : 0f, instance.damage, instance.damageEventTime, instance.damageEventAmount);
         }
-        m_parameters.SetData(array);
+        m_parameters.SetData(parameters);
     }
 
     public void LateUpdate()
