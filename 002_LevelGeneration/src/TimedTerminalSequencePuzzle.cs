@@ -90,10 +90,10 @@ public partial class TimedTerminalSequencePuzzle
     /// </summary>
     public bool TryGoToNextRound()
     {
-        int num = m_roundIndex + 1;
-        if (m_rounds.Count <= num) return false;
+        int nextRoundIndex = m_roundIndex + 1;
+        if (m_rounds.Count <= nextRoundIndex) return false;
         
-        m_roundIndex = num;
+        m_roundIndex = nextRoundIndex;
 
         WardenObjectiveManager.Current.ResetIntelPuzzleVisuals();
 
