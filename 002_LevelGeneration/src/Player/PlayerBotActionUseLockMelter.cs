@@ -50,35 +50,35 @@ namespace Player
 
         private bool VerifyTool()
         {
-            bool flag = this.m_lockMelterTool != null && this.m_bot.m_inventory.WieldedItem.ItemDataBlock.internalID == this.m_lockMelterTool.ItemDataBlock.internalID;
+            bool toolWielded = this.m_lockMelterTool != null && this.m_bot.m_inventory.WieldedItem.ItemDataBlock.internalID == this.m_lockMelterTool.ItemDataBlock.internalID;
             // While the wielded item does not match the tool, the bot switches to the tool's slot
             // and waits half a second before acting again.
-            if (!flag && this.m_lockMelterTool != null)
+            if (!toolWielded && this.m_lockMelterTool != null)
             {
                 this.m_bot.SwitchWieldedItem(this.m_lockMelterTool.ItemDataBlock.inventorySlot);
                 this.m_state = PlayerBotActionUseLockMelter.State.ApplyMelter;
                 base.Delay(0.5f);
             }
-            return flag;
+            return toolWielded;
         }
 
         private bool VerifyLock()
         {
             // This check reads m_lockMelterTool without a null test, so it expects the tool to be
             // present.
-            bool flag = this.m_desc.Lock != null && this.m_desc.Lock.m_locked && (this.m_lockMelterTool.IsAbleToApplyMelter && this.m_desc.Lock.CanMelt());
-            if (flag)
+            bool canMelt = this.m_desc.Lock != null && this.m_desc.Lock.m_locked && (this.m_lockMelterTool.IsAbleToApplyMelter && this.m_desc.Lock.CanMelt());
+            if (canMelt)
             {
-                return flag;
+                return canMelt;
             }
             // The event is posted only when the check fails, so Success is always 0 here.
             BotWantsToMelterTheStuckLockEvent botWantsToMelterTheStuckLockEvent = default(BotWantsToMelterTheStuckLockEvent);
             botWantsToMelterTheStuckLockEvent.Bot = this.m_bot.GlobalID;
-            LG_WeakLock lock1 = this.m_desc.Lock;
-            botWantsToMelterTheStuckLockEvent.Lock = ((lock1 != null) ? lock1.GlobalID : 0L);
-            botWantsToMelterTheStuckLockEvent.Success = (flag ? 1 : 0);
+            LG_WeakLock weakLock = this.m_desc.Lock;
+            botWantsToMelterTheStuckLockEvent.Lock = ((weakLock != null) ? weakLock.GlobalID : 0L);
+            botWantsToMelterTheStuckLockEvent.Success = (canMelt ? 1 : 0);
             botWantsToMelterTheStuckLockEvent.Post();
-            return flag;
+            return canMelt;
         }
 
         private bool VerifyCurrentPosition()
@@ -102,8 +102,7 @@ namespace Player
         {
             // The move state keeps calling GotoPosition on every tick until the bot is within
             // interaction range of the lock.
-            bool flag = this.VerifyCurrentPosition();
-            if (flag)
+            if (this.VerifyCurrentPosition())
             {
                 this.m_state = PlayerBotActionUseLockMelter.State.ApplyMelter;
                 // This sets the start time that the ApplyMelter time limit is measured from.
@@ -145,7 +144,7 @@ namespace Player
 
         private bool UpdateEquipAction()
         {
-            bool flag = false;
+            bool finished = false;
             switch (this.m_state)
             {
                 case PlayerBotActionUseLockMelter.State.Idle:
@@ -165,17 +164,16 @@ namespace Player
             {
                 this.UpdateLookAction();
                 this.m_travelAction.Update();
-                flag = this.m_state == PlayerBotActionUseLockMelter.State.ApplyMelter && this.m_placementAnimPlayed && (!this.m_desc.Lock.m_locked || Time.time - this.m_placementTime > PlayerBotActionUseLockMelter.s_placementDuration);
+                finished = this.m_state == PlayerBotActionUseLockMelter.State.ApplyMelter && this.m_placementAnimPlayed && (!this.m_desc.Lock.m_locked || Time.time - this.m_placementTime > PlayerBotActionUseLockMelter.s_placementDuration);
             }
-            return flag;
+            return finished;
         }
 
         private void UpdateLookAction()
         {
             // The look action is built again after each finish, so the bot keeps turning toward
             // the lock for as long as this action runs.
-            bool flag = this.m_lookAction == null;
-            if (flag)
+            if (this.m_lookAction == null)
             {
                 this.m_lookAction = new PlayerBotActionLook.Descriptor(this.m_bot)
                 {
@@ -233,10 +231,10 @@ namespace Player
 
             public override PlayerBotActionBase CreateAction()
             {
-                PlayerAIBotAgent component = this.Bot.Owner.GetComponent<PlayerAIBotAgent>();
+                PlayerAIBotAgent botAgent = this.Bot.Owner.GetComponent<PlayerAIBotAgent>();
                 return new PlayerBotActionUseLockMelter(this)
                 {
-                    m_lockMelterTool = component.BotInvManager.GetBestItem(AIG_AgentArchetype_PlayerBot.ToolType.ToolLockMelter, AIG_AgentArchetype_PlayerBot.WeightNormalized.Confidence)
+                    m_lockMelterTool = botAgent.BotInvManager.GetBestItem(AIG_AgentArchetype_PlayerBot.ToolType.ToolLockMelter, AIG_AgentArchetype_PlayerBot.WeightNormalized.Confidence)
                 };
             }
 
