@@ -206,11 +206,11 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the garbage collector write barrier so the native collector sees the
 			// new reference; a plain pointer write here could let the referenced object be
 			// collected while still in use.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon)), Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_boosterIcon)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -224,8 +224,8 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeader)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_effectHeader)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -239,8 +239,8 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_conditionHeader)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_conditionHeader)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -254,8 +254,8 @@ public class CM_ScrollWindowBoosterInfoBox : CM_ScrollWindowInfoBox
 		}
 		set
 		{
-			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useCountText)), Il2CppObjectBaseToPtr(value));
+			IntPtr instance = Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, IntPtr.Add(instance, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useCountText)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 
