@@ -18,14 +18,14 @@ namespace LevelGeneration
 		public unsafe virtual void OnPrefabSpawnerBuild(LG_PrefabSpawner spawner, GameObject builtGO)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots in declaration order: spawner first, then the built object; swapping them
 			// would hand the native method the wrong types.
-			void** ptr = stackalloc void*[2];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(spawner);
-			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builtGO);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPrefabSpawnerBuild_Public_Abstract_Virtual_New_Void_LG_PrefabSpawner_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(spawner);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(builtGO);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPrefabSpawnerBuild_Public_Abstract_Virtual_New_Void_LG_PrefabSpawner_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnPrefabSpawnerBuild_Public_Abstract_Virtual_New_Void_LG_PrefabSpawner_GameObject_0;

@@ -52,10 +52,10 @@ public class LG_MarkerSpawnerGroup : Il2CppSystem.Object
 		}
 		set
 		{
-			nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint instance = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the new list. The group then
 			// shares that list rather than holding a copy.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_MarkerSpawnerGroup.NativeFieldInfoPtr_m_spawners)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)instance + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(LG_MarkerSpawnerGroup.NativeFieldInfoPtr_m_spawners)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -126,11 +126,11 @@ public class LG_MarkerSpawnerGroup : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native invoke takes an array of argument pointers. One stack slot holds the single
 		// reference argument for the duration of the call.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(s);
 		IntPtr exc = default(IntPtr);
 		// Runs the native method directly by its method handle, with no virtual dispatch.
-		IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_AddSpawner_Public_Void_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_AddSpawner_Public_Void_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// Native exceptions surface here as managed exceptions after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -140,10 +140,10 @@ public class LG_MarkerSpawnerGroup : Il2CppSystem.Object
 	public unsafe void RemoveSpawner(LG_MarkerSpawner s)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(s);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_RemoveSpawner_Public_Void_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_RemoveSpawner_Public_Void_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -155,11 +155,11 @@ public class LG_MarkerSpawnerGroup : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Returns the native list as the callee provides it. Whether this is the group's own list
 		// or a copy depends on native code.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_GetAllSpawners_Public_List_1_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(LG_MarkerSpawnerGroup.NativeMethodInfoPtr_GetAllSpawners_Public_List_1_LG_MarkerSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = ptr;
+		IntPtr value = result;
 		// A zero result maps to null, so callers must handle null as well as an empty list.
-		return (ptr == IntPtr.Zero) ? ((List<LG_MarkerSpawner>)null) : new List<LG_MarkerSpawner>(value);
+		return (result == IntPtr.Zero) ? ((List<LG_MarkerSpawner>)null) : new List<LG_MarkerSpawner>(value);
 	}
 
 	[CallerCount(1)]

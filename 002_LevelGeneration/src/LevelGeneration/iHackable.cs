@@ -43,11 +43,11 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
             // Setup takes no arguments, so the argument array is null rather than an empty buffer.
-            IntPtr* ptr = null;
+            IntPtr* args = null;
             // The method is resolved against the runtime type of this object, not the stored
             // method info, so the native subclass's override runs. The stored pointer only
             // identifies which abstract slot to look up.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             // A managed exception is raised only if the native call reported one through exc;
             // otherwise execution continues with no return value to read.
@@ -63,8 +63,8 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* ptr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_get_IsHacked_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_get_IsHacked_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns the bool boxed as an object; unboxing yields a pointer
@@ -82,10 +82,10 @@ namespace LevelGeneration
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr* ptr = null;
+                IntPtr* args = null;
                 // Both getters dispatch virtually in the same way as Setup, so the value comes
                 // from whichever native implementation backs this object.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_get_HackableID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_get_HackableID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The HackableID comes back boxed like IsHacked and is read as a 32-bit unsigned
@@ -100,8 +100,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackStart_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = null;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackStart_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -112,8 +112,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackCancel_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = null;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackCancel_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -127,8 +127,8 @@ namespace LevelGeneration
             // The single argument slot holds the node's native pointer. Il2CppObjectBaseToPtr is
             // used rather than the NotNull variant, so a null node is passed through as a null
             // pointer and the native side decides how to handle it.
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(node)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackingMiss_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(node)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackingMiss_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -139,8 +139,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackSuccess_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = null;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_SyncHackSuccess_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -155,8 +155,8 @@ namespace LevelGeneration
             // The delegate is handed to native code as its own native pointer, so it must be an
             // Il2CppSystem.Action, not a System.Action. A null value is passed as a null pointer,
             // not rejected here.
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackStart_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackStart_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -168,11 +168,11 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
             // Removal goes through the native remove accessor, so it only detaches a delegate the
             // native event matches against one previously added; passing a different wrapper
             // instance may leave the original subscribed.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackStart_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackStart_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -184,8 +184,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackCancel_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackCancel_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -197,8 +197,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackCancel_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackCancel_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -210,8 +210,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackSuccess_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackSuccess_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -223,8 +223,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackSuccess_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackSuccess_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -238,8 +238,8 @@ namespace LevelGeneration
             IntPtr exc;
             // The miss listener receives the course node, matching the argument SyncHackingMiss
             // forwards, so it must be typed Action of AIG_CourseNode.
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackingMiss_Public_Abstract_Virtual_New_add_Void_Action_1_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_add_OnHackingMiss_Public_Abstract_Virtual_New_add_Void_Action_1_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             
@@ -251,8 +251,8 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* ptr = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackingMiss_Public_Abstract_Virtual_New_rem_Void_Action_1_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            IntPtr* args = stackalloc IntPtr[1] {IL2CPP.Il2CppObjectBaseToPtr(value)};
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::LevelGeneration.iHackable.NativeMethodInfoPtr_remove_OnHackingMiss_Public_Abstract_Virtual_New_rem_Void_Action_1_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             
             Il2CppException.RaiseExceptionIfNecessary(exc);
             

@@ -21,8 +21,8 @@ public partial class iLG_BlockedZoneObject : global::Il2CppInterop.Runtime.Inter
     Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
     IntPtr e;
     // No arguments, so the argument block stays null.
-    IntPtr* ptr = null;
-    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), LevelGeneration.iLG_BlockedZoneObject.NativeMethodInfoPtr_IsZoneBuildBlocked_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**) ptr, out e);
+    IntPtr* args = null;
+    System.IntPtr returnValue = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), LevelGeneration.iLG_BlockedZoneObject.NativeMethodInfoPtr_IsZoneBuildBlocked_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out e);
     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(e);
     // The boxed native boolean is unboxed and read directly.
     return *(bool*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue));

@@ -32,13 +32,13 @@ namespace LevelGeneration
 			args[0] = ptr;
 			args[1] = ptr2;
 			args[2] = ptr3;
-			IntPtr obj;
+			IntPtr exception;
 			// The implementing method is looked up on the concrete native object, because the
 			// interface slot itself has no body to invoke.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_DoorBladeCuller_CellSoundPlayer_LG_Gate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_DoorBladeCuller_CellSoundPlayer_LG_Gate_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Native exceptions come back through the out pointer rather than unwinding, so this
 			// rethrows them as managed exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -54,9 +54,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAnimationUpdate_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAnimationUpdate_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -70,9 +70,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAnimationUpdate_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAnimationUpdate_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -85,13 +85,13 @@ namespace LevelGeneration
             get
 			{
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr obj;
+				IntPtr exception;
 				// A getter takes no arguments, so null is passed in place of an argument array.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InAnimation_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InAnimation_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns a boxed bool; unboxing yields a pointer to the raw
 				// value, which is read directly.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -105,9 +105,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorOpenStarted_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorOpenStarted_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -117,9 +117,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorOpenStarted_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorOpenStarted_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -132,9 +132,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsOpen_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsOpen_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -144,9 +144,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsOpen_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsOpen_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -159,9 +159,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsClosed_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsClosed_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -171,9 +171,9 @@ namespace LevelGeneration
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = ptr;
-			IntPtr ptr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsClosed_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr2);
-			Il2CppException.RaiseExceptionIfNecessary(ptr2);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsClosed_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
         /// <summary>

@@ -26,9 +26,9 @@ namespace LevelGeneration
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = ptr;
 			args[1] = ptr2;
-			IntPtr obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_iLG_Door_Core_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_iLG_Door_Core_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -39,12 +39,12 @@ namespace LevelGeneration
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Copies the managed string into a new native string before the call.
-			IntPtr ptr = IL2CPP.ManagedStringToIl2Cpp(info);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(info);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
-			IntPtr obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNavInfoFwd_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			args[0] = nativeString;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNavInfoFwd_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -54,12 +54,12 @@ namespace LevelGeneration
 		public virtual unsafe void SetNavInfoBwd(string info)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.ManagedStringToIl2Cpp(info);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(info);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
-			IntPtr obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNavInfoBwd_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			args[0] = nativeString;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNavInfoBwd_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -69,12 +69,12 @@ namespace LevelGeneration
 		public virtual unsafe void SetSerialInfo(string info)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.ManagedStringToIl2Cpp(info);
+			IntPtr nativeString = IL2CPP.ManagedStringToIl2Cpp(info);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
-			IntPtr obj;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSerialInfo_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			args[0] = nativeString;
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSerialInfo_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
         /// <summary>

@@ -19,15 +19,15 @@ public partial class iLG_Lock : Il2CppObjectBase
 		{
 			 // Throws before any native call if this wrapper no longer points at a native object.
 			 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LockID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-			// Turns a native exception reported through returnValue into a managed throw, so the
+			IntPtr exception;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LockID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			// Turns a native exception reported through exception into a managed throw, so the
 			// unbox below never runs on a failed call.
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The value type comes back boxed; unboxing yields a pointer to the raw 32-bit
 			// payload, which is read directly.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -35,22 +35,22 @@ public partial class iLG_Lock : Il2CppObjectBase
 	public unsafe virtual void SyncUnlock()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr returnValue;
-		IntPtr* ptr = null;
+		IntPtr exception;
+		IntPtr* args = null;
 		 // Invoked through the instance's vtable, so which concrete lock type handles the unlock
 		 // decides its effect.
-		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUnlock_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncUnlock_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void SyncTriggerAlarm()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr returnValue;
-		IntPtr* ptr = null;
-		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncTriggerAlarm_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-		Il2CppException.RaiseExceptionIfNecessary(returnValue);
+		IntPtr exception;
+		IntPtr* args = null;
+		 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SyncTriggerAlarm_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -63,13 +63,13 @@ public partial class iLG_Lock : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Damage_Public_Abstract_Virtual_New_get_LG_LockDamage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
-			IntPtr intPtr2 = intPtr;
+			IntPtr exception;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Damage_Public_Abstract_Virtual_New_get_LG_LockDamage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr2 = result;
 			// A native null becomes a managed null; callers must check before use.
-			return (intPtr == IntPtr.Zero) ? (LG_LockDamage)null : new LG_LockDamage(intPtr2);
+			return (result == IntPtr.Zero) ? (LG_LockDamage)null : new LG_LockDamage(intPtr2);
 		}
 	}
 

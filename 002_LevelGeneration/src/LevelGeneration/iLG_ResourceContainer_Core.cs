@@ -29,24 +29,24 @@ namespace LevelGeneration
             IntPtr *param = null;
             // The method is resolved per call against this object's native class, so an override
             // in a derived native type is honoured rather than the base declaration.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Status_Public_Abstract_Virtual_New_get_eResourceContainerStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Status_Public_Abstract_Virtual_New_get_eResourceContainerStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call hands back a boxed enum, which has to be unboxed and read in place;
             // no null check is made before the unbox.
-            return *(eResourceContainerStatus*) (IntPtr) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(eResourceContainerStatus*) (IntPtr) IL2CPP.il2cpp_object_unbox(result);
         } }
         
         public virtual unsafe AIGraph.AIG_CourseNode SpawnNode { [CallerCount(0)] get {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr *param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**)param, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr nativeGameObject = ptr;
+            IntPtr nativeGameObject = result;
             AIGraph.AIG_CourseNode aIG_CourseNode;
             // A zero pointer means the native side returned null, so null is returned instead of a
             // wrapper around an empty pointer.
-            if (ptr == IntPtr.Zero)
+            if (result == IntPtr.Zero)
                 aIG_CourseNode = null;
             else
                 aIG_CourseNode = new AIGraph.AIG_CourseNode(nativeGameObject);

@@ -18,25 +18,25 @@ public partial class iLG_SpawnedInNodeHandler : Il2CppObjectBase
 		set
 		{
 			 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*(long*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SpawnNode_Public_Abstract_Virtual_New_set_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
+			IntPtr exception;
+			IntPtr* args = stackalloc IntPtr[1];
+			*(long*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
+			 IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SpawnNode_Public_Abstract_Virtual_New_set_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		[CallerCount(0)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			IntPtr* ptr = null;
+			IntPtr exception;
+			IntPtr* args = null;
 			// For a reference return, the invoke result is the native object pointer itself, not a
 			// boxed value.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
-			IntPtr intPtr2 = intPtr;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr2 = result;
 			// A zero pointer maps to null instead of a wrapper around an empty handle.
-			return (intPtr == IntPtr.Zero) ? (AIGraph.AIG_CourseNode)null : new AIGraph.AIG_CourseNode(intPtr2);
+			return (result == IntPtr.Zero) ? (AIGraph.AIG_CourseNode)null : new AIGraph.AIG_CourseNode(intPtr2);
 		}
 	}
 

@@ -18,13 +18,13 @@ public partial class iLG_SyncedDoor : Il2CppObjectBase
 		get
 		{
 			 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr returnValue;
-			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DoorID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out returnValue);
-			Il2CppException.RaiseExceptionIfNecessary(returnValue);
+			IntPtr exception;
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DoorID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the unsigned 32-bit payload of the boxed result; an exception raised just
 			// above stops this read from happening.
-			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

@@ -17,11 +17,11 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 		// null wrapper fails here rather than inside the runtime.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = null;
+		IntPtr* args = null;
 		// The slot is looked up on the live object each call, so an override in the concrete
 		// native class runs, not this abstract entry; no arguments are passed, hence the null
 		// argument array.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_EnableSkinnedDoor_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_EnableSkinnedDoor_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// A native exception comes back through exc and is rethrown as a managed exception only
 		// after the call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,12 +34,12 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_get_SkinnedDoorEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IntPtr* args = null;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_get_SkinnedDoorEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed; unboxing reads the bool straight out of the
 			// native box, so the result must not be null.
-			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -48,8 +48,8 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_ClearGlue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_ClearGlue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -58,11 +58,11 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = null;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_GetAttachedGlueVolume_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as above, here reading a 4-byte float from the boxed return.
-		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -76,9 +76,9 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// One slot on the stack holds the single argument; the array lives only for this call.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_add_OnGlueLevelUpdate_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_add_OnGlueLevelUpdate_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,9 +88,9 @@ public partial class iLG_WeakDoor_Destruction : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_remove_OnGlueLevelUpdate_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iLG_WeakDoor_Destruction.NativeMethodInfoPtr_remove_OnGlueLevelUpdate_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,18 +21,18 @@ namespace LevelGeneration
 			// This first call only checks the wrapper still points at a live object; its result is
 			// discarded and it throws before any native work if not.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Argument slots are built on the stack; a null node is passed as a zero pointer
 			// rather than rejected, leaving the native Setup to decide what that means.
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
 			// The native method is resolved per call from this object's class, not called
 			// directly, because the stored pointer names an abstract virtual with no body of its
 			// own.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			// Any managed exception thrown on the native side comes back through intPtr and is
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			// Any managed exception thrown on the native side comes back through exception and is
 			// rethrown here, so callers see native failures as ordinary exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -40,13 +40,13 @@ namespace LevelGeneration
 		public unsafe virtual void add_OnSyncStateChange(Il2CppSystem.Action<ePickupItemStatus, pPickupPlacement, Player.PlayerAgent, bool>? value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr exception = default(IntPtr);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// A listener added here is held on the native side; keep the same wrapper to pass to
 			// remove_OnSyncStateChange, since removal matches the native delegate.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_4_ePickupItemStatus_pPickupPlacement_PlayerAgent_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_4_ePickupItemStatus_pPickupPlacement_PlayerAgent_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -54,33 +54,33 @@ namespace LevelGeneration
 		public unsafe virtual void remove_OnSyncStateChange(Il2CppSystem.Action<ePickupItemStatus, pPickupPlacement, Player.PlayerAgent, bool>? value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_4_ePickupItemStatus_pPickupPlacement_PlayerAgent_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_4_ePickupItemStatus_pPickupPlacement_PlayerAgent_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe virtual IReplicator? GetReplicator()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetReplicator_Public_Abstract_Virtual_New_IReplicator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetReplicator_Public_Abstract_Virtual_New_IReplicator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			IntPtr intPtr3 = result;
 			// A zero pointer from the native call maps to null, so callers must handle an item
 			// with no replicator.
-			return (intPtr == IntPtr.Zero) ? null : new IReplicator(intPtr3);
+			return (result == IntPtr.Zero) ? null : new IReplicator(intPtr3);
 		}
 
 		[CallerCount(0)]
 		public unsafe virtual pPickupItemState GetCurrentState()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentState_Public_Abstract_Virtual_New_pPickupItemState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentState_Public_Abstract_Virtual_New_pPickupItemState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The state comes back boxed; it is unboxed and copied out by value, so changing the
 			// returned struct does not change the item's state.
 			return *(pPickupItemState*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
@@ -90,9 +90,9 @@ namespace LevelGeneration
 		public unsafe virtual Player.pItemData_Custom GetCustomData()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Abstract_Virtual_New_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCustomData_Public_Abstract_Virtual_New_pItemData_Custom_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same unboxing as GetCurrentState: the custom data returned is a copy.
 			return *(Player.pItemData_Custom*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -19,15 +19,15 @@ namespace LevelGeneration
 		public virtual void add_OnSyncStateChange(Il2CppSystem.Action<eResourceContainerStatus, bool>? value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Only the argument buffer and the call need unsafe code, so the unsafe block is kept
 			// to that span.
 			unsafe
 			{
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_2_eResourceContainerStatus_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_2_eResourceContainerStatus_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -36,15 +36,15 @@ namespace LevelGeneration
 		public virtual void remove_OnSyncStateChange(Il2CppSystem.Action<eResourceContainerStatus, bool>? value)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			unsafe
 			{
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+				void** args = stackalloc void*[1];
+				*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Removal needs the same wrapped delegate that was added; a freshly built wrapper
 				// around the same managed method may not match.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_2_eResourceContainerStatus_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_2_eResourceContainerStatus_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
