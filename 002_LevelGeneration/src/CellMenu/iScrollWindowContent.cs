@@ -111,9 +111,9 @@ public class iScrollWindowContent : Il2CppObjectBase
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Native arguments are passed as an array of pointers. One slot holds the delegate's
 		// object pointer.
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Abstract_Virtual_New_add_Void_Action_1_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_add_OnHoverUpdateFromContent_Public_Abstract_Virtual_New_add_Void_Action_1_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -122,9 +122,9 @@ public class iScrollWindowContent : Il2CppObjectBase
 	public virtual unsafe void remove_OnHoverUpdateFromContent(Il2CppSystem.Action<iCellMenuInputHandler> value)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Abstract_Virtual_New_rem_Void_Action_1_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_remove_OnHoverUpdateFromContent_Public_Abstract_Virtual_New_rem_Void_Action_1_iCellMenuInputHandler_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -148,9 +148,9 @@ public class iScrollWindowContent : Il2CppObjectBase
 	public virtual unsafe void SetText(string text)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		nint* args = stackalloc nint[1];
+		*args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(text);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -163,9 +163,9 @@ public class iScrollWindowContent : Il2CppObjectBase
 		set
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* ptr = stackalloc nint[1];
-			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_set_TextMeshRoot_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			nint* args = stackalloc nint[1];
+			*args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_set_TextMeshRoot_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		[CallerCount(0)]

@@ -17,10 +17,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_eCellSettingID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_eCellSettingID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Enum values come back boxed, so they are unboxed and read at the enum's size.
                 return *(eCellSettingID*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -35,10 +35,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_eSettingInputType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_eSettingInputType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(eSettingInputType*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
@@ -53,10 +53,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string; the native string is not kept.
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -64,13 +64,13 @@ namespace CellMenu
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr exception;
                 // One argument slot holding the native string made from value.
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // Virtual dispatch, so a subclass setter in the native runtime receives the call.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Title_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Title_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -83,10 +83,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_KeyBindingData_Public_Abstract_Virtual_New_get_InputMapData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_KeyBindingData_Public_Abstract_Virtual_New_get_InputMapData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means no binding object, so null is returned instead of wrapping
                 // address zero.
                 return (result != IntPtr.Zero) ? new InputMapData(result) : null;
@@ -95,13 +95,13 @@ namespace CellMenu
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
+                IntPtr exception;
                 // The slot holds the object pointer itself, not a boxed value, because
                 // InputMapData is a reference type.
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_KeyBindingData_Public_Abstract_Virtual_New_set_Void_InputMapData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_KeyBindingData_Public_Abstract_Virtual_New_set_Void_InputMapData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -114,10 +114,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpecialDataType_Public_Abstract_Virtual_New_get_eSettingSpecialDataType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpecialDataType_Public_Abstract_Virtual_New_get_eSettingSpecialDataType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(eSettingSpecialDataType*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
@@ -132,10 +132,10 @@ namespace CellMenu
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr;
-                IntPtr* intPtr = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DisplayValueAs_Public_Abstract_Virtual_New_get_eDisplayFloatValueAs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DisplayValueAs_Public_Abstract_Virtual_New_get_eDisplayFloatValueAs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(eDisplayFloatValueAs*)IL2CPP.il2cpp_object_unbox(result);
             }
         }

@@ -15,13 +15,13 @@ namespace CellMenu
         public virtual unsafe void ResetValue()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             // No arguments are passed, so the argument array stays null.
-            IntPtr* intPtr = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetValue_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // The result pointer is ignored because the method is void; only the exception slot
             // matters.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
