@@ -23,8 +23,8 @@ public partial class iChainedPuzzleBioscanGraphics : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
         // Setup takes no parameters, hence the null argument array.
-        var intPtr = default(nint*);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = default(nint*);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -37,9 +37,9 @@ public partial class iChainedPuzzleBioscanGraphics : Il2CppObjectBase
         // Throws on a null native pointer before the string conversion happens.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = stackalloc nint[1];
+        *args = IL2CPP.ManagedStringToIl2Cpp(text);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetText_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -24,8 +24,8 @@ public partial class iChainedPuzzleBioscanSync : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = default(nint*);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = default(nint*);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -39,9 +39,9 @@ public partial class iChainedPuzzleBioscanSync : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_6_eBioscanStatus_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnSyncStateChange_Public_Abstract_Virtual_New_add_Void_Action_6_eBioscanStatus_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,9 +55,9 @@ public partial class iChainedPuzzleBioscanSync : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_6_eBioscanStatus_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnSyncStateChange_Public_Abstract_Virtual_New_rem_Void_Action_6_eBioscanStatus_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -70,12 +70,12 @@ public partial class iChainedPuzzleBioscanSync : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = default(nint*);
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentState_Public_Abstract_Virtual_New_pBioscanState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var args = default(nint*);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentState_Public_Abstract_Virtual_New_pBioscanState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result comes back boxed; unboxing and dereferencing copies the struct out of native
         // memory.
-        return *(pBioscanState*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(pBioscanState*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -29,12 +29,12 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         // never sent for a dead object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = null;
+        void** args = null;
         // The method is looked up on the object's own class at call time, so an override in the
         // concrete native type runs rather than the abstract slot. There are no arguments, so the
         // argument block is null. The returned pointer is not read, because the method returns
         // nothing.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Activate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Activate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         // A native exception comes back through ex, not as a managed throw. This check must follow
         // every invoke, or the failure would pass silently.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -46,8 +46,8 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         // This throws before the native call if the wrapper holds a null pointer.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deactivate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deactivate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -57,8 +57,8 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         // This throws before the native call if the wrapper holds a null pointer.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTimeOut_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTimeOut_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -68,8 +68,8 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         // This throws before the native call if the wrapper holds a null pointer.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTimeIn_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTimeIn_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -87,9 +87,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         IntPtr ex;
         // One stack slot holds the single argument pointer. It lives only for this call, so the
         // native side must not keep the slot itself.
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPuzzleDone_Public_Abstract_Virtual_New_add_Void_Action_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPuzzleDone_Public_Abstract_Virtual_New_add_Void_Action_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -103,9 +103,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Abstract_Virtual_New_rem_Void_Action_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPuzzleDone_Public_Abstract_Virtual_New_rem_Void_Action_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -119,12 +119,12 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex;
-            void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsExitPuzzle_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsExitPuzzle_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             // The bool comes back boxed, so it is unboxed and read here. This read must stay after
             // the exception check: if the call failed, the result pointer is not a valid box.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -139,9 +139,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Abstract_Virtual_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_Master_OnScanStateChanged_Public_Abstract_Virtual_New_add_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -154,9 +154,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Abstract_Virtual_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_Master_OnScanStateChanged_Public_Abstract_Virtual_New_rem_Void_Action_4_Single_List_1_PlayerAgent_Int32_Il2CppStructArray_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -169,9 +169,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddRequiredItems_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddRequiredItems_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -188,9 +188,9 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
 
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveRequiredItems_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = stackalloc void*[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(requiredItems);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RemoveRequiredItems_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_iWardenObjectiveItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -202,10 +202,10 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex;
-        void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        void** args = null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -219,10 +219,10 @@ public partial class iChainedPuzzleCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ex;
-            void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMovable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+            void** args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsMovable_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ex);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
