@@ -15,8 +15,8 @@ public partial class iCB_Parsable : Il2CppObjectBase
 	public unsafe virtual void CharacterBuilderParse()
 	{
 		// Virtual lookup ensures the implementing native class's parse routine runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CharacterBuilderParse_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CharacterBuilderParse_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -24,8 +24,8 @@ public partial class iCB_Parsable : Il2CppObjectBase
 	{
 		// Returns the native answer to whether the instantiation initialisation step is needed;
 		// this wrapper does not enforce calling it.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_NeedsInstantiationInitialize_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_NeedsInstantiationInitialize_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean is boxed by the runtime and read back as a one-byte bool.
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -35,8 +35,8 @@ public partial class iCB_Parsable : Il2CppObjectBase
 	{
 		// This wrapper calls the native method without checking NeedsInstantiationInitialize
 		// first; any gating is up to the caller.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantiationInitialize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_InstantiationInitialize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

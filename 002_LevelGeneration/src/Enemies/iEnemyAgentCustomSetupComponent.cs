@@ -17,20 +17,20 @@ public partial class iEnemyAgentCustomSetupComponent : Il2CppObjectBase
 	{
 		// One-slot argument array on the stack; it only lives for this call, which is enough
 		// because the runtime invokes synchronously.
-		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(owner);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(owner);
 		// The receiver itself goes through the not-null conversion, so calling on a wrapper
 		// without a native object throws before any call.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetupFromAgent_Public_Abstract_Virtual_New_Void_EnemyAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SetupFromAgent_Public_Abstract_Virtual_New_Void_EnemyAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe virtual void OnDead()
 	{
 		// Takes no arguments; any exception raised in native code is surfaced on the next line.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnDead_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnDead_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static iEnemyAgentCustomSetupComponent()

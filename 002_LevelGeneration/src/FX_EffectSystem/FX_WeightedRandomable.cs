@@ -16,8 +16,8 @@ public partial class FX_WeightedRandomable : Il2CppObjectBase
 	{
 		// Dispatch is virtual so the concrete native type's weight is returned, not the abstract
 		// slot.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetWeight_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var ret);
-		Il2CppException.RaiseExceptionIfNecessary(ret);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetWeight_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The weight comes back boxed and is read as a 32-bit float; no range or sign check is
 		// applied.
 		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);

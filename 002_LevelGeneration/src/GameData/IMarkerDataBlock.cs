@@ -13,11 +13,11 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetBoundingVolume_Public_Abstract_Virtual_New_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetBoundingVolume_Public_Abstract_Virtual_New_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read as a 32-bit float; the runtime must really return a
 			// single-precision value here.
-			return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -25,11 +25,11 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetCompositions_Public_Abstract_Virtual_New_List_1_MarkerComposition_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetCompositions_Public_Abstract_Virtual_New_List_1_MarkerComposition_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from the runtime gives null, so an absent composition list is not the
 			// same as an empty one.
-			return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.List<global::GameData.MarkerComposition>(intPtr);
+			return (result == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.List<global::GameData.MarkerComposition>(result);
 		}
 
 		/// <summary>
@@ -44,9 +44,9 @@ namespace GameData
 			IntPtr exception;
 			// One pointer slot on the stack holds the single argument for the invoke call and
 			// lives only for this call.
-			IntPtr* array = stackalloc IntPtr[1];
-			*array = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(functionComponentLinks);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_SetFunctionComponentLinks_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_List_1_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(functionComponentLinks);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_SetFunctionComponentLinks_Public_Abstract_Virtual_New_Void_Il2CppReferenceArray_1_List_1_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Runtime failures arrive through the out parameter and are rethrown here as managed
 			// exceptions.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,9 +57,9 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetPersistentID_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetPersistentID_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -67,10 +67,10 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetGroup_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetGroup_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Read as a 32-bit unsigned value, matching the declared return type.
-			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -78,11 +78,11 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetIsInternalEnabled_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetIsInternalEnabled_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read as a bool; the native method must return a boolean for this
 			// read to be meaningful.
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -90,10 +90,10 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetName_Public_Abstract_Virtual_New_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.IMarkerDataBlock.NativeMethodInfoPtr_GetName_Public_Abstract_Virtual_New_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a managed string before it is returned.
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		/// <summary>

@@ -21,12 +21,12 @@ namespace GameData
 				// The runtime call takes an array of argument pointers; one slot is enough because
 				// the setter has exactly one parameter, and stack allocation keeps it alive only
 				// for this call.
-				IntPtr* array = stackalloc IntPtr[1];
-				*array = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The method is resolved against the live object rather than called through the
 				// interface slot directly, so the concrete data block's own override runs. The
 				// returned pointer is unused because the setter returns void.
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_set_Aligns_Public_Abstract_Virtual_New_set_Void_List_1_GearPartAlignData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_set_Aligns_Public_Abstract_Virtual_New_set_Void_List_1_GearPartAlignData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				// A failure inside the runtime comes back through the out parameter, not as a
 				// managed throw; without this line it would be silently ignored.
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,11 +36,11 @@ namespace GameData
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_Aligns_Public_Abstract_Virtual_New_get_List_1_GearPartAlignData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_Aligns_Public_Abstract_Virtual_New_get_List_1_GearPartAlignData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native list becomes a null managed reference rather than a wrapper around
 				// a zero pointer, so callers must check for null.
-				return (intPtr == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.List<global::GameData.GearPartAlignData>(intPtr);
+				return (result == IntPtr.Zero) ? null : new global::Il2CppSystem.Collections.Generic.List<global::GameData.GearPartAlignData>(result);
 			}
 		}
 
@@ -51,9 +51,9 @@ namespace GameData
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr* array = stackalloc IntPtr[1];
-				*array = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_set_General_Public_Abstract_Virtual_New_set_Void_GearPartGeneralData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exception);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_set_General_Public_Abstract_Virtual_New_set_Void_GearPartGeneralData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -61,11 +61,11 @@ namespace GameData
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_General_Public_Abstract_Virtual_New_get_GearPartGeneralData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_General_Public_Abstract_Virtual_New_get_GearPartGeneralData_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Same null rule as the list getter: a zero pointer yields null, not an empty
 				// wrapper.
-				return (intPtr == IntPtr.Zero) ? null : new global::GameData.GearPartGeneralData(intPtr);
+				return (result == IntPtr.Zero) ? null : new global::GameData.GearPartGeneralData(result);
 			}
 		}
 
@@ -76,12 +76,12 @@ namespace GameData
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_IsInternalEnabled_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_IsInternalEnabled_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Value-type results come back boxed; unboxing and reading them as bool assumes
 				// the native method really returns a boolean, and a mismatch would read the wrong
 				// bytes.
-				return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -90,11 +90,11 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_GetPersistentID_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_GetPersistentID_Public_Abstract_Virtual_New_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed result is read as a 32-bit unsigned value, matching the declared return
 			// type.
-			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -102,11 +102,11 @@ namespace GameData
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_GetName_Public_Abstract_Virtual_New_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_GetName_Public_Abstract_Virtual_New_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native string is copied into a managed string; a null native string is passed
 			// straight to the conversion call.
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
 		}
 
 		public virtual unsafe uint CategoryFilterID
@@ -116,9 +116,9 @@ namespace GameData
 			{
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_CategoryFilterID_Public_Abstract_Virtual_New_get_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::GameData.iGearPartDataBlock.NativeMethodInfoPtr_get_CategoryFilterID_Public_Abstract_Virtual_New_get_UInt32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(uint*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 

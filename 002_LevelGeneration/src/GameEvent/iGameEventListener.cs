@@ -22,11 +22,11 @@ public partial class iGameEventListener : Il2CppObjectBase
         // Throws here on a null native pointer before any argument is marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var exception = default(nint);
-        var intPtr = stackalloc nint[1];
-        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+        var args = stackalloc nint[1];
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
         // The argument slot holds the unboxed address of data, so the native side receives the
         // struct's value rather than the managed wrapper.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameEvent_Public_Abstract_Virtual_New_Void_GameEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnGameEvent_Public_Abstract_Virtual_New_Void_GameEventData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -13,11 +13,11 @@ namespace InstanceGatherTrees
 		public unsafe virtual int GetInstanceID()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exception;
 			// Dispatched virtually, so the ID comes from the implementing native class.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInstanceGatherer<B>.NativeMethodInfoPtr_GetInstanceID_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInstanceGatherer<B>.NativeMethodInfoPtr_GetInstanceID_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public IInstanceGatherer(IntPtr pointer) : base(pointer)

@@ -25,12 +25,12 @@ public partial class ITextLocalizationService : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(nint);
             // A null argument array, as the getter takes no parameters.
-            var intPtr = default(nint*);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentLanguage_Public_Abstract_Virtual_New_get_Language_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            var args = default(nint*);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CurrentLanguage_Public_Abstract_Virtual_New_get_Language_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Language, so the value must be unboxed and copied
             // out before returning.
-            return *(Language*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(Language*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 

@@ -12,12 +12,12 @@ namespace Pooling
 		public unsafe virtual int GetInitialPoolCount()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
+			IntPtr exception;
 			// The native method returns a boxed int, unboxed below; the wrapper puts no range
 			// check on the count.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_GetInitialPoolCount_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_GetInitialPoolCount_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -28,13 +28,13 @@ namespace Pooling
 		public unsafe virtual void PoolPreParse(POO_Pool pool)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value;
-			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(pool);
+			IntPtr exception;
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pool);
 			// The result is unused because the native method returns nothing; only the exception
 			// check matters.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_PoolPreParse_Public_Abstract_Virtual_New_Void_POO_Pool_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), POO_Poolable.NativeMethodInfoPtr_PoolPreParse_Public_Abstract_Virtual_New_Void_POO_Pool_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public POO_Poolable(IntPtr pointer) : base(pointer)

@@ -15,16 +15,16 @@ namespace ShaderValueAnimation
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr value;
+				IntPtr exception;
 				// Exceptions raised by the native getter come back through the out value and are
 				// rethrown on the next line before the result is used.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISVA_MaterialHolder.NativeMethodInfoPtr_get_SVA_Material_Public_Abstract_Virtual_New_get_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
-				Il2CppException.RaiseExceptionIfNecessary(value);
-				IntPtr intPtr2 = intPtr;
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISVA_MaterialHolder.NativeMethodInfoPtr_get_SVA_Material_Public_Abstract_Virtual_New_get_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				IntPtr intPtr2 = resultPointer;
 				Material result;
 				// A zero pointer from the native getter means no material, so null is returned
 				// instead of a wrapper around nothing.
-				if (intPtr == IntPtr.Zero)
+				if (resultPointer == IntPtr.Zero)
 				{
 					result = null;
 				}
