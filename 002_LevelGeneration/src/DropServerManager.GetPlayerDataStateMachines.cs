@@ -74,10 +74,10 @@ public partial class DropServerManager : GlobalManager
             {
                 // The address is the object pointer plus the field offset. A null wrapper throws
                 // here rather than reading address zero.
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*) intPtr;
+                return *(int*) fieldAddress;
             }
             set
             {
@@ -94,14 +94,14 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>(
                     IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime.Il2CppClassPointerStore<
                             Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>>
-                            .NativeClassPtr, (IntPtr) intPtr));
+                            .NativeClassPtr, (IntPtr) fieldAddress));
             }
         }
 
@@ -112,14 +112,14 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                var num = *(IntPtr*) intPtr;
+                var fieldValue = *(IntPtr*) fieldAddress;
                 DropServerManager result;
                 // A zero pointer means the field is unset. It is returned as null instead of being
                 // wrapped.
-                if (num == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -127,7 +127,7 @@ public partial class DropServerManager : GlobalManager
                 {
                     // Each read creates a new wrapper, so two reads of the same field are not
                     // reference-equal.
-                    result = new DropServerManager(num);
+                    result = new DropServerManager(fieldValue);
                 }
 
                 return result;
@@ -136,10 +136,10 @@ public partial class DropServerManager : GlobalManager
             {
                 // The write goes through the GC write barrier so the collector sees the new
                 // reference. A plain pointer store would skip it.
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                    (IntPtr) (void*) (intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                    (IntPtr) (void*) (instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -152,7 +152,7 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 return
@@ -163,7 +163,7 @@ public partial class DropServerManager : GlobalManager
                                 Il2CppInterop.Runtime.Il2CppClassPointerStore<
                                     Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<
                                         GetBoosterImplantPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr,
-                                (IntPtr) intPtr));
+                                (IntPtr) fieldAddress));
             }
         }
     }
@@ -200,11 +200,11 @@ public partial class DropServerManager : GlobalManager
             // This receives a native exception pointer, or zero when the call completes.
             IntPtr exception;
             // A null argument array is correct because MoveNext takes no parameters.
-            IntPtr* intPtr = null;
+            IntPtr* args = null;
             // The target is unboxed because the native method runs on the struct data, not on the
             // box header.
-            var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
-                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) intPtr, out exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0,
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exception);
             // Turns a native exception into a managed throw, so a failed step surfaces to the
             // caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -217,12 +217,12 @@ public partial class DropServerManager : GlobalManager
         {
             IntPtr exception;
             // One slot holds the single argument.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // Passing a null stateMachine sends a zero pointer to the native method.
-            var num = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0,
-                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) intPtr, out exception);
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -271,10 +271,10 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-                return *(int*) intPtr;
+                return *(int*) fieldAddress;
             }
             set
             {
@@ -290,14 +290,14 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>(
                     IL2CPP.il2cpp_value_box(
                         Il2CppInterop.Runtime.Il2CppClassPointerStore<
                             Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>>
-                            .NativeClassPtr, (IntPtr) intPtr));
+                            .NativeClassPtr, (IntPtr) fieldAddress));
             }
         }
 
@@ -305,19 +305,19 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                var num = *(IntPtr*) intPtr;
+                var fieldValue = *(IntPtr*) fieldAddress;
                 DropServerManager result;
                 // A zero pointer is returned as null.
-                if (num == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new DropServerManager(num);
+                    result = new DropServerManager(fieldValue);
                 }
 
                 return result;
@@ -325,9 +325,9 @@ public partial class DropServerManager : GlobalManager
             set
             {
                 // The write barrier keeps the GC aware of the stored manager reference.
-                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr,
-                    (IntPtr) (void*) (intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
+                var instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance,
+                    (IntPtr) (void*) (instance + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -340,7 +340,7 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                var intPtr =
+                var fieldAddress =
                     (void*) (IntPtr) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                               (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
                 return
@@ -351,7 +351,7 @@ public partial class DropServerManager : GlobalManager
                                 Il2CppInterop.Runtime.Il2CppClassPointerStore<
                                     Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<
                                         GetInventoryPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr,
-                                (IntPtr) intPtr));
+                                (IntPtr) fieldAddress));
             }
         }
     }

@@ -72,10 +72,10 @@ public class ICameraRayInteractor : Il2CppObjectBase
     [CallerCount(0)]
     get
     {
-      IntPtr num = this.InvokeNoArgs(NativeMethodInfoPtr_get_gameObject);
+      IntPtr result = this.InvokeNoArgs(NativeMethodInfoPtr_get_gameObject);
       // A zero pointer means the native getter returned null. Otherwise a new managed wrapper is
       // created on every call, so two reads may not be the same reference.
-      return num == IntPtr.Zero ? (GameObject) null : new GameObject(num);
+      return result == IntPtr.Zero ? (GameObject) null : new GameObject(result);
     }
   }
 

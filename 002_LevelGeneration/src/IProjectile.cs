@@ -12,12 +12,12 @@ public partial class IProjectile : global::Il2CppInterop.Runtime.InteropTypes.Il
 		{
 			// The receiver must be a live native object; the NotNull form throws on a null
 			// pointer.
-			nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* ptr = stackalloc nint[1];
-			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+			nint instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* args = stackalloc nint[1];
+			*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
 			nint exc;
 			// Virtual lookup on the instance dispatches to the concrete projectile's OnFire.
-			nint intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::IProjectile.NativeMethodInfoPtr_OnFire_Public_Abstract_Virtual_New_Void_Agent_0), intPtr, (void**)ptr, out exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::IProjectile.NativeMethodInfoPtr_OnFire_Public_Abstract_Virtual_New_Void_Agent_0), instance, (void**)args, out exc);
 			// Errors thrown inside OnFire surface here as managed exceptions.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

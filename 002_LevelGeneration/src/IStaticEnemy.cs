@@ -35,11 +35,11 @@ public partial class IStaticEnemy : Il2CppObjectBase
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     void** args = null;
-    nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStaticEnemy.NativeMethodInfoPtr_GetDamage_Public_Abstract_Virtual_New_Dam_StaticEnemyDamage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+    nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStaticEnemy.NativeMethodInfoPtr_GetDamage_Public_Abstract_Virtual_New_Dam_StaticEnemyDamage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // A zero pointer means the native side returned null, so null is returned instead of wrapping
     // a zero pointer.
-    return num == IntPtr.Zero ? (Dam_StaticEnemyDamage) null : new Dam_StaticEnemyDamage(num);
+    return result == IntPtr.Zero ? (Dam_StaticEnemyDamage) null : new Dam_StaticEnemyDamage(result);
   }
 
   /// <summary>

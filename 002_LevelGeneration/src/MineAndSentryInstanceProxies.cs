@@ -30,12 +30,12 @@ public class iMineDeployerInstance_Detonation : Il2CppObjectBase
         // marshalled if this wrapper holds a zero pointer.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(core);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(core);
         // The interface slot is resolved against the runtime class of this object on every call,
         // so the implementing type's override runs. A null core is passed as a zero pointer rather
         // than rejected.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_iMineDeployerInstanceCore_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_iMineDeployerInstanceCore_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         // A managed exception thrown on the native side comes back through exc and is rethrown
         // here as an Il2CppException. The return pointer of a void method is ignored.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,12 +47,12 @@ public class iMineDeployerInstance_Detonation : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // The Il2CppSystem.Action passed here must be the same native delegate object later given
         // to remove_OnDetonationDone. A fresh wrapper around a new delegate will not match, and
         // the handler stays subscribed.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDetonationDone_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDetonationDone_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -62,11 +62,11 @@ public class iMineDeployerInstance_Detonation : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Removal takes the delegate's native pointer, so it must be the same Il2CppSystem.Action
         // instance that was added.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDetonationDone_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDetonationDone_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -119,13 +119,13 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             IntPtr exc;
             // A reference-type return comes back as a raw object pointer, not boxed, so it is
             // wrapped directly.
-            nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Owner_Public_Abstract_Virtual_New_get_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            nint resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Owner_Public_Abstract_Virtual_New_get_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = value;
+            IntPtr intPtr = resultPointer;
             PlayerAgent result;
             // A zero result maps to null instead of a wrapper around a zero pointer, so callers
             // can test Owner for null.
-            if (value == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
@@ -140,9 +140,9 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Owner_Public_Abstract_Virtual_New_set_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Owner_Public_Abstract_Virtual_New_set_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -154,11 +154,11 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Ammo_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Ammo_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type returns come back boxed. Unboxing reads the float straight from the box,
             // so a null return pointer here would be dereferenced without a check.
-            return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -169,9 +169,9 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AmmoMaxCap_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AmmoMaxCap_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -182,11 +182,11 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CostOfBullet_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CostOfBullet_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // CostOfBullet is read the same boxed way. It is in the same unit as Ammo, so Ammo /
             // CostOfBullet gives the shots left, for example 30 / 1.5 = 20.
-            return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -197,12 +197,12 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sound_Public_Abstract_Virtual_New_get_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sound_Public_Abstract_Virtual_New_get_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = value;
+            IntPtr intPtr = resultPointer;
             CellSoundPlayer result;
             // No sound player on the native side gives null here, not an exception.
-            if (value == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
@@ -221,10 +221,10 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocallyPlaced_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocallyPlaced_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed bool is read as a single byte from the box payload.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -235,11 +235,11 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Alive_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Alive_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Alive is re-read from the native object on every access and is not cached, so two
             // reads in one frame can differ if the sentry is destroyed between them.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -250,11 +250,11 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GroundOffset_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GroundOffset_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 is copied out of the box by value. Changing the returned struct does not
             // affect the sentry.
-            return *(Vector3*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
     
@@ -265,13 +265,13 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GearIDRange_Public_Abstract_Virtual_New_get_GearIDRange_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GearIDRange_Public_Abstract_Virtual_New_get_GearIDRange_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = value;
+            IntPtr intPtr = resultPointer;
             Gear.GearIDRange result;
             // GearIDRange is a reference type, so an unset range comes back as null rather than an
             // empty range.
-            if (value == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }

@@ -33,9 +33,9 @@ public partial class iInteractPickup : Il2CppObjectBase
 		// Arguments go to il2cpp_runtime_invoke as an array of pointers, one slot per parameter in
 		// declaration order; the array lives on the stack and is only valid for the duration of
 		// the call.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(nameFunc);
-		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetName_Public_Abstract_Virtual_New_Void_Func_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(nameFunc);
+		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetName_Public_Abstract_Virtual_New_Void_Func_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -49,9 +49,9 @@ public partial class iInteractPickup : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPickedUpByPlayer_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPickedUpByPlayer_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -61,9 +61,9 @@ public partial class iInteractPickup : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr;
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPickedUpByPlayer_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPickedUpByPlayer_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -120,10 +120,10 @@ public partial class iHackingMinigame : Il2CppObjectBase
 		IntPtr exceptionPtr;
 		// Two slots, filled in parameter order: slot 0 is tool, slot 1 is align. Swapping them
 		// would hand the native method mismatched types.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(tool);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(align);
-		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupGame_Public_Abstract_Virtual_New_Void_HackingTool_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(tool);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(align);
+		IntPtr addr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupGame_Public_Abstract_Virtual_New_Void_HackingTool_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 

@@ -16,13 +16,13 @@ public partial class iCB_Customizer : global::Il2CppInterop.Runtime.InteropTypes
 		{
 			// The NotNull form is used for the receiver so a call on a released wrapper fails here
 			// instead of passing a null instance to native code.
-			nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint* ptr = stackalloc nint[1];
-			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(go);
+			nint instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* args = stackalloc nint[1];
+			*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(go);
 			nint exc;
 			// The method is resolved on the object's runtime class, so an override in a native
 			// subclass runs instead of the abstract slot.
-			nint intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::iCB_Customizer.NativeMethodInfoPtr_Customize_Public_Abstract_Virtual_New_Void_GameObject_0), intPtr, (void**)ptr, out exc);
+			nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::iCB_Customizer.NativeMethodInfoPtr_Customize_Public_Abstract_Virtual_New_Void_GameObject_0), instance, (void**)args, out exc);
 			// A native exception comes back through the out pointer and is only rethrown here,
 			// after the call has returned.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

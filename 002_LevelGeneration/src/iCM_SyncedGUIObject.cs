@@ -20,12 +20,12 @@ public partial class iCM_SyncedGUIObject : Il2CppObjectBase
 		{
 			// Throws before any native call if this wrapper holds a null pointer.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr;
+			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_GUIObjID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_GUIObjID_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Rethrows a native exception as a managed one before the result pointer is unboxed;
 			// skipping this would read a result that was never set.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the uint boxed, so it is unboxed and copied out by value.
 			return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(pointer);
 		}
@@ -37,10 +37,10 @@ public partial class iCM_SyncedGUIObject : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr;
+			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_Status_Public_Abstract_Virtual_New_get_eCM_GuiObjectStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_Status_Public_Abstract_Virtual_New_get_eCM_GuiObjectStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum comes back boxed and is read with the enum's own size from the unboxed
 			// data.
 			return *(eCM_GuiObjectStatus*)(nint)IL2CPP.il2cpp_object_unbox(pointer);
@@ -53,10 +53,10 @@ public partial class iCM_SyncedGUIObject : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr;
+			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_WorldPos_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_WorldPos_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The Vector3 is copied out of the box, so changing the returned value does not move
 			// the marker.
 			return *(Vector3*)(nint)IL2CPP.il2cpp_object_unbox(pointer);
@@ -69,12 +69,12 @@ public partial class iCM_SyncedGUIObject : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr;
+			nint exception;
 			IntPtr* args = null;
 			// A null native GameObject is returned as managed null rather than as a wrapper around
 			// a zero pointer.
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_RevealerBase_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_RevealerBase_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint ptr2 = pointer;
 			return (GameObject)((ptr2 == IntPtr.Zero) ? null : new GameObject(ptr2));
 		}
@@ -86,10 +86,10 @@ public partial class iCM_SyncedGUIObject : Il2CppObjectBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint ptr;
+			nint exception;
 			IntPtr* args = null;
-			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			nint pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iCM_SyncedGUIObject.NativeMethodInfoPtr_get_IsVisible_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(pointer);
 		}
 	}

@@ -22,11 +22,11 @@ public partial class iMineDeployerInstanceCore : Il2CppObjectBase
 			IntPtr exc;
 			// Resolved through the object's runtime class, so the implementing class's getter is
 			// invoked.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Owner_Public_Abstract_Virtual_New_get_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Owner_Public_Abstract_Virtual_New_get_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native owner becomes null here, so callers must check for it before use.
-			return (intPtr != IntPtr.Zero) ? new PlayerAgent(intPtr) : null;
+			return (result != IntPtr.Zero) ? new PlayerAgent(result) : null;
 		}
 		[CallerCount(0)]
 		set
@@ -35,11 +35,11 @@ public partial class iMineDeployerInstanceCore : Il2CppObjectBase
 			IntPtr exc;
 			// One-slot argument array holding the player's native pointer; a null value passes a
 			// zero pointer.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Setting goes through the native setter, so any logic it runs applies to this
 			// assignment as well.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Owner_Public_Abstract_Virtual_New_set_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Owner_Public_Abstract_Virtual_New_set_Void_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -51,9 +51,9 @@ public partial class iMineDeployerInstanceCore : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sound_Public_Abstract_Virtual_New_get_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sound_Public_Abstract_Virtual_New_get_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != IntPtr.Zero) ? new CellSoundPlayer(intPtr) : null;
+			return (result != IntPtr.Zero) ? new CellSoundPlayer(result) : null;
 		}
 	}
 
@@ -106,11 +106,11 @@ public partial class iMineDeployerInstanceCore : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Damagable_Public_Abstract_Virtual_New_get_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Damagable_Public_Abstract_Virtual_New_get_IDamageable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Each read wraps the returned pointer in a new IDamageable, so two reads do not give
 			// the same managed instance.
-			return (intPtr != IntPtr.Zero) ? new IDamageable(intPtr) : null;
+			return (result != IntPtr.Zero) ? new IDamageable(result) : null;
 		}
 	}
 
@@ -121,9 +121,9 @@ public partial class iMineDeployerInstanceCore : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CourseNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_CourseNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr != IntPtr.Zero) ? new AIG_CourseNode(intPtr) : null;
+			return (result != IntPtr.Zero) ? new AIG_CourseNode(result) : null;
 		}
 	}
 

@@ -18,10 +18,10 @@ public partial class iPlayerPingTarget : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
 			IntPtr exc = (nint) 0;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), iPlayerPingTarget.NativeMethodInfoPtr_get_PingTargetStyle_Public_Abstract_Virtual_New_get_eNavMarkerStyle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), iPlayerPingTarget.NativeMethodInfoPtr_get_PingTargetStyle_Public_Abstract_Virtual_New_get_eNavMarkerStyle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
 			// Any native exception is rethrown before the boxed result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(eNavMarkerStyle*) (IntPtr) IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(eNavMarkerStyle*) (IntPtr) IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 

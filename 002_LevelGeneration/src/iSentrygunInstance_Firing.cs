@@ -14,7 +14,7 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Looks up the override on the live object's own class rather than calling the abstract
         // slot directly. Every concrete sentry type then runs its own StartFiring.
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartFiring_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartFiring_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // A native exception comes back through exc rather than unwinding. This line turns it into
         // a managed exception, so callers see failures here and never a silent no-op.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -24,7 +24,7 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void StopFiring()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopFiring_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StopFiring_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -32,7 +32,7 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void UpdateFireClient()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateFireClient_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateFireClient_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -46,13 +46,13 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Native runtime_invoke takes arguments as an array of pointers, one slot per parameter.
         // This one-slot stack buffer only lives for the call.
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
         // Passing the buffer as void** hands the delegate's native pointer to the add accessor. A
         // null value becomes a zero pointer instead of throwing.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnBulletFired_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnBulletFired_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -64,11 +64,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void remove_OnBulletFired(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnBulletFired_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnBulletFired_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -76,11 +76,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void add_OnLowAmmoWarning(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnLowAmmoWarning_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnLowAmmoWarning_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -88,11 +88,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void remove_OnLowAmmoWarning(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnLowAmmoWarning_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnLowAmmoWarning_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -104,11 +104,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void add_OnAmmoDepleated(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAmmoDepleated_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAmmoDepleated_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -116,11 +116,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void remove_OnAmmoDepleated(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAmmoDepleated_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAmmoDepleated_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,11 +128,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void add_OnAmmoRestored(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAmmoRestored_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAmmoRestored_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -140,11 +140,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
     public virtual unsafe void remove_OnAmmoRestored(Il2CppSystem.Action value)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var intPtr = stackalloc IntPtr[1]
+        var args = stackalloc IntPtr[1]
         {
             IL2CPP.Il2CppObjectBaseToPtr(value)
         };
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAmmoRestored_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAmmoRestored_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -160,11 +160,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Packs the Transform as the setter's single argument. value may be null, since the
             // pointer helper used here is not the NotNull variant.
-            var intPtr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_MuzzleAlign_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_MuzzleAlign_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -172,11 +172,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This getter takes no arguments, so null is passed for the argument array.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MuzzleAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MuzzleAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the native side holds no transform. Null is returned then, and
             // otherwise a new managed wrapper is built around the pointer on every read.
-            return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
+            return (result == (IntPtr)0) ? null : new Transform(result);
         }
     }
 
@@ -189,20 +189,20 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = stackalloc IntPtr[1]
+            var args = stackalloc IntPtr[1]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(value)
             };
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_ShellEjectAlign_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_ShellEjectAlign_Public_Abstract_Virtual_New_set_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShellEjectAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShellEjectAlign_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (intPtr == (IntPtr)0) ? null : new Transform(intPtr);
+            return (result == (IntPtr)0) ? null : new Transform(result);
         }
     }
 
@@ -215,11 +215,11 @@ public partial class iSentrygunInstance_Firing : Il2CppObjectBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ArchetypeData_Public_Abstract_Virtual_New_get_ArchetypeDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ArchetypeData_Public_Abstract_Virtual_New_get_ArchetypeDataBlock_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Returns null when no archetype block is assigned, so callers must check before
             // reading weapon data.
-            return (intPtr == (IntPtr)0) ? null : new GameData.ArchetypeDataBlock(intPtr);
+            return (result == (IntPtr)0) ? null : new GameData.ArchetypeDataBlock(result);
         }
     }
 
