@@ -64,27 +64,26 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				// A zero pointer maps to null. Otherwise a new wrapper is built on every read, so
 				// two reads may give distinct managed objects for the same native object.
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// References stored into native objects must go through the write barrier so the
 				// native collector sees the new reference. A raw pointer store here could let the
 				// referenced object be collected while still in use. A null value stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -92,23 +91,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -146,9 +144,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			IntPtr exc = default(IntPtr);
 			// The runtime returns the bool boxed. It is unboxed and read as a bool, and an
 			// exception raised inside the native MoveNext is rethrown before the unbox is reached.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -159,20 +157,18 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
 				// A null Current, as before the first MoveNext or after the end, comes back as
 				// null rather than as a wrapper around a zero pointer.
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -196,18 +192,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -291,23 +285,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -315,23 +308,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -351,23 +343,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
 				Il2CppSystem.Action<float> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Action<float>(intPtr);
+					result = new Il2CppSystem.Action<float>(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Action<float> action = null;
-					result = action;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -398,9 +389,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -411,18 +402,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -446,18 +435,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -536,23 +523,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -584,23 +570,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter));
 				Il2CppSystem.Action<float> result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Action<float>(intPtr);
+					result = new Il2CppSystem.Action<float>(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Action<float> action = null;
-					result = action;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -632,9 +617,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -645,18 +630,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -680,18 +663,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -772,23 +753,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr);
+					result = new Il2CppSystem.Object(fieldValue);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -796,23 +776,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				FlyerAnimationController result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(fieldValue == IntPtr.Zero))
 				{
-					result = new FlyerAnimationController(intPtr);
+					result = new FlyerAnimationController(fieldValue);
 				}
 				else
 				{
-					FlyerAnimationController flyerAnimationController = null;
-					result = flyerAnimationController;
+					result = null;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -868,9 +847,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -881,18 +860,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -916,18 +893,16 @@ public class FlyerAnimationController : MonoBehaviourExtended
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
-				if (!(intPtr == IntPtr.Zero))
+				if (!(resultPointer == IntPtr.Zero))
 				{
-					result = new Il2CppSystem.Object(intPtr2);
+					result = new Il2CppSystem.Object(resultPointer);
 				}
 				else
 				{
-					Il2CppSystem.Object @object = null;
-					result = @object;
+					result = null;
 				}
 				return result;
 			}
@@ -1096,23 +1071,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent));
 			Enemies.EnemyAgent result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Enemies.EnemyAgent(intPtr);
+				result = new Enemies.EnemyAgent(fieldValue);
 			}
 			else
 			{
-				Enemies.EnemyAgent enemyAgent = null;
-				result = enemyAgent;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_agent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1120,23 +1094,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer));
 			InstancedRenderFeature result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new InstancedRenderFeature(intPtr);
+				result = new InstancedRenderFeature(fieldValue);
 			}
 			else
 			{
-				InstancedRenderFeature instancedRenderFeature = null;
-				result = instancedRenderFeature;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentaceleRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1144,11 +1117,11 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs));
 			FleshBulbs result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FleshBulbs(intPtr);
+				result = new FleshBulbs(fieldValue);
 			}
 			else
 			{
@@ -1159,8 +1132,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_fleshBulbs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1172,23 +1145,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers));
 			Il2CppReferenceArray<Renderer> result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Il2CppReferenceArray<Renderer>(intPtr);
+				result = new Il2CppReferenceArray<Renderer>(fieldValue);
 			}
 			else
 			{
-				Il2CppReferenceArray<Renderer> il2CppReferenceArray = null;
-				result = il2CppReferenceArray;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1196,23 +1168,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator));
 			Animator result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Animator(intPtr);
+				result = new Animator(fieldValue);
 			}
 			else
 			{
-				Animator animator = null;
-				result = animator;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1220,23 +1191,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController));
 			FlyerWeakspotsController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FlyerWeakspotsController(intPtr);
+				result = new FlyerWeakspotsController(fieldValue);
 			}
 			else
 			{
-				FlyerWeakspotsController flyerWeakspotsController = null;
-				result = flyerWeakspotsController;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakspotsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1244,23 +1214,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController));
 			FlyerAttackEffectsController result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FlyerAttackEffectsController(intPtr);
+				result = new FlyerAttackEffectsController(fieldValue);
 			}
 			else
 			{
-				FlyerAttackEffectsController flyerAttackEffectsController = null;
-				result = flyerAttackEffectsController;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_flyerAttackEffectsController)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1268,23 +1237,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX));
 			GameObject result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			else
 			{
-				GameObject val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1292,23 +1260,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX));
 			GameObject result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new GameObject(intPtr);
+				result = new GameObject(fieldValue);
 			}
 			else
 			{
-				GameObject val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathFX)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1404,23 +1371,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator));
 			AnimationCurve result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new AnimationCurve(intPtr);
+				result = new AnimationCurve(fieldValue);
 			}
 			else
 			{
-				AnimationCurve val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tentacleGlowModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1428,23 +1394,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator));
 			AnimationCurve result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new AnimationCurve(intPtr);
+				result = new AnimationCurve(fieldValue);
 			}
 			else
 			{
-				AnimationCurve val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_weakSpotsGlowTimeModificator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1509,8 +1474,8 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEngineSpeedValue)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_soundEngineSpeedValue)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -1628,23 +1593,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation));
 			Coroutine result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new Coroutine(intPtr);
+				result = new Coroutine(fieldValue);
 			}
 			else
 			{
-				Coroutine coroutine = null;
-				result = coroutine;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGlowAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1652,23 +1616,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool));
 			FX_Pool result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FX_Pool(intPtr);
+				result = new FX_Pool(fieldValue);
 			}
 			else
 			{
-				FX_Pool fX_Pool = null;
-				result = fX_Pool;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_spawnEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1676,23 +1639,22 @@ public class FlyerAnimationController : MonoBehaviourExtended
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((IntPtr)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool));
+			IntPtr fieldValue = *(IntPtr*)(base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool));
 			FX_Pool result;
-			if (!(intPtr == IntPtr.Zero))
+			if (!(fieldValue == IntPtr.Zero))
 			{
-				result = new FX_Pool(intPtr);
+				result = new FX_Pool(fieldValue);
 			}
 			else
 			{
-				FX_Pool fX_Pool = null;
-				result = fX_Pool;
+				result = null;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deathEffectPool)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1789,9 +1751,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveFrequency_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveFrequency_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1802,9 +1764,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveSpeed_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveSpeed_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1815,9 +1777,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveAmplitude_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AdditiveWaveAmplitude_Public_Virtual_Final_New_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -1829,10 +1791,10 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		IntPtr exc = default(IntPtr);
 		// One argument slot per native parameter, in declaration order: baseGO first, then agent.
 		// Null arguments pass as zero pointers.
-		void** ptr = stackalloc void*[2];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)baseGO);
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(agent);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		void** args = stackalloc void*[2];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(baseGO);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(agent);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_iEnemyPrefabBuilderComponent_OnPostBuild_Private_Virtual_Final_New_Void_GameObject_EnemyAgent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1884,9 +1846,9 @@ public class FlyerAnimationController : MonoBehaviourExtended
 		IntPtr exc = default(IntPtr);
 		// A single slot holds the pool pointer. A null pool passes a zero pointer, and what the
 		// native method does with that is decided on the native side.
-		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)targetPool);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayEffectOnCurrentPosition_Private_Void_FX_Pool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		void** args = stackalloc void*[1];
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetPool);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayEffectOnCurrentPosition_Private_Void_FX_Pool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
