@@ -49,28 +49,28 @@ namespace AIGraph
                 //using x axis
                 if (direction.x > 0)
                 {
-                    offsetDirection = new Vector3(12f, 0f, 0f);
+                    offsetDirection = new Vector3(AirNodeSize, 0f, 0f);
                 }
                 else
                 {
-                    offsetDirection = new Vector3(-12f, 0f, 0f);
+                    offsetDirection = new Vector3(-AirNodeSize, 0f, 0f);
                 }
-                depthOffsetPlus = new Vector3(0f, 0f, 12f);
-                depthOffsetMinus = new Vector3(0f, 0f, -12f);
+                depthOffsetPlus = new Vector3(0f, 0f, AirNodeSize);
+                depthOffsetMinus = new Vector3(0f, 0f, -AirNodeSize);
             }
             else
             {
                 //using z axis
                 if (direction.z > 0)
                 {
-                    offsetDirection = new Vector3(0f, 0f, 12f);
+                    offsetDirection = new Vector3(0f, 0f, AirNodeSize);
                 }
                 else
                 {
-                    offsetDirection = new Vector3(0f, 0f, -12f);
+                    offsetDirection = new Vector3(0f, 0f, -AirNodeSize);
                 }
-                depthOffsetPlus = new Vector3(12f, 0f, 0f);
-                depthOffsetMinus = new Vector3(-12f, 0f, 0f);
+                depthOffsetPlus = new Vector3(AirNodeSize, 0f, 0f);
+                depthOffsetMinus = new Vector3(-AirNodeSize, 0f, 0f);
             }
             AIG_AirNode outAirNode;
             // createNode is true, so each lookup always gives back a node.
@@ -135,9 +135,9 @@ namespace AIGraph
         public static bool TryGetNode(Vector3 pos, out AIG_AirNode airNode, bool createNode = false)
         {
             AIG_AirGraph.s_nodePos.Set(
-                (float)Mathf.FloorToInt(pos.x / 12f), 
-                (float)Mathf.FloorToInt(pos.y / 12f), 
-                (float)Mathf.FloorToInt(pos.z / 12f)
+                (float)Mathf.FloorToInt(pos.x / AirNodeSize), 
+                (float)Mathf.FloorToInt(pos.y / AirNodeSize), 
+                (float)Mathf.FloorToInt(pos.z / AirNodeSize)
             );
             s_tempLookup = s_nodePos.x + "." + s_nodePos.y + "." + s_nodePos.z;
 
@@ -145,7 +145,7 @@ namespace AIGraph
             {
                 if (createNode)
                 {
-                    airNode = new AIG_AirNode(s_nodePos * 12f + s_nodeOffset);
+                    airNode = new AIG_AirNode(s_nodePos * AirNodeSize + s_nodeOffset);
                     s_globalNodes.Add(s_tempLookup, airNode);
                     return true;
                 }
