@@ -90,15 +90,15 @@ namespace Enemies
 					target.m_propagation = AgentTargetPropagationType.Full;
 					// t is the distance fraction of WAKEUP_MAX_DISTANCE, capped at 1. At 10 m:
 					// t=0.5, so delay = 0.5*1.9+0.1 = 1.05 s plus up to 0.25 s of random.
-					float t = Mathf.Min(target.m_distance / 20f, 1f);
-					m_wakeUpDelay = t * 1.9f + 0.1f;
+					float t = Mathf.Min(target.m_distance / WAKEUP_MAX_DISTANCE, 1f);
+					m_wakeUpDelay = t * WAKEUP_MAX_DELAY + WAKEUP_MIN_DELAY;
 					m_wakeUpDelay += Random.value * 0.5f * t;
 				}
 				else
 				{
 					// With no agent, distance is unknown, so the delay is fully random, up to 2.4
 					// s.
-					m_wakeUpDelay = Random.Range(0.1f, 1.9f);
+					m_wakeUpDelay = Random.Range(WAKEUP_MIN_DELAY, WAKEUP_MAX_DELAY);
 					m_wakeUpDelay += Random.value * 0.5f;
 				}
 				m_wakeUpTime = Clock.Time + m_wakeUpDelay;
