@@ -103,7 +103,7 @@ public class EB_Patrolling_Investigate : EB_StateBase
 			float sqrDistance = toPoint.sqrMagnitude;
 			// The check uses squared distance: 9 means within 3 m of the point. The advance timer
 			// bounds how long the investigation can last.
-			if (m_ai.m_behaviourData.m_advanceTimer < Clock.Time || sqrDistance < 9f)
+			if (m_ai.m_behaviourData.m_advanceTimer < Clock.Time || sqrDistance < INVESTIGATE_DISTANCE_SQR)
 			{
 				if (m_ai.Abilities.HasAbility(AgentAbility.Detection) && m_ai.Abilities.IsAbilityReady(AgentAbility.Detection))
 				{
