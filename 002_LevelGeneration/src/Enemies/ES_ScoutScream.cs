@@ -114,11 +114,11 @@ public class ES_ScoutScream : ES_Base
         switch (m_state)
         {
             case ScoutScreamState.Setup:
-                m_enemyAgent.Appearance.InterpolateGlow(s_screamChargeupColor, s_glowLocation, 4f);
+                m_enemyAgent.Appearance.InterpolateGlow(s_screamChargeupColor, s_glowLocation, ChargeupTime);
                 m_locomotion.m_animator.applyRootMotion = true;
                 m_locomotion.m_animator.CrossFadeInFixedTime(EnemyLocomotion.s_hashAbilityUse[m_animIndex], 0.15f);
                 m_enemyAgent.Voice.PlayVoiceEvent(EVENTS.SCOUT_DETECT_SCREAM_CHARGE);
-                m_stateDoneTimer = Clock.Time + 4f;
+                m_stateDoneTimer = Clock.Time + ChargeupTime;
                 m_state = ScoutScreamState.Chargeup;
                 break;
             case ScoutScreamState.Chargeup:
@@ -170,7 +170,7 @@ public class ES_ScoutScream : ES_Base
                         m_fogSphereSub.SetDensity(-10f);
                         m_fogSphereSub.SetRadiance(Color.black, 0f);
                     }
-                    m_stateDoneTimer = Clock.Time + 1.5f;
+                    m_stateDoneTimer = Clock.Time + ScreamTime;
                     m_state = ScoutScreamState.Scream;
                 }
                 break;
@@ -178,7 +178,7 @@ public class ES_ScoutScream : ES_Base
                 {
                     if (m_stateDoneTimer < Clock.Time)
                     {
-                        m_enemyAgent.Appearance.InterpolateGlow(s_screamCalmdownColor, 0.5f);
+                        m_enemyAgent.Appearance.InterpolateGlow(s_screamCalmdownColor, CalmDownTime);
                         if (m_fogSphereAdd.IsAllocated)
                         {
                             m_fogSphereAdd.Deallocate();
@@ -187,7 +187,7 @@ public class ES_ScoutScream : ES_Base
                         {
                             m_fogSphereSub.Deallocate();
                         }
-                        m_stateDoneTimer = Clock.Time + 3f;
+                        m_stateDoneTimer = Clock.Time + TimeToResponse;
                         m_state = ScoutScreamState.Response;
                     }
                     else
@@ -200,7 +200,7 @@ public class ES_ScoutScream : ES_Base
                         }
                         // Scream progress goes from 0 to 1 over the 1.5 s. The additive sphere
                         // grows from 2 to 130 m and the subtractive one from 0 to 90 m.
-                        float screamProgress = 1f - (m_stateDoneTimer - Clock.Time) / 1.5f;
+                        float screamProgress = 1f - (m_stateDoneTimer - Clock.Time) / ScreamTime;
                         m_fogSphereAdd.SetPositionRange(m_fogPos, Mathf.Lerp(2f, 130f, screamProgress));
                         // Raising progress to the 32nd power keeps the density almost unchanged
                         // until near the end. At progress 0.9, the power is about 0.034.
