@@ -626,7 +626,7 @@ namespace Enemies
                                     break;
                                 }
                                 case Agent.NoiseType.Run:
-                                    agentTarget.m_noiseDetectWindowEdgeReq = 0.25f;
+                                    agentTarget.m_noiseDetectWindowEdgeReq = RUN_NOISE_REQ;
                                     agentTarget.m_noiseDetectWindowOpen = true;
                                     agentTarget.m_noiseDetectWindowPosition = agentTarget.m_position;
                                     agentTarget.m_noiseDetectWindowTimeTotal = 0f;
@@ -643,7 +643,7 @@ namespace Enemies
                         }
                         else if (agentTarget.m_agent.Noise == Agent.NoiseType.Run && agentTarget.m_noiseDetectWindow_NoiseType != Agent.NoiseType.Run)
                         {
-                            agentTarget.m_noiseDetectWindowEdgeReq = 0.25f;
+                            agentTarget.m_noiseDetectWindowEdgeReq = RUN_NOISE_REQ;
                             agentTarget.m_noiseDetectWindow_NoiseType = Agent.NoiseType.Run;
                         }
                         if (agentTarget.m_noiseDetectWindowOpen)
@@ -672,7 +672,7 @@ namespace Enemies
                     {
                         if (!agentTarget.m_noiseDetectWindowOpen)
                         {
-                            agentTarget.m_noiseDetectWindowEdgeReq = 0.25f;
+                            agentTarget.m_noiseDetectWindowEdgeReq = RUN_NOISE_REQ;
                             agentTarget.m_noiseDetectWindowOpen = true;
                             agentTarget.m_noiseDetectWindowPosition = agentTarget.m_position;
                             agentTarget.m_noiseDetectWindowTimeTotal = 0f;
@@ -680,7 +680,7 @@ namespace Enemies
                         }
                         else if (agentTarget.m_noiseDetectWindow_NoiseType != Agent.NoiseType.Run)
                         {
-                            agentTarget.m_noiseDetectWindowEdgeReq = 0.25f;
+                            agentTarget.m_noiseDetectWindowEdgeReq = RUN_NOISE_REQ;
                             agentTarget.m_noiseDetectWindow_NoiseType = Agent.NoiseType.Run;
                         }
                         if (agentTarget.m_noiseDetectWindowOpen && (agentTarget.m_noiseDetectWindowPosition - agentTarget.m_position).magnitude > agentTarget.m_noiseDetectWindowEdgeReq)
