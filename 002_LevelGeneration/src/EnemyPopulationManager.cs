@@ -17,19 +17,19 @@ public class EnemyPopulationManager : MonoBehaviour
     private float m_debugSpawnTrigger = 0.0f;
     private float m_debugSpawnTriggerDistance = 1f;
     [Header("BASE WEIGHT PER TYPE")]
-    public float[] m_baseWeightTable = new float[5];
+    public float[] m_baseWeightTable = new float[TYPE_COUNT];
     [Header("INITIAL HEAT")]
     public float m_initialHeatMultiplier = 3f;
     public float m_maxInitialHeat = 200f;
     [Header("HEAT ACCUMULATION PER TYPE")]
     public float m_maxHeat = 100f;
-    public float[] m_heatTable = new float[5];
+    public float[] m_heatTable = new float[TYPE_COUNT];
     [Header("LIMIT PER TYPE")]
-    public int[] m_enemyTypeLimits = new int[5];
+    public int[] m_enemyTypeLimits = new int[TYPE_COUNT];
     [Header("OCCURANCE PER TYPE RUNTIME")]
-    public float[] m_occurance = new float[5];
-    private float[] m_occuranceCount = new float[5];
-    private int[] m_enemyTypeCounts = new int[5];
+    public float[] m_occurance = new float[TYPE_COUNT];
+    private float[] m_occuranceCount = new float[TYPE_COUNT];
+    private int[] m_enemyTypeCounts = new int[TYPE_COUNT];
     /// <summary>
     /// Every per-type array holds 5 entries indexed by (int)eEnemyType, so they must match the
     /// enum's size.
@@ -41,13 +41,13 @@ public class EnemyPopulationManager : MonoBehaviour
     [Header("HEAT PER TYPE RUNTIME")]
     public List<EnemyPopulationManager.HeatType> m_heatTypes;
     private List<eEnemyType> m_reusedFilter;
-    private List<EnemyPopulationManager.HeatType> m_filteredTypes = new List<EnemyPopulationManager.HeatType>(5);
+    private List<EnemyPopulationManager.HeatType> m_filteredTypes = new List<EnemyPopulationManager.HeatType>(TYPE_COUNT);
 
     private void Awake()
     {
         Current = this;
-        this.m_heatTypes = new List<EnemyPopulationManager.HeatType>(5);
-        for (int index = 0; index < 5; ++index)
+        this.m_heatTypes = new List<EnemyPopulationManager.HeatType>(TYPE_COUNT);
+        for (int index = 0; index < TYPE_COUNT; ++index)
         {
             EnemyPopulationManager.HeatType heatType = new EnemyPopulationManager.HeatType((eEnemyType) index);
             // Initial heat = table heat * multiplier, capped. A table heat of 40 gives 120, and 80
@@ -75,7 +75,7 @@ public class EnemyPopulationManager : MonoBehaviour
     {
         float count = (float) this.m_globalGrabCount;
         ++this.m_occuranceCount[(int) type];
-        for (int index = 0; index < 5; ++index)
+        for (int index = 0; index < TYPE_COUNT; ++index)
             this.m_occurance[index] = Mathf.Lerp(this.m_occurance[index], (float) ((double) this.m_occuranceCount[index] / (double) count * 100.0), 1f / 100f);
     }
 
@@ -85,7 +85,7 @@ public class EnemyPopulationManager : MonoBehaviour
 
     public void ResetHeat()
     {
-        for (int index = 0; index < 5; ++index)
+        for (int index = 0; index < TYPE_COUNT; ++index)
             this.m_heatTypes[index].m_heat = 0.0f;
     }
 
@@ -150,7 +150,7 @@ public class EnemyPopulationManager : MonoBehaviour
         if (filters != null && filters.Count > 0)
         {
             int count = filters.Count;
-            for (int index = 0; index < 5; ++index)
+            for (int index = 0; index < TYPE_COUNT; ++index)
             {
                 EnemyPopulationManager.HeatType heatType = this.m_heatTypes[index];
                 if (filterType == eEnemyFilterType.Exclude)
@@ -180,14 +180,14 @@ public class EnemyPopulationManager : MonoBehaviour
 
     public static List<eEnemyType> GetFilter(eEnemyType typeA)
     {
-        List<eEnemyType> filter = new List<eEnemyType>(5);
+        List<eEnemyType> filter = new List<eEnemyType>(TYPE_COUNT);
         filter.Add(typeA);
         return filter;
     }
 
     public static List<eEnemyType> GetFilter(eEnemyType typeA, eEnemyType typeB)
     {
-        List<eEnemyType> filter = new List<eEnemyType>(5);
+        List<eEnemyType> filter = new List<eEnemyType>(TYPE_COUNT);
         filter.Add(typeA);
         filter.Add(typeB);
         return filter;
@@ -195,7 +195,7 @@ public class EnemyPopulationManager : MonoBehaviour
 
     public static List<eEnemyType> GetFilter(eEnemyType typeA, eEnemyType typeB, eEnemyType typeC)
     {
-        List<eEnemyType> filter = new List<eEnemyType>(5);
+        List<eEnemyType> filter = new List<eEnemyType>(TYPE_COUNT);
         filter.Add(typeA);
         filter.Add(typeB);
         filter.Add(typeC);
