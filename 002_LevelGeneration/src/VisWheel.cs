@@ -13,9 +13,9 @@ public class VisWheel
 
     private int m_sliceUpdateStep;
 
-    private VisSlice[] m_sliceZPos = new VisSlice[32];
+    private VisSlice[] m_sliceZPos = new VisSlice[SLICE_PER_SEMI];
 
-    private VisSlice[] m_sliceZNeg = new VisSlice[32];
+    private VisSlice[] m_sliceZNeg = new VisSlice[SLICE_PER_SEMI];
 
     public VisWheel(VisibilityData visData)
     {
@@ -31,7 +31,7 @@ public class VisWheel
     {
         if (m_sliceUpdateStep == 0)
         {
-            m_sliceUpdateStep = 32;
+            m_sliceUpdateStep = SLICE_PER_SEMI;
         }
         m_sliceUpdateStep--;
         m_sliceZPos[m_sliceUpdateStep] = m_visData.UpdateSlice(m_sliceZPos[m_sliceUpdateStep]);
@@ -59,7 +59,7 @@ public class VisWheel
         a *= Mathf.Abs(a);
         a = (1f + a) * 0.5f;
         // The multiplier just under 32 keeps x = 1 at index 31 instead of out of range.
-        int sliceIndex = (int)(a * 31.968f);
+        int sliceIndex = (int)(a * SLICE_MULTIPLIER);
         if (z > 0f)
         {
             return m_sliceZPos[sliceIndex];
@@ -83,14 +83,14 @@ public class VisWheel
             ClosestBlockedSqr = 10000f,
             Heat = 1f
         };
-        for (int i = 0; i < 32; i++)
+        for (int i = 0; i < SLICE_PER_SEMI; i++)
         {
             angle = sliceWidth * (float)i + startAngle + halfSliceWidth;
             rotation = Quaternion.Euler(0f, angle, 0f);
             slice.Direction = rotation * Vector3.forward;
             m_sliceZPos[i] = slice;
         }
-        for (int j = 0; j < 32; j++)
+        for (int j = 0; j < SLICE_PER_SEMI; j++)
         {
             angle = sliceWidth * (float)j + startAngle + halfSliceWidth;
             angle += oppositeOffset;
@@ -104,11 +104,11 @@ public class VisWheel
 
     public void DrawSlices(Vector3 sourcePos, float refDistanceSqr)
     {
-        for (int i = 0; i < 32; i++)
+        for (int i = 0; i < SLICE_PER_SEMI; i++)
         {
             DrawSlice(m_sliceZPos[i], sourcePos, refDistanceSqr);
         }
-        for (int j = 0; j < 32; j++)
+        for (int j = 0; j < SLICE_PER_SEMI; j++)
         {
             DrawSlice(m_sliceZNeg[j], sourcePos, refDistanceSqr);
         }
