@@ -91,7 +91,7 @@ public partial class PreLitVolume : MonoBehaviour
     /// <summary>
     /// Sized to SUPPORTED_FOG_SPHERE_COUNT, the most spheres GetFogSphere will hand out.
     /// </summary>
-    sCL_FogSphere[] m_fogSphereData = new sCL_FogSphere[32];
+    sCL_FogSphere[] m_fogSphereData = new sCL_FogSphere[SUPPORTED_FOG_SPHERE_COUNT];
     const int SUPPORTED_FOG_SPHERE_COUNT = 32;
 
     /// <summary>
