@@ -48,11 +48,11 @@ public class GlowstickInstance : Item
                 m_hasLight = true;
                 m_light.m_intensity = 1f;
                 m_light.SetColor(Color.black);
-                m_light.SetRange(15f);
+                m_light.SetRange(s_lightRange);
                 m_light.UpdateData();
 
                 m_progression = 0f;
-                m_progressionSpeed = 1f / 2f;
+                m_progressionSpeed = 1f / s_lightFadeInDuration;
                 m_state = eFadeState.FadeIn;
                 break;
 
@@ -63,7 +63,7 @@ public class GlowstickInstance : Item
                     m_progression = 1f;
                     // The hold phase counts down from 1 at 1/60 per second, so it lasts 60 s
                     // without changing the colour.
-                    m_progressionSpeed = 1f / 60f;
+                    m_progressionSpeed = 1f / s_lightLifeTime;
                     m_state = eFadeState.One;
                 }
 
@@ -85,7 +85,7 @@ public class GlowstickInstance : Item
                     // Progression is reset to 1 for the fade-out, which at 1/3 per second takes 3
                     // s.
                     m_progression = 1f;
-                    m_progressionSpeed = 1f / 3f;
+                    m_progressionSpeed = 1f / s_lightFadeOutDuration;
                     m_state = eFadeState.FadeOut;
                 }
                 break;
