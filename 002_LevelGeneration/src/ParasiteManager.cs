@@ -69,7 +69,7 @@ public class ParasiteManager : GlobalManager
         while (spawnedCount < count)
         {
             s_tempDir = UnityEngine.Random.insideUnitSphere;
-            if (TrySpawnInDir(startPos, s_tempDir, volume, 20f, ref s_tempAI))
+            if (TrySpawnInDir(startPos, s_tempDir, volume, SPAWN_RAY_LENGHT, ref s_tempAI))
             {
                 m_allParasites.Add(s_tempAI);
                 spawnedCount++;
