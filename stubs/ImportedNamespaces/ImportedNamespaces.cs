@@ -1,5 +1,5 @@
 // Stand-in for namespaces that first-commit files import but that neither this code base nor a known library declares (tools, mods and other builds): plain; empty, the importing files use nothing from them.
-// A type that turns up in one of them later goes into the helper's own folder; these declarations only let the `using` lines resolve.
+// These declarations only let the `using` lines resolve.
 
 namespace API { }
 
