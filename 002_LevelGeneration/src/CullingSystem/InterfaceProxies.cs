@@ -34,39 +34,39 @@ namespace CullingSystem
         [CallerCount(0)]
         public virtual unsafe void SetCourseNode(AIG_CourseNode node)
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Native invoke takes an array of argument pointers. One slot on the stack is enough
             // for the one parameter, and it lives only for this call.
-            global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-            *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(node);
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
             // The slot is resolved on the object's runtime class on every call, so the game's own
             // override runs, not the abstract declaration held in the static field. The single
             // argument slot holds the node's native pointer; a null node is passed as a zero
             // pointer.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_SetCourseNode_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_SetCourseNode_Public_Abstract_Virtual_New_Void_AIG_CourseNode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A managed exception thrown inside the game comes back as a pointer rather than
             // unwinding through native code; this rethrows it on the managed side so failures are
             // not silently dropped.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         // Metadata Token: 100675574
         [CallerCount(0)]
         public virtual unsafe bool DisableAnimatorCullingWhenRenderingShadow()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_DisableAnimatorCullingWhenRenderingShadow_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_DisableAnimatorCullingWhenRenderingShadow_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed, so the bool has to be unboxed before it is
             // read. Reading the boxed object's address directly would return header bytes, not the
             // flag.
-            var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-            return *(bool*)(void*)intPtr2;
+            var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)(void*)unboxed;
         }
     }
 }
@@ -104,16 +104,16 @@ namespace Gear
                 [CallerCount(0)]
                 get
                 {
-                    var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::System.IntPtr* ptr2 = null;
-                    var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                    var returnedException1 = global::System.IntPtr.Zero;
-                    var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_get_IsLoaded_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+                    var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    global::System.IntPtr* args = null;
+                    var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                    var exception = global::System.IntPtr.Zero;
+                    var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_get_IsLoaded_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                    global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The flag arrives boxed, the same as the other bool results, and must be
                     // unboxed before it is read.
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-                    return *(bool*)(void*)intPtr2;
+                    var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+                    return *(bool*)(void*)unboxed;
                 }
             }
         }
@@ -149,58 +149,58 @@ namespace Gear
         [CallerCount(0)]
         public virtual unsafe bool NeedHealth()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_NeedHealth_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-            var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_NeedHealth_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
             // Unboxing follows the exception check, so a failed native call never reaches a read
             // of the return value.
-            return *(bool*)(void*)intPtr2;
+            return *(bool*)(void*)unboxed;
         }
 
         // Metadata Token: 100676010
         [CallerCount(0)]
         public virtual unsafe bool NeedDisinfection()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_NeedDisinfection_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-            var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-            return *(bool*)(void*)intPtr2;
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_NeedDisinfection_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)(void*)unboxed;
         }
 
         // Metadata Token: 100676011
         [CallerCount(0)]
         public virtual unsafe bool NeedWeaponAmmo()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_NeedWeaponAmmo_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-            var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-            return *(bool*)(void*)intPtr2;
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_NeedWeaponAmmo_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)(void*)unboxed;
         }
 
         // Metadata Token: 100676012
         [CallerCount(0)]
         public virtual unsafe bool NeedToolAmmo()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_NeedToolAmmo_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-            var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-            return *(bool*)(void*)intPtr2;
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_NeedToolAmmo_Public_Abstract_Virtual_New_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)(void*)unboxed;
         }
 
         // Metadata Token: 100676013
@@ -209,14 +209,14 @@ namespace Gear
             [CallerCount(0)]
             get
             {
-                var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr* ptr2 = null;
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                var returnedException1 = global::System.IntPtr.Zero;
-                var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_get_IsLocallyOwned_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-                return *(bool*)(void*)intPtr2;
+                var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr* args = null;
+                var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                var exception = global::System.IntPtr.Zero;
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_get_IsLocallyOwned_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)(void*)unboxed;
             }
         }
 
@@ -226,14 +226,14 @@ namespace Gear
             [CallerCount(0)]
             get
             {
-                var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr* ptr2 = null;
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                var returnedException1 = global::System.IntPtr.Zero;
-                var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_get_InteractionName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+                var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr* args = null;
+                var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                var exception = global::System.IntPtr.Zero;
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_get_InteractionName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from the native getter comes out as null, not as an empty string.
-                return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr1);
+                return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
         }
     }
@@ -266,14 +266,14 @@ namespace Gear
             [CallerCount(0)]
             get
             {
-                var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr* ptr2 = null;
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                var returnedException1 = global::System.IntPtr.Zero;
-                var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_get_IsInDetectedList_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr1);
-                return *(bool*)(void*)intPtr2;
+                var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr* args = null;
+                var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                var exception = global::System.IntPtr.Zero;
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_get_IsInDetectedList_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                var unboxed = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)(void*)unboxed;
             }
         }
 
@@ -283,32 +283,30 @@ namespace Gear
             [CallerCount(0)]
             get
             {
-                var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr* ptr2 = null;
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                var returnedException1 = global::System.IntPtr.Zero;
-                var intPtr1 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_get_ScannerData_Public_Abstract_Virtual_New_get_EnemyScannerDataObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
-                var intPtr2 = intPtr1;
+                var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr* args = null;
+                var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                var exception = global::System.IntPtr.Zero;
+                var result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_get_ScannerData_Public_Abstract_Virtual_New_get_EnemyScannerDataObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero native pointer becomes null here rather than a wrapper around address
                 // zero, so callers must null-check ScannerData before using it.
-                var intPtr3 = (intPtr1 == global::System.IntPtr.Zero) ? default(EnemyScannerDataObject) : new EnemyScannerDataObject(intPtr2);
-                return intPtr3;
+                return (result == global::System.IntPtr.Zero) ? default(EnemyScannerDataObject) : new EnemyScannerDataObject(result);
             }
             [CallerCount(0)]
             set
             {
-                var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // One argument slot on the stack holds the value's native pointer; a null value is
                 // passed as a zero pointer.
-                global::System.IntPtr* ptr2 = stackalloc global::System.IntPtr[1];
-                *ptr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-                var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-                var returnedException1 = global::System.IntPtr.Zero;
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_set_ScannerData_Public_Abstract_Virtual_New_set_Void_EnemyScannerDataObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
+                global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+                *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+                var exception = global::System.IntPtr.Zero;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_set_ScannerData_Public_Abstract_Virtual_New_set_Void_EnemyScannerDataObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // An exception from the native setter is rethrown here, so a failed assignment is
                 // not silent.
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -316,12 +314,12 @@ namespace Gear
         [CallerCount(0)]
         public virtual unsafe void UpdateScannerData()
         {
-            var ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr* ptr2 = null;
-            var ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
-            var returnedException1 = global::System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_UpdateScannerData_Public_Abstract_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out returnedException1);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException1);
+            var instance = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            global::System.IntPtr* args = null;
+            var thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this);
+            var exception = global::System.IntPtr.Zero;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(thisPointer, NativeMethodInfoPtr_UpdateScannerData_Public_Abstract_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }
