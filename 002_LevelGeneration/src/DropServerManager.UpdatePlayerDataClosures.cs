@@ -26,17 +26,17 @@ public partial class DropServerManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass13_0.NativeFieldInfoPtr_rundownName));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass13_0.NativeFieldInfoPtr_rundownName));
 				// Reads the native string pointer stored at the field offset and copies it into a
 				// new managed string on each access.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write goes through the GC write barrier so the collector sees the new string
 				// reference; storing the pointer directly would bypass it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass13_0.NativeFieldInfoPtr_rundownName)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass13_0.NativeFieldInfoPtr_rundownName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
@@ -57,11 +57,11 @@ public partial class DropServerManager : GlobalManager
 		public unsafe __c__DisplayClass16_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerManager.__c__DisplayClass16_0>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
-			void* ptr = null;
+			IntPtr exception = IntPtr.Zero;
+			void* args = null;
 			// No arguments are passed, so the argument pointer stays null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -71,16 +71,15 @@ public partial class DropServerManager : GlobalManager
 			// This call only runs the null check on the receiver, so a disposed or null wrapper
 			// fails before any native work happens.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			// Any managed exception thrown on the native side lands in zero and is rethrown on the
-			// next line; the return value is meaningful only if zero stays IntPtr.Zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.NativeMethodInfoPtr__UpdateVanityItemDataAsync_b__0_Internal_Task_1_PlayerInventoryData_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = intPtr;
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+			// Any managed exception thrown on the native side lands in exception and is rethrown on the
+			// next line; the return value is meaningful only if exception stays IntPtr.Zero.
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.NativeMethodInfoPtr__UpdateVanityItemDataAsync_b__0_Internal_Task_1_PlayerInventoryData_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native result maps to null rather than to a wrapper around an empty pointer.
-			return (intPtr == IntPtr.Zero) ? null : new Task<PlayerInventoryData>(intPtr2);
+			return (result == IntPtr.Zero) ? null : new Task<PlayerInventoryData>(result);
 		}
 
 		static __c__DisplayClass16_0()
@@ -111,17 +110,17 @@ public partial class DropServerManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				// A zero field reads back as null instead of a wrapper over an empty pointer.
-				return (intPtr2 == IntPtr.Zero) ? null : new DropServerManager(intPtr2);
+				return (fieldValue == IntPtr.Zero) ? null : new DropServerManager(fieldValue);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the write barrier; Il2CppObjectBaseToPtr
 				// lets null clear the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -129,11 +128,11 @@ public partial class DropServerManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr_transaction));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.NativeFieldInfoPtr_transaction));
 				// Returns a managed wrapper over a boxed copy of the struct at the field offset,
 				// so changes made through the returned value are not written back into this
 				// object.
-				return new VanityItemServiceTransaction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<VanityItemServiceTransaction>.NativeClassPtr, intPtr));
+				return new VanityItemServiceTransaction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<VanityItemServiceTransaction>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -156,26 +155,26 @@ public partial class DropServerManager : GlobalManager
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699057, XrefRangeEnd = 699076, MetadataInitTokenRva = 42040516L, MetadataInitFlagRva = 52849755L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr zero = IntPtr.Zero;
-				void* ptr = null;
+				IntPtr exception = IntPtr.Zero;
+				void* args = null;
 				// The state machine is a value type, so the native method is invoked on the
 				// unboxed data pointer rather than on the object header; passing the boxed pointer
 				// would shift every field read.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699076, XrefRangeEnd = 699079, MetadataInitTokenRva = 42040544L, MetadataInitFlagRva = 52849756L)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
-				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// SetStateMachine runs against the unboxed struct, while the argument is passed as
 				// an object pointer, since the interface parameter is a reference type.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static __UpdateVanityItemDataAsync_b__0_d()
@@ -206,15 +205,15 @@ public partial class DropServerManager : GlobalManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___1__state));
-					return *(int*)(void*)intPtr;
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___1__state));
+					return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
 					// The int state is a plain value, so it is written in place without a write
 					// barrier.
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					*(int*)(void*)((IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___1__state))) = value;
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(int*)(void*)((IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___1__state))) = value;
 				}
 			}
 
@@ -222,10 +221,10 @@ public partial class DropServerManager : GlobalManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___t__builder));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___t__builder));
 					// Boxes a copy of the builder struct, so calls on the returned builder act on
 					// the copy and not on the builder stored in the state machine.
-					return new AsyncTaskMethodBuilder<PlayerInventoryData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayerInventoryData>>.NativeClassPtr, intPtr));
+					return new AsyncTaskMethodBuilder<PlayerInventoryData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<PlayerInventoryData>>.NativeClassPtr, fieldAddress));
 				}
 			}
 
@@ -233,16 +232,16 @@ public partial class DropServerManager : GlobalManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___4__this));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 == IntPtr.Zero) ? null : new DropServerManager.__c__DisplayClass16_0(intPtr2);
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___4__this));
+					IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+					return (fieldValue == IntPtr.Zero) ? null : new DropServerManager.__c__DisplayClass16_0(fieldValue);
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Writes the back-reference through the write barrier so the GC tracks the
 					// display class held by the state machine.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -250,10 +249,10 @@ public partial class DropServerManager : GlobalManager
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___u__1));
+					IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass16_0.__UpdateVanityItemDataAsync_b__0_d.NativeFieldInfoPtr___u__1));
 					// The awaiter is boxed from the field bytes, so the result is a snapshot;
 					// advancing it does not move the awaiter held by the state machine.
-					return new ConfiguredTaskAwaitable<UpdateVanityItemPlayerDataResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<UpdateVanityItemPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr));
+					return new ConfiguredTaskAwaitable<UpdateVanityItemPlayerDataResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<UpdateVanityItemPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
 				}
 			}
 		}
@@ -275,11 +274,11 @@ public partial class DropServerManager : GlobalManager
 		public unsafe __c__DisplayClass17_0()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropServerManager.__c__DisplayClass17_0>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
-			void* ptr = null;
+			IntPtr exception = IntPtr.Zero;
+			void* args = null;
 			// No arguments are passed, so the argument pointer stays null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -288,14 +287,13 @@ public partial class DropServerManager : GlobalManager
 		{
 			// This call only checks the receiver; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.NativeMethodInfoPtr__UpdateBoosterImplantPlayerDataAsync_b__0_Internal_Task_1_PlayerInventoryData_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
-			IntPtr intPtr2 = intPtr;
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.NativeMethodInfoPtr__UpdateBoosterImplantPlayerDataAsync_b__0_Internal_Task_1_PlayerInventoryData_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native result maps to null rather than to a wrapper around an empty pointer.
-			return (intPtr == IntPtr.Zero) ? null : new Task<PlayerInventoryData>(intPtr2);
+			return (result == IntPtr.Zero) ? null : new Task<PlayerInventoryData>(result);
 		}
 
 		static __c__DisplayClass17_0()
@@ -318,15 +316,15 @@ public partial class DropServerManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new DropServerManager(intPtr2);
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this));
+				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
+				return (fieldValue == IntPtr.Zero) ? null : new DropServerManager(fieldValue);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the write barrier; null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr)((byte*)(void*)instance + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -334,10 +332,10 @@ public partial class DropServerManager : GlobalManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr_transaction));
+				IntPtr fieldAddress = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DropServerManager.__c__DisplayClass17_0.NativeFieldInfoPtr_transaction));
 				// Same as the vanity transaction getter: the returned value wraps a boxed copy,
 				// and there is no setter, so this field can only be read from managed code.
-				return new BoosterImplantTransaction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BoosterImplantTransaction>.NativeClassPtr, intPtr));
+				return new BoosterImplantTransaction(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BoosterImplantTransaction>.NativeClassPtr, fieldAddress));
 			}
 		}
 
@@ -360,25 +358,25 @@ public partial class DropServerManager : GlobalManager
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699090, XrefRangeEnd = 699109, MetadataInitTokenRva = 42040460L, MetadataInitFlagRva = 52849758L)]
 			public unsafe void MoveNext()
 			{
-				IntPtr zero = IntPtr.Zero;
-				void* ptr = null;
+				IntPtr exception = IntPtr.Zero;
+				void* args = null;
 				// Invoked on the unboxed struct data for the same reason as the vanity state
 				// machine; MoveNext takes no arguments, so the argument array stays null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.__UpdateBoosterImplantPlayerDataAsync_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.__UpdateBoosterImplantPlayerDataAsync_b__0_d.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699109, XrefRangeEnd = 699112, MetadataInitTokenRva = 42040476L, MetadataInitFlagRva = 52849759L)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
 			{
-				IntPtr zero = IntPtr.Zero;
-				IntPtr* ptr = stackalloc IntPtr[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// Unlike the receiver, the state machine argument uses the nullable conversion, so
 				// a null argument reaches the native side as a zero pointer.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.__UpdateBoosterImplantPlayerDataAsync_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DropServerManager.__c__DisplayClass17_0.__UpdateBoosterImplantPlayerDataAsync_b__0_d.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 	}
