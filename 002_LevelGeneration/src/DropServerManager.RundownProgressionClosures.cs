@@ -18,16 +18,16 @@ public partial class DropServerManager : GlobalManager
                 // The field holds a pointer to a native string, so it is read at the field's
                 // offset and converted to a new managed string on every get. Changes made to the
                 // returned string never reach the native field.
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClientApiEndPoint);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)value));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClientApiEndPoint);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)fieldAddress));
             }
             set
             {
                 // The write goes through the GC write barrier rather than a raw pointer store, so
                 // the collector learns of the new reference. A raw store could let it free or move
                 // the string while the struct still points at it.
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClientApiEndPoint), IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClientApiEndPoint), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
@@ -45,11 +45,11 @@ public partial class DropServerManager : GlobalManager
         {
             // Allocation happens in the chained constructor. The native constructor still has to
             // run on that object before any field is used.
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Turns a native exception from the constructor into a managed throw. Without it, a
             // failure would pass silently and leave a half-built object.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699030, XrefRangeEnd = 699042, MetadataInitTokenRva = 42046920L, MetadataInitFlagRva = 52849749L)]
@@ -59,22 +59,21 @@ public partial class DropServerManager : GlobalManager
             // Checks up front that this wrapper still points at a native object, before any
             // argument is built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRundownProgressionAsync_b__0_Internal_Task_1_RundownProgression_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr exception;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRundownProgressionAsync_b__0_Internal_Task_1_RundownProgression_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<RundownProgression> task;
             // A zero return means the native side gave back no task. It maps to null rather than a
             // wrapper around a zero pointer, so callers must check before awaiting.
-            if (intPtr2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 task = null;
             }
             else
             {
-                task = new Task<RundownProgression>(intPtr3);
+                task = new Task<RundownProgression>(result);
             }
             return task;
         }
@@ -116,10 +115,10 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     // The state is a plain int, so it is read and written directly at its offset
                     // with no barrier. No reference is stored.
-                    return *(int*)((void*)value);
+                    return *(int*)((void*)fieldAddress);
                 }
                 set
                 {
@@ -131,10 +130,10 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
                     // Boxing copies the builder out of the struct. Calls on the returned wrapper
                     // act on the copy, and the state machine's own builder stays unchanged.
-                    return new AsyncTaskMethodBuilder<RundownProgression>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<RundownProgression>>.NativeClassPtr, value));
+                    return new AsyncTaskMethodBuilder<RundownProgression>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<RundownProgression>>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -142,25 +141,25 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr intPtr = *(IntPtr*)((void*)value);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                     __c__DisplayClass12_0 displayClass;
-                    if (intPtr == IntPtr.Zero)
+                    if (fieldValue == IntPtr.Zero)
                     {
                         displayClass = null;
                     }
                     else
                     {
-                        displayClass = new __c__DisplayClass12_0(intPtr);
+                        displayClass = new __c__DisplayClass12_0(fieldValue);
                     }
                     return displayClass;
                 }
                 set
                 {
-                    IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Il2CppObjectBaseToPtr is used here rather than the NotNull form, so
                     // assigning null stores a zero reference instead of throwing.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -168,10 +167,10 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_c);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_c);
                     // Like the builder, the token comes back as a boxed copy. Reading it is fine,
                     // but it cannot be used to change the stored token.
-                    return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, value));
+                    return new CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CancellationToken>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -179,10 +178,10 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
                     // The awaiters are also boxed copies. Only the native MoveNext updates the
                     // real ones between resumptions.
-                    return new ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, value));
+                    return new ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -190,8 +189,8 @@ public partial class DropServerManager : GlobalManager
             {
                 get
                 {
-                    IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
-                    return new ConfiguredTaskAwaitable<RundownProgressionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<RundownProgressionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, value));
+                    IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
+                    return new ConfiguredTaskAwaitable<RundownProgressionResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<RundownProgressionResult>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldAddress));
                 }
             }
 
@@ -199,24 +198,24 @@ public partial class DropServerManager : GlobalManager
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698998, XrefRangeEnd = 699027, MetadataInitTokenRva = 42040068L, MetadataInitFlagRva = 52849750L)]
             public unsafe void MoveNext()
             {
-                IntPtr intPtr;
+                IntPtr exception;
                 // MoveNext is an instance method on a value type, so the native call needs the
                 // unboxed data pointer as its target. Passing the boxed object would shift every
                 // field offset by the object header.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 699027, XrefRangeEnd = 699030, MetadataInitTokenRva = 42040096L, MetadataInitFlagRva = 52849751L)]
             public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)
             {
-                void** ptr = stackalloc void*[1];
-                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr intPtr;
+                void** args = stackalloc void*[1];
+                *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr exception;
                 // The same unboxing rule applies as for MoveNext.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             static __GetRundownProgressionAsync_b__0_d()
@@ -260,10 +259,10 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)((void*)value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 DropServerManager dropServerManager;
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     dropServerManager = null;
                 }
@@ -272,14 +271,14 @@ public partial class DropServerManager : GlobalManager
                     // Each get builds a fresh wrapper around the same native manager. Two reads
                     // give different managed objects, so compare them by native pointer, not by
                     // reference.
-                    dropServerManager = new DropServerManager(intPtr);
+                    dropServerManager = new DropServerManager(fieldValue);
                 }
                 return dropServerManager;
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -287,16 +286,16 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundownName);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundownName);
                 // Each get returns a new managed copy of the native string.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)value));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)fieldAddress));
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed string is turned into a newly allocated native string and stored
                 // through the write barrier, so the GC keeps it alive through this field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundownName), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rundownName), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -320,9 +319,9 @@ public partial class DropServerManager : GlobalManager
         [CachedScanResults(RefRangeStart = 11806, RefRangeEnd = 14198, XrefRangeStart = 11806, XrefRangeEnd = 14198, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c__DisplayClass13_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -334,21 +333,20 @@ public partial class DropServerManager : GlobalManager
         public unsafe Task<ClearRundownProgressionResult> _DebugClearRundownProgressionAsync_b__0(CancellationToken c)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__0_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr exception;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__0_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<ClearRundownProgressionResult> task;
             // A null return means no native task was produced. Callers must check before awaiting.
-            if (intPtr2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 task = null;
             }
             else
             {
-                task = new Task<ClearRundownProgressionResult>(intPtr3);
+                task = new Task<ClearRundownProgressionResult>(result);
             }
             return task;
         }
@@ -362,20 +360,19 @@ public partial class DropServerManager : GlobalManager
         public unsafe Task<ClearRundownProgressionResult> _DebugClearRundownProgressionAsync_b__1(CancellationToken c)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__1_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr exception;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__1_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<ClearRundownProgressionResult> task;
-            if (intPtr2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 task = null;
             }
             else
             {
-                task = new Task<ClearRundownProgressionResult>(intPtr3);
+                task = new Task<ClearRundownProgressionResult>(result);
             }
             return task;
         }
@@ -403,23 +400,23 @@ public partial class DropServerManager : GlobalManager
         {
             get
             {
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr intPtr = *(IntPtr*)((void*)value);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr fieldValue = *(IntPtr*)((void*)fieldAddress);
                 DropServerManager dropServerManager;
-                if (intPtr == IntPtr.Zero)
+                if (fieldValue == IntPtr.Zero)
                 {
                     dropServerManager = null;
                 }
                 else
                 {
-                    dropServerManager = new DropServerManager(intPtr);
+                    dropServerManager = new DropServerManager(fieldValue);
                 }
                 return dropServerManager;
             }
             set
             {
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
