@@ -50,7 +50,6 @@ public partial class IDamageable : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native reference becomes a managed null instead of a wrapper around a zero
 		// pointer.
-		IntPtr intPtr2 = resultPointer;
 		IDamageable result;
 		if (resultPointer == IntPtr.Zero)
 		{
@@ -60,7 +59,7 @@ public partial class IDamageable : Il2CppObjectBase
 		{
 			// A fresh wrapper is built on every call, so two calls return distinct managed objects
 			// for the same native one.
-			result = new IDamageable(intPtr2);
+			result = new IDamageable(resultPointer);
 		}
 		return result;
 	}
@@ -72,7 +71,6 @@ public partial class IDamageable : Il2CppObjectBase
 		IntPtr exc = (nint)0;
 		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetBaseAgent_Public_Abstract_Virtual_New_Agent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = resultPointer;
 		Agent result;
 		if (resultPointer == IntPtr.Zero)
 		{
@@ -80,7 +78,7 @@ public partial class IDamageable : Il2CppObjectBase
 		}
 		else
 		{
-			result = new Agent(intPtr2);
+			result = new Agent(resultPointer);
 		}
 		return result;
 	}

@@ -121,7 +121,6 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             // wrapped directly.
             nint resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Owner_Public_Abstract_Virtual_New_get_PlayerAgent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = resultPointer;
             PlayerAgent result;
             // A zero result maps to null instead of a wrapper around a zero pointer, so callers
             // can test Owner for null.
@@ -131,7 +130,7 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             }
             else
             {
-                result = new PlayerAgent(intPtr);
+                result = new PlayerAgent(resultPointer);
             }
             return result;
         }
@@ -199,7 +198,6 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             IntPtr exc;
             IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Sound_Public_Abstract_Virtual_New_get_CellSoundPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = resultPointer;
             CellSoundPlayer result;
             // No sound player on the native side gives null here, not an exception.
             if (resultPointer == IntPtr.Zero)
@@ -208,7 +206,7 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             }
             else
             {
-                result = new CellSoundPlayer(intPtr);
+                result = new CellSoundPlayer(resultPointer);
             }
             return result;
         }
@@ -267,7 +265,6 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             IntPtr exc;
             IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_GearIDRange_Public_Abstract_Virtual_New_get_GearIDRange_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = resultPointer;
             Gear.GearIDRange result;
             // GearIDRange is a reference type, so an unset range comes back as null rather than an
             // empty range.
@@ -277,7 +274,7 @@ public class iSentrygunInstanceCore : Il2CppObjectBase
             }
             else
             {
-                result = new Gear.GearIDRange(intPtr);
+                result = new Gear.GearIDRange(resultPointer);
             }
             return result;
         }
