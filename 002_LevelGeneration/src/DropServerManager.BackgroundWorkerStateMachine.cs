@@ -42,10 +42,10 @@ public partial class DropServerManager : Globals.GlobalManager
 					// The field offset is added to the raw object pointer, so this reads the field
 					// directly inside the native state machine; a null wrapper throws before any
 					// memory is touched.
-					nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+					nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 					// The state field is a 32-bit int even though the pointer is typed as nint, so
 					// only four bytes are read.
-					return *(int*)value;
+					return *(int*)fieldAddress;
 				}
 				set
 				{
@@ -59,8 +59,8 @@ public partial class DropServerManager : Globals.GlobalManager
 				{
 					// The builder is a value type, so this boxes a copy of the field; changes made
 					// through the returned wrapper do not reach the state machine.
-					nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
-					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>(ptr);
+					nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+					return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<PlayerInventoryData>(boxed);
 				}
 			}
 
@@ -68,18 +68,18 @@ public partial class DropServerManager : Globals.GlobalManager
 			{
 				get
 				{
-					nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					nint ptr = *value;
+					nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+					nint fieldValue = *fieldAddress;
 					// A zero pointer maps to null instead of a wrapper around address zero.
-					return (ptr == 0) ? null : new __c__DisplayClass17_0(ptr);
+					return (fieldValue == 0) ? null : new __c__DisplayClass17_0(fieldValue);
 				}
 				set
 				{
-					nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference fields are written through the GC write barrier so the collector
 					// sees the new reference; a plain pointer store could let the object be
 					// collected or moved unseen.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -89,8 +89,8 @@ public partial class DropServerManager : Globals.GlobalManager
 				{
 					// The awaiter is boxed as a copy, like the builder, so reading it never
 					// changes the state machine's own awaiter.
-					nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.UpdateBoosterImplantPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
-					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.UpdateBoosterImplantPlayerDataResult>.ConfiguredTaskAwaiter(ptr);
+					nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.UpdateBoosterImplantPlayerDataResult>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+					return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<DropServer.UpdateBoosterImplantPlayerDataResult>.ConfiguredTaskAwaiter(boxed);
 				}
 			}
 		}
@@ -153,10 +153,10 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			// A single-slot argument array on the stack holds the one pointer the native call
 			// expects; a null state machine is passed as pointer zero.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			nint ex = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -198,8 +198,8 @@ public partial class DropServerManager : Globals.GlobalManager
 			{
 				// Reads the step counter in place; the value is a 32-bit int read through the
 				// field offset.
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -213,8 +213,8 @@ public partial class DropServerManager : Globals.GlobalManager
 			{
 				// The builder is boxed as a copy, so the task it reports can be read, but the
 				// stored builder cannot be changed through this wrapper.
-				nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
-				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(ptr);
+				nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(boxed);
 			}
 		}
 
@@ -222,18 +222,18 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint ptr = *value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint fieldValue = *fieldAddress;
 				// A cleared back-reference reads as null rather than as a wrapper over address
 				// zero.
-				return (ptr == 0) ? null : new DropServerManager(ptr);
+				return (fieldValue == 0) ? null : new DropServerManager(fieldValue);
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is required for this reference store, the same as for the
 				// other reference fields.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -243,8 +243,8 @@ public partial class DropServerManager : Globals.GlobalManager
 			{
 				// The token is a value type and is returned as a boxed copy; cancelling through
 				// the original source still shows up in this copy.
-				nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken)));
-				return new Il2CppSystem.Threading.CancellationToken(ptr);
+				nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+				return new Il2CppSystem.Threading.CancellationToken(boxed);
 			}
 		}
 
@@ -256,8 +256,8 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentRequestIntervalMilliSeconds_5__2));
-				return *(int*)value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentRequestIntervalMilliSeconds_5__2));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -269,16 +269,16 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
-				nint ptr = *value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
+				nint fieldValue = *fieldAddress;
 				// The wrapped value is exposed only as a plain object, so the caller has to know
 				// its real type before casting.
-				return (ptr == 0) ? null : new Il2CppSystem.Object(ptr);
+				return (fieldValue == 0) ? null : new Il2CppSystem.Object(fieldValue);
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -287,8 +287,8 @@ public partial class DropServerManager : Globals.GlobalManager
 			get
 			{
 				// A 32-bit int read in place, the same as the other int fields.
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
-				return *(int*)value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap3));
+				return *(int*)fieldAddress;
 			}
 			set
 			{
@@ -300,17 +300,17 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint* value = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__queueItem_5__5));
-				nint ptr = *value;
+				nint* fieldAddress = (nint*)(void*)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__queueItem_5__5));
+				nint fieldValue = *fieldAddress;
 				// The current queue item stays here between awaits; null when no item is held.
-				return (ptr == 0) ? null : new RequestQueue.QueueItem(ptr);
+				return (fieldValue == 0) ? null : new RequestQueue.QueueItem(fieldValue);
 			}
 			set
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Storing the queue item goes through the write barrier so the item stays
 				// reachable while the loop is suspended.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((nint)(void*)ptr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__queueItem_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)(void*)instance + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__queueItem_5__5), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -320,8 +320,8 @@ public partial class DropServerManager : Globals.GlobalManager
 			{
 				// Three awaiters are kept, one for each awaited result type; each getter returns a
 				// boxed copy of its slot.
-				nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<RequestQueue.QueueItem>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
-				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<RequestQueue.QueueItem>.ConfiguredTaskAwaiter(ptr);
+				nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<RequestQueue.QueueItem>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<RequestQueue.QueueItem>.ConfiguredTaskAwaiter(boxed);
 			}
 		}
 
@@ -329,8 +329,8 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Exception>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)));
-				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Exception>.ConfiguredTaskAwaiter(ptr);
+				nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Exception>.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Exception>.ConfiguredTaskAwaiter(boxed);
 			}
 		}
 
@@ -338,8 +338,8 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			get
 			{
-				nint ptr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)((nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3)));
-				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(ptr);
+				nint boxed = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3));
+				return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(boxed);
 			}
 		}
 	}
@@ -381,10 +381,10 @@ public partial class DropServerManager : Globals.GlobalManager
 		{
 			// Holds the one argument pointer for the native call; a null state machine is passed
 			// as zero.
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			nint ex = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 	}
