@@ -15,19 +15,19 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 			// Throws when this wrapper no longer points at a native object, so no native call is
 			// attempted on a null pointer. The result is discarded; only the check matters.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
+			global::System.IntPtr exception;
 			// The method is resolved per call against the object's own class rather than taken
 			// from the cached pointer directly, because the cached one belongs to the abstract
 			// interface and has no body to run.
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_ClusterID_Public_Abstract_Virtual_New_get_UInt16_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			// Any exception raised on the native side comes back through obj2 and is rethrown here
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_ClusterID_Public_Abstract_Virtual_New_get_UInt16_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			// Any exception raised on the native side comes back through exception and is rethrown here
 			// as a managed exception; without this call a native failure would pass silently and
 			// the unbox below would read an invalid result.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed, so the two bytes are read out of the box. The
 			// pointer type must match the native return type exactly, or the read takes the wrong
 			// width.
-			return *(ushort*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(ushort*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -37,10 +37,10 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_SearchID_Public_Abstract_Virtual_New_get_UInt16_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			return *(ushort*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_SearchID_Public_Abstract_Virtual_New_get_UInt16_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(ushort*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -55,16 +55,15 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Links_Public_Abstract_Virtual_New_get_List_1_AIG_INode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			System.IntPtr intPtr = val2;
+			global::System.IntPtr exception;
+			global::System.IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Links_Public_Abstract_Virtual_New_get_List_1_AIG_INode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::Il2CppSystem.Collections.Generic.List<global::AIGraph.AIG_INode> result;
 			// A zero pointer means the native side has no list, and it is mapped to null instead
 			// of a wrapper over nothing, which would fail on first use.
-			if (val2 != System.IntPtr.Zero)
+			if (resultPointer != System.IntPtr.Zero)
 			{
-				result = new global::Il2CppSystem.Collections.Generic.List<global::AIGraph.AIG_INode>(intPtr);
+				result = new global::Il2CppSystem.Collections.Generic.List<global::AIGraph.AIG_INode>(resultPointer);
 			}
 			else
 			{
@@ -76,15 +75,15 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		set
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
+			global::System.IntPtr exception;
 			// The argument array holds a pointer to the native list, not a copy of it, so the node
 			// and the caller then share one list and later edits on either side are seen by both.
 			// Passing null sends a zero pointer.
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
 			// The same resolution step as the getters, but the single argument travels through the
 			// stackalloc'd array, which lives only for this call.
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_set_Links_Public_Abstract_Virtual_New_set_Void_List_1_AIG_INode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_set_Links_Public_Abstract_Virtual_New_set_Void_List_1_AIG_INode_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -94,13 +93,13 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Vector3 is a plain struct of three floats, so it is copied out of the box by value;
 			// changing the returned vector does not move the node, and this type offers no setter
 			// for Position.
-			return *(global::UnityEngine.Vector3*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(global::UnityEngine.Vector3*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -110,11 +109,11 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_IsTraversable_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_IsTraversable_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Native bool is one byte; reading it through bool* relies on that width matching.
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -124,10 +123,10 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_HasSpecialTraversal_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_HasSpecialTraversal_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -137,12 +136,12 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_SurfaceType_Public_Abstract_Virtual_New_get_AIG_INodeSurfaceType_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_SurfaceType_Public_Abstract_Virtual_New_get_AIG_INodeSurfaceType_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The enum is read at the width of AIG_INodeSurfaceType; if the managed enum's
 			// underlying type ever differs from the native one, the value read would be wrong.
-			return *(global::AIGraph.AIG_INodeSurfaceType*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(global::AIGraph.AIG_INodeSurfaceType*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -152,10 +151,10 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_BelongsToGate_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_BelongsToGate_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -165,17 +164,16 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Gate_Public_Abstract_Virtual_New_get_LG_Gate_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			System.IntPtr intPtr = val2;
+			global::System.IntPtr exception;
+			global::System.IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_Gate_Public_Abstract_Virtual_New_get_LG_Gate_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::LevelGeneration.LG_Gate result;
 			// As with Links, a zero pointer becomes null, so callers must check for null before
 			// using the gate; BelongsToGate is a separate native query and is not derived from
 			// this.
-			if (val2 != System.IntPtr.Zero)
+			if (resultPointer != System.IntPtr.Zero)
 			{
-				result = new global::LevelGeneration.LG_Gate(intPtr);
+				result = new global::LevelGeneration.LG_Gate(resultPointer);
 			}
 			else
 			{
@@ -187,11 +185,11 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		set
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
+			global::System.IntPtr exception;
 			// Passing null stores a zero pointer, which the getter later reports as null.
-			global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_set_Gate_Public_Abstract_Virtual_New_set_Void_LG_Gate_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr* args = stackalloc global::System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value) };
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_set_Gate_Public_Abstract_Virtual_New_set_Void_LG_Gate_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 
@@ -201,10 +199,10 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_IsVoxelNode_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
-			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_IsVoxelNode_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -214,12 +212,12 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_PlacementHeat_Public_Abstract_Virtual_New_get_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_PlacementHeat_Public_Abstract_Virtual_New_get_Single_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Float is read raw from the box; no range is enforced here, so whatever the native
 			// side stored, including negative or NaN values, comes through unchanged.
-			return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(float*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -229,11 +227,11 @@ public partial class AIG_INode : global::Il2CppInterop.Runtime.InteropTypes.Il2C
 		get
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			global::System.IntPtr obj2;
-			global::System.IntPtr val2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_OcclusionScore_Public_Abstract_Virtual_New_get_Byte_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj2);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj2);
+			global::System.IntPtr exception;
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), AIG_INode.NativeMethodInfoPtr_get_OcclusionScore_Public_Abstract_Virtual_New_get_Byte_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// One byte, so the score is always 0 to 255.
-			return *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val2);
+			return *(byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
