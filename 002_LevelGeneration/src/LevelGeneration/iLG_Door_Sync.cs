@@ -23,14 +23,14 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 		// The method is resolved on the object's runtime class rather than called directly,
 		// because this type is an interface-like abstract base and only the concrete
 		// implementation holds a body.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentSyncState_Public_Abstract_Virtual_New_pDoorState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentSyncState_Public_Abstract_Virtual_New_pDoorState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is reported through the out pointer instead of unwinding, so it must
 		// be rethrown here or the failure would be silently ignored and the return would point at
 		// garbage.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed struct; unboxing yields a pointer into the managed heap
 		// object, so the value is copied out here by dereference before the box can be collected.
-		return *(pDoorState*)(nint)IL2CPP.il2cpp_object_unbox(num);
+		return *(pDoorState*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -132,9 +132,9 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSyncStruct_Public_Abstract_Virtual_New_pStateReplicatorProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSyncStruct_Public_Abstract_Virtual_New_pStateReplicatorProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(pStateReplicatorProvider*)(nint)IL2CPP.il2cpp_object_unbox(num);
+		return *(pStateReplicatorProvider*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -196,11 +196,11 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc;
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DEBUG_ENABLED_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean is read from the unboxed result; only a getter is exposed although a
 			// setter pointer is also resolved below.
-			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
