@@ -25,16 +25,16 @@ namespace LevelGeneration
                 // This first call only checks the pointer: it throws before anything reaches the
                 // runtime if the wrapper no longer holds a native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr exception;
                 // The getter takes no arguments, so a null argument array is passed on purpose.
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TerminalItemId_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TerminalItemId_Public_Abstract_Virtual_New_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 // This check must come before the unbox below. When the native getter throws, the
                 // result pointer is not a boxed uint, and reading it would dereference garbage.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Value-type results come back boxed. The uint is read straight out of the box, so
                 // it is a copy and later changes on the item do not show in it.
-                return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -46,16 +46,16 @@ namespace LevelGeneration
         public unsafe virtual void Setup(string key, AIG_CourseNode spawnNode = null)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             // The slot order must match the native parameter order: key first, spawnNode second.
             // Swapping them would pass a string where a node is expected.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.ManagedStringToIl2Cpp(key);
-            *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(spawnNode);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_String_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.ManagedStringToIl2Cpp(key);
+            *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(spawnNode);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_String_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is rethrown here as a managed one. Any state the native Setup
             // changed before failing is left as it was.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -68,23 +68,23 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TerminalItemKey_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TerminalItemKey_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string. Changing the copy does
                 // nothing to the item.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(0)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TerminalItemKey_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TerminalItemKey_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -94,21 +94,21 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OverrideCode_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OverrideCode_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(0)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OverrideCode_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OverrideCode_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -122,11 +122,11 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocatorBeaconPosition_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_LocatorBeaconPosition_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -140,15 +140,14 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr3 = intPtr2;
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SpawnNode_Public_Abstract_Virtual_New_get_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 AIG_CourseNode result;
                 // The check must stay. Wrapping a zero pointer would give a managed object that
                 // fails on first use instead of a plain null.
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -157,7 +156,7 @@ namespace LevelGeneration
                     // A new wrapper is made on every read. Two reads of the same node are
                     // different managed objects, so compare them by native pointer, not by
                     // reference.
-                    result = new AIG_CourseNode(intPtr3);
+                    result = new AIG_CourseNode(resultPointer);
                 }
                 return result;
             }
@@ -165,11 +164,11 @@ namespace LevelGeneration
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SpawnNode_Public_Abstract_Virtual_New_set_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_SpawnNode_Public_Abstract_Virtual_New_set_Void_AIG_CourseNode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -179,13 +178,13 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowInFloorInventory_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ShowInFloorInventory_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The bool is copied out of a boxed value after the exception check, the same way
                 // the uint id is read.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -195,21 +194,21 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemLocation_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemLocation_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(0)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_FloorItemLocation_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_FloorItemLocation_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -219,13 +218,13 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemType_Public_Abstract_Virtual_New_get_eFloorInventoryObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemType_Public_Abstract_Virtual_New_get_eFloorInventoryObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The enum is read by reinterpreting the unboxed memory. The managed enum must
                 // keep the same underlying size as the native one, or the wrong bytes are read.
-                return *(eFloorInventoryObjectType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(eFloorInventoryObjectType*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -235,13 +234,13 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemStatus_Public_Abstract_Virtual_New_get_eFloorInventoryObjectStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_FloorItemStatus_Public_Abstract_Virtual_New_get_eFloorInventoryObjectStatus_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Same rule as the floor item type: the managed eFloorInventoryObjectStatus must
                 // match the native enum's underlying size.
-                return *(eFloorInventoryObjectStatus*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(eFloorInventoryObjectStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -253,22 +252,21 @@ namespace LevelGeneration
         public unsafe virtual List<string> GetDetailedInfo(List<string> defaultDetails)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDetailedInfo_Public_Abstract_Virtual_New_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(defaultDetails);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDetailedInfo_Public_Abstract_Virtual_New_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             List<string> result;
             // A zero result maps to null, and any other result is wrapped in a new list object on
             // each call.
-            if (intPtr2 == IntPtr.Zero)
+            if (resultPointer == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new List<string>(intPtr3);
+                result = new List<string>(resultPointer);
             }
             return result;
         }
@@ -283,13 +281,12 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWantDetailedInfo_Public_Abstract_Virtual_New_get_Func_2_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr3 = intPtr2;
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWantDetailedInfo_Public_Abstract_Virtual_New_get_Func_2_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Func<List<string>, List<string>> result;
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -298,7 +295,7 @@ namespace LevelGeneration
                     // The getter wraps the stored native delegate in a fresh managed object each
                     // time. Two reads are not reference-equal even when the delegate has not
                     // changed.
-                    result = new Il2CppSystem.Func<List<string>, List<string>>(intPtr3);
+                    result = new Il2CppSystem.Func<List<string>, List<string>>(resultPointer);
                 }
                 return result;
             }
@@ -306,11 +303,11 @@ namespace LevelGeneration
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnWantDetailedInfo_Public_Abstract_Virtual_New_set_Void_Func_2_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnWantDetailedInfo_Public_Abstract_Virtual_New_set_Void_Func_2_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -324,19 +321,18 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWantDetailedInfoCallback_Public_Abstract_Virtual_New_get_Action_1_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr3 = intPtr2;
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWantDetailedInfoCallback_Public_Abstract_Virtual_New_get_Action_1_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Action<List<string>> result;
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Action<List<string>>(intPtr3);
+                    result = new Il2CppSystem.Action<List<string>>(resultPointer);
                 }
                 return result;
             }
@@ -344,11 +340,11 @@ namespace LevelGeneration
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnWantDetailedInfoCallback_Public_Abstract_Virtual_New_set_Void_Action_1_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnWantDetailedInfoCallback_Public_Abstract_Virtual_New_set_Void_Action_1_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -362,19 +358,18 @@ namespace LevelGeneration
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnGotListedCallback_Public_Abstract_Virtual_New_get_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr3 = intPtr2;
+                IntPtr exception;
+                IntPtr* args = null;
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnGotListedCallback_Public_Abstract_Virtual_New_get_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 Il2CppSystem.Action result;
-                if (intPtr2 == IntPtr.Zero)
+                if (resultPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new Il2CppSystem.Action(intPtr3);
+                    result = new Il2CppSystem.Action(resultPointer);
                 }
                 return result;
             }
@@ -382,11 +377,11 @@ namespace LevelGeneration
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnGotListedCallback_Public_Abstract_Virtual_New_set_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exception;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_OnGotListedCallback_Public_Abstract_Virtual_New_set_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -398,10 +393,10 @@ namespace LevelGeneration
         public unsafe virtual void PlayPing()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
-            IntPtr* intPtr = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayPing_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception;
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayPing_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
