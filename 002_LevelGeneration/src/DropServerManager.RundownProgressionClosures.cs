@@ -62,7 +62,7 @@ public partial class DropServerManager : GlobalManager
             IntPtr exception;
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRundownProgressionAsync_b__0_Internal_Task_1_RundownProgression_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetRundownProgressionAsync_b__0_Internal_Task_1_RundownProgression_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<RundownProgression> task;
             // A zero return means the native side gave back no task. It maps to null rather than a
@@ -214,7 +214,7 @@ public partial class DropServerManager : GlobalManager
                 *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exception;
                 // The same unboxing rule applies as for MoveNext.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -336,7 +336,7 @@ public partial class DropServerManager : GlobalManager
             IntPtr exception;
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__0_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__0_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<ClearRundownProgressionResult> task;
             // A null return means no native task was produced. Callers must check before awaiting.
@@ -363,7 +363,7 @@ public partial class DropServerManager : GlobalManager
             IntPtr exception;
             void** args = stackalloc void*[1];
             *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__1_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DebugClearRundownProgressionAsync_b__1_Internal_Task_1_ClearRundownProgressionResult_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             Task<ClearRundownProgressionResult> task;
             if (result == IntPtr.Zero)
