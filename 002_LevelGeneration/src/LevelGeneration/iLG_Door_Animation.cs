@@ -24,14 +24,14 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A null managed argument becomes a null pointer and is passed to native code without
             // a check.
-            var ptr = IL2CPP.Il2CppObjectBaseToPtr(culler);
-            var ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sound);
-            var ptr3 = IL2CPP.Il2CppObjectBaseToPtr(gate);
+            var cullerPointer = IL2CPP.Il2CppObjectBaseToPtr(culler);
+            var soundPointer = IL2CPP.Il2CppObjectBaseToPtr(sound);
+            var gatePointer = IL2CPP.Il2CppObjectBaseToPtr(gate);
 			// The argument slots must stay in the native signature's order: culler, sound, gate.
 			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = ptr;
-			args[1] = ptr2;
-			args[2] = ptr3;
+			args[0] = cullerPointer;
+			args[1] = soundPointer;
+			args[2] = gatePointer;
 			IntPtr exception;
 			// The implementing method is looked up on the concrete native object, because the
 			// interface slot itself has no body to invoke.
