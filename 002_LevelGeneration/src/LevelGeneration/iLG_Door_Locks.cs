@@ -123,7 +123,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		// The method is resolved against the object's own native class, so an override in the
 		// concrete lock type runs rather than the abstract slot. The return value is discarded
 		// because Setup returns void.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_SecurityDoor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_LG_SecurityDoor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception. Nothing after this line runs on failure.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -140,7 +140,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(keyItem);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForGateKey_Public_Abstract_Virtual_New_eDoorStatus_GateKeyItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForGateKey_Public_Abstract_Virtual_New_eDoorStatus_GateKeyItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime hands back the eDoorStatus as a boxed object; unboxing and dereferencing
 		// reads the enum value. If the call threw, the line above has already raised, so this is
@@ -159,7 +159,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(puzzleToOpen);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForChainedPuzzle_Public_Abstract_Virtual_New_eDoorStatus_ChainedPuzzleInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForChainedPuzzle_Public_Abstract_Virtual_New_eDoorStatus_ChainedPuzzleInstance_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(eDoorStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -174,7 +174,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(powerGenerator);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForPowerGenerator_Public_Abstract_Virtual_New_eDoorStatus_LG_PowerGenerator_Core_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForPowerGenerator_Public_Abstract_Virtual_New_eDoorStatus_LG_PowerGenerator_Core_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(eDoorStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -190,7 +190,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(dc);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForBulkheadDC_Public_Abstract_Virtual_New_eDoorStatus_LG_BulkheadDoorController_Core_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupForBulkheadDC_Public_Abstract_Virtual_New_eDoorStatus_LG_BulkheadDoorController_Core_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(eDoorStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -206,7 +206,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(interactionText));
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupAsLockedNoKey_Public_Abstract_Virtual_New_eDoorStatus_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetupAsLockedNoKey_Public_Abstract_Virtual_New_eDoorStatus_LocalizedText_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(eDoorStatus*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -255,7 +255,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnKeyItemSolved_Public_Abstract_Virtual_New_add_Void_Action_1_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnKeyItemSolved_Public_Abstract_Virtual_New_add_Void_Action_1_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -271,7 +271,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnKeyItemSolved_Public_Abstract_Virtual_New_rem_Void_Action_1_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnKeyItemSolved_Public_Abstract_Virtual_New_rem_Void_Action_1_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -286,7 +286,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPuzzleHackIntroSolved_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPuzzleHackIntroSolved_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -298,7 +298,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPuzzleHackIntroSolved_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPuzzleHackIntroSolved_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -313,7 +313,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnChainedPuzzleSolved_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnChainedPuzzleSolved_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -325,7 +325,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnChainedPuzzleSolved_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnChainedPuzzleSolved_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -340,7 +340,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPlayerActivateChainedPuzzle_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPlayerActivateChainedPuzzle_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -352,7 +352,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPlayerActivateChainedPuzzle_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPlayerActivateChainedPuzzle_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -368,7 +368,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPlayerOperateDoor_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnPlayerOperateDoor_Public_Abstract_Virtual_New_add_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -380,7 +380,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPlayerOperateDoor_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnPlayerOperateDoor_Public_Abstract_Virtual_New_rem_Void_Action_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -395,7 +395,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnApproached_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnApproached_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -407,7 +407,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnApproached_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnApproached_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -423,7 +423,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_DoorCanInteract_Public_Abstract_Virtual_New_add_Void_Func_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_DoorCanInteract_Public_Abstract_Virtual_New_add_Void_Func_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -438,7 +438,7 @@ public class iLG_Door_Locks : Il2CppObjectBase
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_DoorCanInteract_Public_Abstract_Virtual_New_rem_Void_Func_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_DoorCanInteract_Public_Abstract_Virtual_New_rem_Void_Func_1_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
