@@ -46,12 +46,12 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 		// Arguments travel as an array of pointers, one slot per parameter; a single slot holds
 		// the delegate's native handle. A null delegate passes a zero pointer, and what the native
 		// side does with it is up to the implementation.
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
 		// The invoke result is unused because the accessor returns void; only the exception
 		// pointer matters.
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorStateChange_Public_Abstract_Virtual_New_add_Void_Action_2_pDoorState_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorStateChange_Public_Abstract_Virtual_New_add_Void_Action_2_pDoorState_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -60,10 +60,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void remove_OnDoorStateChange(Il2CppSystem.Action<pDoorState, bool> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorStateChange_Public_Abstract_Virtual_New_rem_Void_Action_2_pDoorState_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorStateChange_Public_Abstract_Virtual_New_rem_Void_Action_2_pDoorState_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -76,10 +76,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void add_OnDoorGotDamage(Il2CppSystem.Action<float, float, bool, bool, SNet_Player> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorGotDamage_Public_Abstract_Virtual_New_add_Void_Action_5_Single_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorGotDamage_Public_Abstract_Virtual_New_add_Void_Action_5_Single_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -88,10 +88,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void remove_OnDoorGotDamage(Il2CppSystem.Action<float, float, bool, bool, SNet_Player> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorGotDamage_Public_Abstract_Virtual_New_rem_Void_Action_5_Single_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorGotDamage_Public_Abstract_Virtual_New_rem_Void_Action_5_Single_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,10 +104,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void add_OnDoorGotDestroyed(Il2CppSystem.Action<float, bool, bool, SNet_Player> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorGotDestroyed_Public_Abstract_Virtual_New_add_Void_Action_4_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorGotDestroyed_Public_Abstract_Virtual_New_add_Void_Action_4_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -116,10 +116,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void remove_OnDoorGotDestroyed(Il2CppSystem.Action<float, bool, bool, SNet_Player> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorGotDestroyed_Public_Abstract_Virtual_New_rem_Void_Action_4_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorGotDestroyed_Public_Abstract_Virtual_New_rem_Void_Action_4_Single_Boolean_Boolean_SNet_Player_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -146,10 +146,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void add_OnWantToGetGlueTarget(Il2CppSystem.Func<int, IGlueTarget> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnWantToGetGlueTarget_Public_Abstract_Virtual_New_add_Void_Func_2_Int32_IGlueTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnWantToGetGlueTarget_Public_Abstract_Virtual_New_add_Void_Func_2_Int32_IGlueTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -158,10 +158,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void remove_OnWantToGetGlueTarget(Il2CppSystem.Func<int, IGlueTarget> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnWantToGetGlueTarget_Public_Abstract_Virtual_New_rem_Void_Func_2_Int32_IGlueTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnWantToGetGlueTarget_Public_Abstract_Virtual_New_rem_Void_Func_2_Int32_IGlueTarget_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -170,10 +170,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void add_OnWantToGetHealthResult(Il2CppSystem.Func<float, float> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnWantToGetHealthResult_Public_Abstract_Virtual_New_add_Void_Func_2_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnWantToGetHealthResult_Public_Abstract_Virtual_New_add_Void_Func_2_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -182,10 +182,10 @@ public partial class iLG_Door_Sync : Il2CppObjectBase
 	public virtual unsafe void remove_OnWantToGetHealthResult(Il2CppSystem.Func<float, float> value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint* ptr = stackalloc nint[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		nint* args = stackalloc nint[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint exc;
-		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnWantToGetHealthResult_Public_Abstract_Virtual_New_rem_Void_Func_2_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnWantToGetHealthResult_Public_Abstract_Virtual_New_rem_Void_Func_2_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
