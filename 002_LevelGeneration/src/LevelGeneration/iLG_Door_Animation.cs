@@ -51,9 +51,9 @@ namespace LevelGeneration
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The delegate must be a native Action wrapper, since only its native pointer is
 			// handed over.
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnAnimationUpdate_Public_Abstract_Virtual_New_add_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -67,9 +67,9 @@ namespace LevelGeneration
 		public virtual unsafe void remove_OnAnimationUpdate(Il2CppSystem.Action<float> value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnAnimationUpdate_Public_Abstract_Virtual_New_rem_Void_Action_1_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -102,9 +102,9 @@ namespace LevelGeneration
 		public virtual unsafe void add_OnDoorOpenStarted(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorOpenStarted_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -114,9 +114,9 @@ namespace LevelGeneration
 		public virtual unsafe void remove_OnDoorOpenStarted(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorOpenStarted_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -129,9 +129,9 @@ namespace LevelGeneration
 		public virtual unsafe void add_OnDoorIsOpen(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsOpen_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -141,9 +141,9 @@ namespace LevelGeneration
 		public virtual unsafe void remove_OnDoorIsOpen(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsOpen_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -156,9 +156,9 @@ namespace LevelGeneration
 		public virtual unsafe void add_OnDoorIsClosed(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_add_OnDoorIsClosed_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -168,9 +168,9 @@ namespace LevelGeneration
 		public virtual unsafe void remove_OnDoorIsClosed(Il2CppSystem.Action value)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = ptr;
+			args[0] = valuePointer;
 			IntPtr exception;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_remove_OnDoorIsClosed_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
