@@ -10,6 +10,9 @@ namespace AIGraph
         public override void SetSize()
         {
             Size = new Vector3(16.0f, 24.0f, 16.0f);
+
+            m_bounds.center = Position;
+            m_bounds.size = Size;
         }
     }
 }
