@@ -65,9 +65,9 @@ public partial class BarrierFirstPerson : ItemEquippable
             interactTime = setup.m_anim_install.length;
         }
 
-        // Delegate.Combine keeps any handlers already attached, so this one runs after them and at
-        // the start of the hold rather than its end.
-        m_interactPlaceItem.OnInteractionStart = (Action) Delegate.Combine(m_interactPlaceItem.OnInteractionStart, (Action)delegate
+        // Delegate.Combine keeps any handlers already attached, so this one runs after them when
+        // the hold completes.
+        m_interactPlaceItem.OnTrigger = (Action) Delegate.Combine(m_interactPlaceItem.OnTrigger, (Action)delegate
         {
             PlaceOnGround();
         });
