@@ -74,13 +74,14 @@ namespace CullingSystem
         public const int BATCH_SIZE = 16;
 
         /// <summary>
-        /// Each Execute checks 16 raycasts. The job is scheduled with 16 indices, so it covers only
-        /// the first 256 rays of a pair.
+        /// The job is scheduled with 16 indices, so each Execute checks a sixteenth of the pair's
+        /// rays (at least 16), and together they cover every ray.
         /// </summary>
         public void Execute(int index)
         {
-            int start = index * BATCH_SIZE;
-            int end = start + BATCH_SIZE;
+            int raysPerBatch = Math.Max(BATCH_SIZE, (results.Length + BATCH_SIZE - 1) / BATCH_SIZE);
+            int start = index * raysPerBatch;
+            int end = start + raysPerBatch;
             for (int i = start; i < end && i < results.Length; i++)
             {
                 RaycastHit hit = results[i];
