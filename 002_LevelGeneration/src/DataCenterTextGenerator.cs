@@ -185,7 +185,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void BioTracker(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BioTracker_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -194,7 +194,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe char ErrorChar(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ErrorChar_Private_Static_Char_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the char boxed; unboxing reads it back, and a null return here
@@ -206,7 +206,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void ServiceControl(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ServiceControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -215,7 +215,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void ClientServer(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServer_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -224,7 +224,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void ClientServerMessage(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClientServerMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -233,7 +233,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void UpdateControl(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControl_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -242,7 +242,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void UpdateControlMessage(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateControlMessage_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -251,7 +251,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 	public static unsafe void ReportDataStream(ref TextGeneratorContext ctx)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDataStream_Private_Static_Void_byref_TextGeneratorContext_0, (IntPtr)0, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -287,7 +287,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 			// is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 			// Invoke is virtual, so the delegate instance is passed as the target and the native
 			// delegate runs its own bound method.
 			var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_TextGeneratorContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
@@ -299,7 +299,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[3];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 			// Callback and state may be null; they go through the nullable converter, unlike the
 			// context.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
@@ -315,7 +315,7 @@ public abstract class DataCenterTextGenerator : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
 			// The result handle may be null here; any error it causes comes back through exc on
 			// the next line.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
