@@ -124,6 +124,7 @@ public class EAB_JumpDissolve : EnemyAbility
             m_vfxHit.Play();
 
             s_tempDam = m_owner.AI.Target.m_agent.GetComponent<IDamageable>();
+            s_tempDam?.MeleeDamage(m_damage, m_owner, m_targetRef.position, (m_targetRef.position - m_jumpStart).normalized);
         }
 
         enabled = false;
