@@ -121,18 +121,18 @@ namespace Enemies
             m_animationIndex = index;
             m_isPropagatedWakeup = isPropagatedWakeup;
             m_delayTime = Clock.Time + delay;
+            if (turn)
+            {
+                m_endTime = m_delayTime + 2.5f;
+                m_screamTime = m_delayTime + 0.3f;
+            }
+            else
+            {
+                m_endTime = m_delayTime + 1f;
+                m_screamTime = m_delayTime + 0.1f;
+            }
             if (isPropagatedWakeup)
             {
-                if (turn)
-                {
-                    m_endTime = m_delayTime + 2.5f;
-                    m_screamTime = m_delayTime + 0.3f;
-                }
-                else
-                {
-                    m_endTime = m_delayTime + 1f;
-                    m_screamTime = m_delayTime + 0.1f;
-                }
                 // The glow fades in across the whole delay plus the animation, so it peaks when
                 // the state ends.
                 m_enemyAgent.Appearance.InterpolateGlow(m_propagatedWakeupColor, m_propagatedWakeupLocation, m_endTime - Clock.Time);
