@@ -44,7 +44,6 @@ namespace GuiMenu
             m_items.Add(new GuiButtonData { ID = ID_CARRY_ITEMS, text = "Carry Items" });
             m_items.Add(new GuiButtonData { ID = ID_RANDOM_FROM_ITEM, text = "Debug: Generate From ItemBase" });
             m_items.Add(new GuiButtonData { ID = ID_RANDOM_FROM_GEAR, text = "Debug: Generate From GearData" });
-            // Back has no case in OnButtonPressed, so pressing it does nothing here.
             m_items.Add(new GuiButtonData { ID = ID_BACK, text = "Back", color = Color.red });
 
             Setup(root, "GearDebug", "", m_items.ToArray(), OnButtonPressed);
@@ -54,6 +53,9 @@ namespace GuiMenu
         {
             switch (data.ID)
             {
+                case ID_BACK:
+                    m_holder.GoToPage("main");
+                    break;
                 // The three random gear entries only reset the local ammo storage.
                 case ID_RANDOM_LIGHT:
                     Player.PlayerBackpackManager.ResetLocalAmmoStorage(false);
