@@ -239,12 +239,10 @@ namespace IRF
             int i;
             int j;
 
-            // Walks backwards so removals do not shift indices still to be visited; each match
-            // removes two entries, so i can end up past the end of the list.
+            // Walks backwards so removals do not shift indices still to be visited.
             for (i = Instances.Count - 1; i >= 0; i--)
             {
-                // Needed because the previous pass may have removed two entries, leaving i beyond
-                // Count.
+                // Kept as a guard, though a pass removes only the entry at i.
                 if (i >= Instances.Count)
                     continue;
 
@@ -263,10 +261,9 @@ namespace IRF
                         || instance.Rotation != instanceJ.Rotation)
                        continue;
 
-                    // Both entries of a matching pair are removed, not just one, and the inner
-                    // scan stops at the first match.
+                    // Only this entry of a matching pair is removed, so one copy stays, and the
+                    // inner scan stops at the first match.
                     Instances.Remove(instance);
-                    Instances.Remove(instanceJ);
                     break;
                 }
             }
