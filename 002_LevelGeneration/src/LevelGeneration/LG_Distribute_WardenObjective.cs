@@ -66,9 +66,8 @@ namespace LevelGeneration
 
                         Debug.Log(Deb.Red($"LG_Distribute_WardenObjective, PLACE GATHER ITEMS, wardenData.Gather_Type: {wardenData.Gather_Type} perZone: 1 PlacementZones: {expData.WardenObjective.PlacementZones} zoneFilterList: {zoneFilterList.Count} gatherZones: {gatherZones.Count}"));
 
-                        // An empty gatherZones list makes the index range empty, so at least one
-                        // zone must match the filter.
-                        while (wantSpawnCount > 0)
+                        // With no zone matching the filter nothing is spawned.
+                        while (wantSpawnCount > 0 && gatherZones.Count > 0)
                         {
                             // Drawn every round, before the zone is picked, so the build random
                             // sequence advances the same way whatever gather type is set.
