@@ -72,10 +72,9 @@ public class PUI_ProgressionObjective : RectTransformComp
 
 	public virtual void UpdateText()
 	{
-		// Both text callbacks must be set before this runs; setting only one first invokes the
-		// other while it is still null.
-		m_header.text = m_getHeaderText();
-		m_text.text = m_getSubObjectiveText();
+		// A callback not set yet gives no text, so either may be set first.
+		m_header.text = m_getHeaderText?.Invoke();
+		m_text.text = m_getSubObjectiveText?.Invoke();
 		ResizeAccordingToText();
 	}
 
