@@ -64,9 +64,10 @@ public class ParasiteManager : GlobalManager
     public void Populate(Vector3 startPos, AIG_Volume volume, int count)
     {
         // Only successful raycasts count toward count, so the loop keeps casting random directions
-        // until that many have hit. A count of 0 or less spawns nothing.
+        // until that many have hit, up to ten rays a parasite. A count of 0 or less spawns nothing.
         int spawnedCount = 0;
-        while (spawnedCount < count)
+        int tries = 0;
+        while (spawnedCount < count && tries++ < count * 10)
         {
             s_tempDir = UnityEngine.Random.insideUnitSphere;
             if (TrySpawnInDir(startPos, s_tempDir, volume, SPAWN_RAY_LENGHT, ref s_tempAI))
