@@ -616,10 +616,10 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void Capture(ref pBotCaptureData data)
     {
         System.IntPtr exception;
-        // The struct is boxed before the call, so native writes go to the boxed copy; the caller's
-        // ref variable is not updated by this wrapper.
+        // pBotCaptureData is a value type, so the address of its unboxed data is passed and native
+        // writes land in the object the caller's ref variable holds.
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+        *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
         System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_Capture_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -632,9 +632,9 @@ public partial class PlayerAIBot : UnityEngine.MonoBehaviour
     public unsafe void OnSpawned(ref pBotCaptureData data)
     {
         System.IntPtr exception;
-        // Same boxing as Capture: the native side reads a copy of data.
+        // Same as Capture: the native side reads the unboxed data.
         System.IntPtr* args = stackalloc System.IntPtr[1];
-        *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+        *args = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
         System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerAIBot.NativeMethodInfoPtr_OnSpawned_Public_Void_byref_pBotCaptureData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
