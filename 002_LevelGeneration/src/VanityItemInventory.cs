@@ -66,12 +66,12 @@ public class VanityItemInventory : Il2CppSystem.Object
         // valid object; outItem is therefore never null on return, even when the method returns
         // false.
         outItem = new VanityItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VanityItem>.NativeClassPtr));
-        *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(outItem));
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(VanityItemInventory.NativeMethodInfoPtr_GetNextNewVanityItem_Public_Boolean_byref_VanityItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        // The native method returns its bool boxed; unboxing reads the value out. The method's out
-        // parameter is passed as a pointer to the pointer slot, so the native side can replace the
-        // object the slot refers to.
+        // The native method returns its bool boxed; unboxing reads the value out. VanityItem is a
+        // value type, so the out parameter is the address of the item's unboxed data, which the
+        // native side fills in.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
