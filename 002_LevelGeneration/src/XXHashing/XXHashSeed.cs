@@ -102,9 +102,9 @@ public partial struct XXHashSeed
         // or 1 are left unchanged.
         foreach (int index in Enumerable.Range(0, Math.Max(0, listToShuffle.Length - 1)))
         {
-            // The draw is from the whole array, not the remaining tail, so every position may swap
-            // with any other.
-            var newIndex = rng.Range((UInt32)index, 0, listToShuffle.Length);
+            // The draw is from the remaining tail, this slot included, so every order is equally
+            // likely.
+            var newIndex = rng.Range((UInt32)index, index, listToShuffle.Length);
 
             var a = listToShuffle[index];
             listToShuffle[index] = listToShuffle[newIndex];
