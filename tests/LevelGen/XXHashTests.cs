@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using XXHashing;
 using Xunit;
 
@@ -35,6 +36,22 @@ namespace Game.Tests.LevelGen
             Assert.Equal(0, XXHash.m_contextStack.Count);
             Assert.Equal(XXHash.Checksum, XXHash.ContextChecksumMap["AudioCalc"]);
             XXHash.OnCleanup();
+        }
+
+        [Fact]
+        public void ShuffleGivesEveryOrderOfThreeAlike()
+        {
+            Dictionary<string, int> counts = new Dictionary<string, int>();
+            for (uint seed = 0; seed < 6000; seed++)
+            {
+                int[] values = { 0, 1, 2 };
+                Il2CppStructArray<int> array = values;
+                new XXHashSeed(seed).ShuffleArray(1, array);
+                string order = string.Join(",", array);
+                counts[order] = counts.GetValueOrDefault(order) + 1;
+            }
+            Assert.Equal(6, counts.Count);
+            Assert.All(counts.Values, count => Assert.InRange(count, 850, 1150));
         }
 
         private static List<int> Sequence(int seed)
