@@ -96,5 +96,15 @@ namespace Game.Tests.Enemies
             // The failed loads leave the costs as they were.
             Assert.Equal(10f, EnemyCostManager.GetCost(eEnemyType.Special));
         }
+
+        [Fact]
+        public void ParasitePopulateReturnsWhenNoSurfaceIsInReach()
+        {
+            // The level here has no colliders, so every spawn ray misses.
+            var parasites = new GameObject("Parasites").AddComponent<ParasiteManager>();
+            parasites.Setup();
+            var populate = System.Threading.Tasks.Task.Run(() => parasites.Populate(Vector3.zero, null, 3));
+            Assert.True(populate.Wait(TimeSpan.FromSeconds(10)));
+        }
     }
 }
