@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using GameData;
 using LevelGeneration;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests.LevelGen
@@ -107,6 +110,34 @@ namespace Game.Tests.LevelGen
             }
 
             Assert.Equal(Build(), Build());
+        }
+
+        [Fact]
+        public void GatherObjectiveWhosePlacementZonesMatchNoZoneSpawnsNothing()
+        {
+            SetupSeeds();
+            LG_Factory factory = new LG_Factory();
+            factory.Setup();
+            LG_Floor floor = new GameObject("floor").AddComponent<LG_Floor>();
+            floor.CreateZone(0, new ExpeditionZoneData { Alias = 5 });
+
+            GameObject managers = new GameObject("GlobalManagers");
+            RundownManager rundown = managers.AddComponent<RundownManager>();
+            managers.AddComponent<WardenObjectiveManager>();
+            WardenObjectiveDataBlock.BaseSetup();
+            uint objectiveID = WardenObjectiveDataBlock.AddBlock(new WardenObjectiveDataBlock
+            {
+                name = "Gather_IDs", Type = eWardenObjectiveType.Gather, Gather_Type = eWardenObjectiveGatherType.Personnel_Ids,
+                Gather_SpawnCount = 2, Gather_MaxPerZone = 1
+            });
+            WardenObjectiveManager.DebugSetWardenObjective(objectiveID);
+            ExpeditionInTierData expedition = new ExpeditionInTierData();
+            expedition.WardenObjective.PlacementZones = "7";
+            typeof(RundownManager).GetField("m_activeExpedition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(rundown, expedition);
+
+            // Zone 7 is not on the floor: the job finishes and no gather item job is queued.
+            Assert.True(new LG_Distribute_WardenObjective(floor).Build());
+            Assert.False(factory.BatchHasJobs(LG_Factory.BatchName.Distribution));
         }
     }
 }
