@@ -123,5 +123,20 @@ namespace Game.Tests.Enemies
             finally { Console.SetOut(old); }
             Assert.DoesNotContain("Exception", log.ToString());
         }
+
+        [Fact]
+        public void SelfWakeUp_StaysInTheWakeUpState_WhileItsAnimationPlays()
+        {
+            EnemyRig.SetupManagers();
+            new GameObject("GameStateManager").AddComponent<InLevelStateDriver>();
+            EnemyAgent agent = Spawn(EnemyRig.NewCourseNode());
+            EnemyUpdateManager.Current.Register(agent, NodeUpdateMode.Close);
+
+            agent.Locomotion.HibernateWakeup.ActivateState(agent.transform.forward, 5f, 0f, isPropagatedWakeup: false);
+            EngineLoop.RunFrames(30);
+
+            // Half a second in, the 1 s wake-up animation is still playing.
+            Assert.Equal(ES_StateEnum.HibernateWakeUp, agent.Locomotion.CurrentStateEnum);
+        }
     }
 }
