@@ -3,6 +3,7 @@ using System.IO;
 using AIGraph;
 using Agents;
 using Enemies;
+using GameData;
 using UnityEngine;
 using Xunit;
 
@@ -137,6 +138,26 @@ namespace Game.Tests.Enemies
 
             // Half a second in, the 1 s wake-up animation is still playing.
             Assert.Equal(ES_StateEnum.HibernateWakeUp, agent.Locomotion.CurrentStateEnum);
+        }
+
+        [Fact]
+        public void JumpDissolve_ThatReachesItsTarget_DamagesIt()
+        {
+            EnemyRig.SetupManagers();
+            EnemyDataBlock.GetBlock(EnemyRig.EnemyID).AI_Abilities.Add(new AbilityData { Enabled = true, AbilityType = AgentAbility.Melee, AbilityPrefab = EnemyRig.JumpDissolveAbility });
+            EnemyPrefabManager.GenerateAllEnemyPrefabs();
+            AIG_CourseNode node = EnemyRig.NewCourseNode();
+            EnemyAgent target = Spawn(node);
+            new GameObject("TargetRef").transform.SetParent(target.transform, false);
+            // The target faces the jumper 3 m ahead of it, so the hit lands from the front (unscaled).
+            EnemyAgent jumper = EnemyAllocator.Current.SpawnEnemy(EnemyRig.EnemyID, node, AgentMode.Agressive, target.Position + new Vector3(0f, 0f, 3f), Quaternion.Euler(0f, 180f, 0f));
+            jumper.AI.SetTarget(target);
+
+            Assert.True(jumper.Abilities.GetAbility(AgentAbility.Melee).Trigger());
+            EngineLoop.RunFrames(30);
+
+            Assert.False(jumper.Alive);
+            Assert.Equal(EnemyRig.HealthMax - 10f, target.Damage.Health);
         }
     }
 }

@@ -27,6 +27,9 @@ namespace Game.Tests.Enemies
         public const float BodypartHealth = 20f;
         public const float WeakspotMulti = 3f;
 
+        /// <summary>The shard's jump-dissolve ability prefab, for enemy data that lists it.</summary>
+        public const string JumpDissolveAbility = "Assets/Enemies/JumpDissolveAbility.prefab";
+
         /// <summary>The body limb is index 0 (damage on limb 0 never reaches a limb), the head 1.</summary>
         public const int HeadLimb = 1;
 
@@ -75,8 +78,8 @@ namespace Game.Tests.Enemies
         }
 
         /// <summary>
-        /// The enemy shard's two assets: the base prefab with the agent's parts, and the model with
-        /// its bones and two hit limbs (body, head weakspot).
+        /// The enemy shard's assets: the base prefab with the agent's parts, the model with its
+        /// bones and two hit limbs (body, head weakspot), and a jump-dissolve ability prefab.
         /// </summary>
         public static void LoadEnemyShard()
         {
@@ -86,7 +89,7 @@ namespace Game.Tests.Enemies
             shard.gameObject.SetActive(false);
             GameObject basePrefab = new GameObject("EnemyBase");
             basePrefab.transform.SetParent(shard);
-            basePrefab.AddComponent<EnemyAgent>();
+            basePrefab.AddComponent<EnemyAgent>().Type = AgentType.Enemy;
             basePrefab.AddComponent<EnemySync>();
             basePrefab.AddComponent<EnemyAI>();
             basePrefab.AddComponent<EnemyLocomotion>();
@@ -113,8 +116,13 @@ namespace Game.Tests.Enemies
             refs.m_chestBone = AddLimb(model, "Chest", eLimbDamageType.Normal);
             refs.m_headBone = AddLimb(model, "Head", eLimbDamageType.Weakspot);
 
+            GameObject jumpAbility = new GameObject("JumpDissolveAbility");
+            jumpAbility.transform.SetParent(shard);
+            jumpAbility.AddComponent<EAB_JumpDissolve>();
+
             LoadedAssets["assets/enemies/enemybase.prefab"] = basePrefab;
             LoadedAssets["assets/enemies/strikermodel.prefab"] = model;
+            LoadedAssets[JumpDissolveAbility.ToLowerInvariant()] = jumpAbility;
             LoadedShards.Add("enemies");
         }
 
@@ -129,6 +137,7 @@ namespace Game.Tests.Enemies
         {
             LoadedAssets.Remove("assets/enemies/enemybase.prefab");
             LoadedAssets.Remove("assets/enemies/strikermodel.prefab");
+            LoadedAssets.Remove(JumpDissolveAbility.ToLowerInvariant());
             LoadedShards.Remove("enemies");
             EngineLoop.Reset();
             AIG_CourseNode.ClearNodes();
